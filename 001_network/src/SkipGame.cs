@@ -1,0 +1,15 @@
+using System;
+using ProtoBuf;
+namespace network {
+    /// <summary>
+    /// Message with no fields. An instance encodes to zero bytes, and only its type carries
+    /// meaning.
+    /// </summary>
+    [ProtoContract(Name = @"SkipGame")]
+    [Serializable]
+    public class SkipGame : IExtensible {
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

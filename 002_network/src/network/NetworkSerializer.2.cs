@@ -1,0 +1,1044 @@
+using System;
+using System.Net.Sockets;
+using System.Net.Security;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+
+namespace network
+{
+	public sealed partial class NetworkSerializer : TypeModel
+	{
+		#region partial classes
+		/// <summary>
+		/// Accepts only the exact BuyChangeNameColor type, because this writer knows only its three
+		/// fields and a subclass's extra members would be silently dropped. Any subtype throws
+		/// through ThrowUnexpectedSubtype before a single byte is written.
+		/// </summary>
+		private static void Write(BuyChangeNameColor obj_BuyChangeNameColor, ProtoWriter writer)
+		{
+			if (obj_BuyChangeNameColor.GetType() != typeof(BuyChangeNameColor))
+				ThrowUnexpectedSubtype(typeof(BuyChangeNameColor), obj_BuyChangeNameColor.GetType());
+			
+				// A field equal to its default is never written, and the reader then leaves the
+				// member at whatever it already holds. A zero itemID and a missing itemID
+				// therefore look the same on the wire. Field 1 as a varint gives the header byte
+				// (1<<3)|0 = 0x08.
+				Int64 val_itemID = obj_BuyChangeNameColor.itemID;
+				if (val_itemID != (Int64)0L)
+				{
+					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteInt64(val_itemID, writer);
+				}
+				// The colour is a uint32 varint, so it takes 1 to 5 bytes. For example, 300 is
+				// written as 0xAC 0x02. The header for field 2 as a varint is 0x10.
+				UInt32 val_color = obj_BuyChangeNameColor.color;
+				if (val_color != (UInt32)0L)
+				{
+					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteUInt32(val_color, writer);
+				}
+				// Only true is written, as header 0x18 followed by the value 1. False is left out
+				// entirely.
+				Boolean val_continuous = obj_BuyChangeNameColor.continuous;
+				if (val_continuous != (Boolean)false)
+				{
+					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteBoolean(val_continuous, writer);
+				}
+			
+			
+			// Unknown fields kept during Read are written back after the known fields. This lets a
+			// message from a newer peer pass through unchanged.
+			ProtoWriter.AppendExtensionData(obj_BuyChangeNameColor, writer);
+		}
+		/// <summary>
+		/// The object passed in may be null or an existing instance. When it is not null, the
+		/// incoming fields are merged into it, and any field absent from the stream keeps its
+		/// current value. The result is never null: an empty stream yields a fresh instance with
+		/// every member at its default.
+		/// </summary>
+		private static BuyChangeNameColor Read(BuyChangeNameColor obj_BuyChangeNameColor, ProtoReader reader)
+		{
+			int num;
+			// ReadFieldHeader returns 0 at the end of the message, which ends the loop. Field
+			// numbers must match the ones used in Write, or the two sides stop agreeing.
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num == 1)
+				{
+					// The instance is created on the first field that arrives. NoteObject
+					// registers it with the reader before any member is set, so reference tracking
+					// sees the same object that is returned.
+					if (obj_BuyChangeNameColor == null)
+					{
+						BuyChangeNameColor cs_obj1 = new BuyChangeNameColor();
+						ProtoReader.NoteObject(cs_obj1, reader);
+						obj_BuyChangeNameColor = cs_obj1;
+					}
+					obj_BuyChangeNameColor.itemID = reader.ReadInt64();
+					continue;
+				}
+				if (num == 2)
+				{
+					if (obj_BuyChangeNameColor == null)
+					{
+						BuyChangeNameColor cs_obj2 = new BuyChangeNameColor();
+						ProtoReader.NoteObject(cs_obj2, reader);
+						obj_BuyChangeNameColor = cs_obj2;
+					}
+					obj_BuyChangeNameColor.color = reader.ReadUInt32();
+					continue;
+				}
+				if (num == 3)
+				{
+					if (obj_BuyChangeNameColor == null)
+					{
+						BuyChangeNameColor cs_obj3 = new BuyChangeNameColor();
+						ProtoReader.NoteObject(cs_obj3, reader);
+						obj_BuyChangeNameColor = cs_obj3;
+					}
+					obj_BuyChangeNameColor.continuous = reader.ReadBoolean();
+					continue;
+				}
+				// Any field number not handled above is stored as extension data instead of being
+				// skipped. Write appends it again afterwards.
+				if (obj_BuyChangeNameColor == null)
+				{
+					BuyChangeNameColor cs_obj4 = new BuyChangeNameColor();
+					ProtoReader.NoteObject(cs_obj4, reader);
+					obj_BuyChangeNameColor = cs_obj4;
+				}
+				reader.AppendExtensionData(obj_BuyChangeNameColor);
+			}
+			// This covers an empty message, which runs zero loop iterations, so that callers
+			// always receive an instance.
+			if (obj_BuyChangeNameColor == null)
+			{
+				BuyChangeNameColor cs_obj5 = new BuyChangeNameColor();
+				ProtoReader.NoteObject(cs_obj5, reader);
+				obj_BuyChangeNameColor = cs_obj5;
+			}
+			return obj_BuyChangeNameColor;
+		}
+		/// <summary>
+		/// Accepts only the exact BuyChangePetName type, and a subtype throws. Field numbers are 1
+		/// for itemID, 2 for petItemID and 3 for name.
+		/// </summary>
+		private static void Write(BuyChangePetName obj_BuyChangePetName, ProtoWriter writer)
+		{
+			if (obj_BuyChangePetName.GetType() != typeof(BuyChangePetName))
+				ThrowUnexpectedSubtype(typeof(BuyChangePetName), obj_BuyChangePetName.GetType());
+			
+				Int64 val_itemID = obj_BuyChangePetName.itemID;
+				if (val_itemID != (Int64)0L)
+				{
+					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteInt64(val_itemID, writer);
+				}
+				Int64 val_petItemID = obj_BuyChangePetName.petItemID;
+				if (val_petItemID != (Int64)0L)
+				{
+					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteInt64(val_petItemID, writer);
+				}
+				// Both null and "" are left out, so the receiver cannot tell them apart. Field 3
+				// uses the length-delimited wire type, which gives header byte 0x1A.
+				System.String val_name = obj_BuyChangePetName.name;
+				if (val_name != null)
+				{
+					if (val_name != (System.String)"")
+					{
+						ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+						ProtoWriter.WriteString(val_name, writer);
+					}
+				}
+			
+			
+			ProtoWriter.AppendExtensionData(obj_BuyChangePetName, writer);
+		}
+		private static BuyChangePetName Read(BuyChangePetName obj_BuyChangePetName, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num == 1)
+				{
+					if (obj_BuyChangePetName == null)
+					{
+						BuyChangePetName cs_obj1 = new BuyChangePetName();
+						ProtoReader.NoteObject(cs_obj1, reader);
+						obj_BuyChangePetName = cs_obj1;
+					}
+					obj_BuyChangePetName.itemID = reader.ReadInt64();
+					continue;
+				}
+				if (num == 2)
+				{
+					if (obj_BuyChangePetName == null)
+					{
+						BuyChangePetName cs_obj2 = new BuyChangePetName();
+						ProtoReader.NoteObject(cs_obj2, reader);
+						obj_BuyChangePetName = cs_obj2;
+					}
+					obj_BuyChangePetName.petItemID = reader.ReadInt64();
+					continue;
+				}
+				if (num == 3)
+				{
+					if (obj_BuyChangePetName == null)
+					{
+						BuyChangePetName cs_obj3 = new BuyChangePetName();
+						ProtoReader.NoteObject(cs_obj3, reader);
+						obj_BuyChangePetName = cs_obj3;
+					}
+					// A null from ReadString leaves the existing name untouched rather than
+					// clearing it.
+					BuyChangePetName cs_obj4 = obj_BuyChangePetName;
+					string cs_str = reader.ReadString();
+					if(cs_str != null)
+						cs_obj4.name = cs_str;
+					continue;
+				}
+				if (obj_BuyChangePetName == null)
+				{
+					BuyChangePetName cs_obj5 = new BuyChangePetName();
+					ProtoReader.NoteObject(cs_obj5, reader);
+					obj_BuyChangePetName = cs_obj5;
+				}
+				reader.AppendExtensionData(obj_BuyChangePetName);
+			}
+			if (obj_BuyChangePetName == null)
+			{
+				BuyChangePetName cs_obj6 = new BuyChangePetName();
+				ProtoReader.NoteObject(cs_obj6, reader);
+				obj_BuyChangePetName = cs_obj6;
+			}
+			return obj_BuyChangePetName;
+		}
+		/// <summary>
+		/// Accepts only the exact BuyItemInVendingMachine type. Field numbers are 1 for
+		/// vendingMachineID, 2 for itemID and 3 for itemCount.
+		/// </summary>
+		private static void Write(BuyItemInVendingMachine obj_BuyItemInVendingMachine, ProtoWriter writer)
+		{
+			if (obj_BuyItemInVendingMachine.GetType() != typeof(BuyItemInVendingMachine))
+				ThrowUnexpectedSubtype(typeof(BuyItemInVendingMachine), obj_BuyItemInVendingMachine.GetType());
+			
+				Int64 val_vendingMachineID = obj_BuyItemInVendingMachine.vendingMachineID;
+				if (val_vendingMachineID != (Int64)0L)
+				{
+					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteInt64(val_vendingMachineID, writer);
+				}
+				Int64 val_itemID = obj_BuyItemInVendingMachine.itemID;
+				if (val_itemID != (Int64)0L)
+				{
+					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteInt64(val_itemID, writer);
+				}
+				// itemCount is written as a plain int32 varint. A negative count such as -1 is
+				// sign-extended to 64 bits and takes 10 bytes, while 0 is not written at all.
+				Int32 val_itemCount = obj_BuyItemInVendingMachine.itemCount;
+				if (val_itemCount != (Int32)0L)
+				{
+					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteInt32(val_itemCount, writer);
+				}
+			
+			
+			ProtoWriter.AppendExtensionData(obj_BuyItemInVendingMachine, writer);
+		}
+		/// <summary>
+		/// Merges into the object passed in when it is not null. It always returns an instance,
+		/// including for an empty stream.
+		/// </summary>
+		private static BuyItemInVendingMachine Read(BuyItemInVendingMachine obj_BuyItemInVendingMachine, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num == 1)
+				{
+					if (obj_BuyItemInVendingMachine == null)
+					{
+						BuyItemInVendingMachine cs_obj1 = new BuyItemInVendingMachine();
+						ProtoReader.NoteObject(cs_obj1, reader);
+						obj_BuyItemInVendingMachine = cs_obj1;
+					}
+					obj_BuyItemInVendingMachine.vendingMachineID = reader.ReadInt64();
+					continue;
+				}
+				if (num == 2)
+				{
+					if (obj_BuyItemInVendingMachine == null)
+					{
+						BuyItemInVendingMachine cs_obj2 = new BuyItemInVendingMachine();
+						ProtoReader.NoteObject(cs_obj2, reader);
+						obj_BuyItemInVendingMachine = cs_obj2;
+					}
+					obj_BuyItemInVendingMachine.itemID = reader.ReadInt64();
+					continue;
+				}
+				if (num == 3)
+				{
+					if (obj_BuyItemInVendingMachine == null)
+					{
+						BuyItemInVendingMachine cs_obj3 = new BuyItemInVendingMachine();
+						ProtoReader.NoteObject(cs_obj3, reader);
+						obj_BuyItemInVendingMachine = cs_obj3;
+					}
+					obj_BuyItemInVendingMachine.itemCount = reader.ReadInt32();
+					continue;
+				}
+				if (obj_BuyItemInVendingMachine == null)
+				{
+					BuyItemInVendingMachine cs_obj4 = new BuyItemInVendingMachine();
+					ProtoReader.NoteObject(cs_obj4, reader);
+					obj_BuyItemInVendingMachine = cs_obj4;
+				}
+				reader.AppendExtensionData(obj_BuyItemInVendingMachine);
+			}
+			if (obj_BuyItemInVendingMachine == null)
+			{
+				BuyItemInVendingMachine cs_obj5 = new BuyItemInVendingMachine();
+				ProtoReader.NoteObject(cs_obj5, reader);
+				obj_BuyItemInVendingMachine = cs_obj5;
+			}
+			return obj_BuyItemInVendingMachine;
+		}
+		/// <summary>
+		/// The reply carries status as field 1 and message as field 2. A status of 0 is omitted, so
+		/// the receiver sees 0 whether the field was sent or not.
+		/// </summary>
+		private static void Write(BuyItemInVendingMachine.Result obj_BuyItemInVendingMachine_Result, ProtoWriter writer)
+		{
+			if (obj_BuyItemInVendingMachine_Result.GetType() != typeof(BuyItemInVendingMachine.Result))
+				ThrowUnexpectedSubtype(typeof(BuyItemInVendingMachine.Result), obj_BuyItemInVendingMachine_Result.GetType());
+			
+				Int32 val_status = obj_BuyItemInVendingMachine_Result.status;
+				if (val_status != (Int32)0L)
+				{
+					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteInt32(val_status, writer);
+				}
+				// A null or empty message is not sent.
+				System.String val_message = obj_BuyItemInVendingMachine_Result.message;
+				if (val_message != null)
+				{
+					if (val_message != (System.String)"")
+					{
+						ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+						ProtoWriter.WriteString(val_message, writer);
+					}
+				}
+			
+			
+			ProtoWriter.AppendExtensionData(obj_BuyItemInVendingMachine_Result, writer);
+		}
+		private static BuyItemInVendingMachine.Result Read(BuyItemInVendingMachine.Result obj_BuyItemInVendingMachine_Result, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num == 1)
+				{
+					if (obj_BuyItemInVendingMachine_Result == null)
+					{
+						BuyItemInVendingMachine.Result cs_obj1 = new BuyItemInVendingMachine.Result();
+						ProtoReader.NoteObject(cs_obj1, reader);
+						obj_BuyItemInVendingMachine_Result = cs_obj1;
+					}
+					obj_BuyItemInVendingMachine_Result.status = reader.ReadInt32();
+					continue;
+				}
+				if (num == 2)
+				{
+					if (obj_BuyItemInVendingMachine_Result == null)
+					{
+						BuyItemInVendingMachine.Result cs_obj2 = new BuyItemInVendingMachine.Result();
+						ProtoReader.NoteObject(cs_obj2, reader);
+						obj_BuyItemInVendingMachine_Result = cs_obj2;
+					}
+					// A null string read from the stream keeps the previous message.
+					BuyItemInVendingMachine.Result cs_obj4 = obj_BuyItemInVendingMachine_Result;
+					string cs_str = reader.ReadString();
+					if(cs_str != null)
+						cs_obj4.message = cs_str;
+					continue;
+				}
+				if (obj_BuyItemInVendingMachine_Result == null)
+				{
+					BuyItemInVendingMachine.Result cs_obj5 = new BuyItemInVendingMachine.Result();
+					ProtoReader.NoteObject(cs_obj5, reader);
+					obj_BuyItemInVendingMachine_Result = cs_obj5;
+				}
+				reader.AppendExtensionData(obj_BuyItemInVendingMachine_Result);
+			}
+			if (obj_BuyItemInVendingMachine_Result == null)
+			{
+				BuyItemInVendingMachine.Result cs_obj6 = new BuyItemInVendingMachine.Result();
+				ProtoReader.NoteObject(cs_obj6, reader);
+				obj_BuyItemInVendingMachine_Result = cs_obj6;
+			}
+			return obj_BuyItemInVendingMachine_Result;
+		}
+		/// <summary>
+		/// Text is field 1 here, unlike the other messages where the string comes last. Header
+		/// bytes are 0x0A for text, 0x10 for special, 0x18 for color and 0x20 for useItem.
+		/// </summary>
+		private static void Write(BuyMegaphone obj_BuyMegaphone, ProtoWriter writer)
+		{
+			if (obj_BuyMegaphone.GetType() != typeof(BuyMegaphone))
+				ThrowUnexpectedSubtype(typeof(BuyMegaphone), obj_BuyMegaphone.GetType());
+			
+				System.String val_text = obj_BuyMegaphone.text;
+				if (val_text != null)
+				{
+					if (val_text != (System.String)"")
+					{
+						ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+						ProtoWriter.WriteString(val_text, writer);
+					}
+				}
+				Boolean val_special = obj_BuyMegaphone.special;
+				if (val_special != (Boolean)false)
+				{
+					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteBoolean(val_special, writer);
+				}
+				UInt32 val_color = obj_BuyMegaphone.color;
+				if (val_color != (UInt32)0L)
+				{
+					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteUInt32(val_color, writer);
+				}
+				Boolean val_useItem = obj_BuyMegaphone.useItem;
+				if (val_useItem != (Boolean)false)
+				{
+					ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+					ProtoWriter.WriteBoolean(val_useItem, writer);
+				}
+			
+			
+			ProtoWriter.AppendExtensionData(obj_BuyMegaphone, writer);
+		}
+		private static BuyMegaphone Read(BuyMegaphone obj_BuyMegaphone, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num == 1)
+				{
+					if (obj_BuyMegaphone == null)
+					{
+						BuyMegaphone cs_obj1 = new BuyMegaphone();
+						ProtoReader.NoteObject(cs_obj1, reader);
+						obj_BuyMegaphone = cs_obj1;
+					}
+					// A null read keeps the existing text.
+					BuyMegaphone cs_obj2 = obj_BuyMegaphone;
+					string cs_str = reader.ReadString();
+					if(cs_str != null)
+						cs_obj2.text = cs_str;
+					continue;
+				}
+				if (num == 2)
+				{
+					if (obj_BuyMegaphone == null)
+					{
+						BuyMegaphone cs_obj3 = new BuyMegaphone();
+						ProtoReader.NoteObject(cs_obj3, reader);
+						obj_BuyMegaphone = cs_obj3;
+					}
+					obj_BuyMegaphone.special = reader.ReadBoolean();
+					continue;
+				}
+				if (num == 3)
+				{
+					if (obj_BuyMegaphone == null)
+					{
+						BuyMegaphone cs_obj4 = new BuyMegaphone();
+						ProtoReader.NoteObject(cs_obj4, reader);
+						obj_BuyMegaphone = cs_obj4;
+					}
+					obj_BuyMegaphone.color = reader.ReadUInt32();
+					continue;
+				}
+				if (num == 4)
+				{
+					if (obj_BuyMegaphone == null)
+					{
+						BuyMegaphone cs_obj5 = new BuyMegaphone();
+						ProtoReader.NoteObject(cs_obj5, reader);
+						obj_BuyMegaphone = cs_obj5;
+					}
+					obj_BuyMegaphone.useItem = reader.ReadBoolean();
+					continue;
+				}
+				if (obj_BuyMegaphone == null)
+				{
+					BuyMegaphone cs_obj6 = new BuyMegaphone();
+					ProtoReader.NoteObject(cs_obj6, reader);
+					obj_BuyMegaphone = cs_obj6;
+				}
+				reader.AppendExtensionData(obj_BuyMegaphone);
+			}
+			if (obj_BuyMegaphone == null)
+			{
+				BuyMegaphone cs_obj7 = new BuyMegaphone();
+				ProtoReader.NoteObject(cs_obj7, reader);
+				obj_BuyMegaphone = cs_obj7;
+			}
+			return obj_BuyMegaphone;
+		}
+		/// <summary>
+		/// Accepts only the exact BuyNPCShopItem type. A bagSlotID of 0 is not written, so slot 0
+		/// cannot be told apart from an unset slot on the receiving side.
+		/// </summary>
+		private static void Write(BuyNPCShopItem obj_BuyNPCShopItem, ProtoWriter writer)
+		{
+			if (obj_BuyNPCShopItem.GetType() != typeof(BuyNPCShopItem))
+				ThrowUnexpectedSubtype(typeof(BuyNPCShopItem), obj_BuyNPCShopItem.GetType());
+			
+				Int64 val_itemID = obj_BuyNPCShopItem.itemID;
+				if (val_itemID != (Int64)0L)
+				{
+					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteInt64(val_itemID, writer);
+				}
+				// A negative count becomes a 10-byte varint, in the same way as in the
+				// vending-machine message.
+				Int32 val_count = obj_BuyNPCShopItem.count;
+				if (val_count != (Int32)0L)
+				{
+					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteInt32(val_count, writer);
+				}
+				Int32 val_bagSlotID = obj_BuyNPCShopItem.bagSlotID;
+				if (val_bagSlotID != (Int32)0L)
+				{
+					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteInt32(val_bagSlotID, writer);
+				}
+			
+			
+			ProtoWriter.AppendExtensionData(obj_BuyNPCShopItem, writer);
+		}
+		private static BuyNPCShopItem Read(BuyNPCShopItem obj_BuyNPCShopItem, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num == 1)
+				{
+					if (obj_BuyNPCShopItem == null)
+					{
+						BuyNPCShopItem cs_obj1 = new BuyNPCShopItem();
+						ProtoReader.NoteObject(cs_obj1, reader);
+						obj_BuyNPCShopItem = cs_obj1;
+					}
+					obj_BuyNPCShopItem.itemID = reader.ReadInt64();
+					continue;
+				}
+				if (num == 2)
+				{
+					if (obj_BuyNPCShopItem == null)
+					{
+						BuyNPCShopItem cs_obj2 = new BuyNPCShopItem();
+						ProtoReader.NoteObject(cs_obj2, reader);
+						obj_BuyNPCShopItem = cs_obj2;
+					}
+					obj_BuyNPCShopItem.count = reader.ReadInt32();
+					continue;
+				}
+				if (num == 3)
+				{
+					if (obj_BuyNPCShopItem == null)
+					{
+						BuyNPCShopItem cs_obj3 = new BuyNPCShopItem();
+						ProtoReader.NoteObject(cs_obj3, reader);
+						obj_BuyNPCShopItem = cs_obj3;
+					}
+					obj_BuyNPCShopItem.bagSlotID = reader.ReadInt32();
+					continue;
+				}
+				if (obj_BuyNPCShopItem == null)
+				{
+					BuyNPCShopItem cs_obj4 = new BuyNPCShopItem();
+					ProtoReader.NoteObject(cs_obj4, reader);
+					obj_BuyNPCShopItem = cs_obj4;
+				}
+				reader.AppendExtensionData(obj_BuyNPCShopItem);
+			}
+			if (obj_BuyNPCShopItem == null)
+			{
+				BuyNPCShopItem cs_obj5 = new BuyNPCShopItem();
+				ProtoReader.NoteObject(cs_obj5, reader);
+				obj_BuyNPCShopItem = cs_obj5;
+			}
+			return obj_BuyNPCShopItem;
+		}
+		/// <summary>
+		/// The status and message reply uses the same layout as the other Result types: status as
+		/// field 1 and message as field 2, each omitted when it holds its default.
+		/// </summary>
+		private static void Write(BuyNPCShopItem.Result obj_BuyNPCShopItem_Result, ProtoWriter writer)
+		{
+			if (obj_BuyNPCShopItem_Result.GetType() != typeof(BuyNPCShopItem.Result))
+				ThrowUnexpectedSubtype(typeof(BuyNPCShopItem.Result), obj_BuyNPCShopItem_Result.GetType());
+			
+				Int32 val_status = obj_BuyNPCShopItem_Result.status;
+				if (val_status != (Int32)0L)
+				{
+					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteInt32(val_status, writer);
+				}
+				System.String val_message = obj_BuyNPCShopItem_Result.message;
+				if (val_message != null)
+				{
+					if (val_message != (System.String)"")
+					{
+						ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+						ProtoWriter.WriteString(val_message, writer);
+					}
+				}
+			
+			
+			ProtoWriter.AppendExtensionData(obj_BuyNPCShopItem_Result, writer);
+		}
+		private static BuyNPCShopItem.Result Read(BuyNPCShopItem.Result obj_BuyNPCShopItem_Result, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num == 1)
+				{
+					if (obj_BuyNPCShopItem_Result == null)
+					{
+						BuyNPCShopItem.Result cs_obj1 = new BuyNPCShopItem.Result();
+						ProtoReader.NoteObject(cs_obj1, reader);
+						obj_BuyNPCShopItem_Result = cs_obj1;
+					}
+					obj_BuyNPCShopItem_Result.status = reader.ReadInt32();
+					continue;
+				}
+				if (num == 2)
+				{
+					if (obj_BuyNPCShopItem_Result == null)
+					{
+						BuyNPCShopItem.Result cs_obj2 = new BuyNPCShopItem.Result();
+						ProtoReader.NoteObject(cs_obj2, reader);
+						obj_BuyNPCShopItem_Result = cs_obj2;
+					}
+					BuyNPCShopItem.Result cs_obj4 = obj_BuyNPCShopItem_Result;
+					string cs_str = reader.ReadString();
+					if(cs_str != null)
+						cs_obj4.message = cs_str;
+					continue;
+				}
+				if (obj_BuyNPCShopItem_Result == null)
+				{
+					BuyNPCShopItem.Result cs_obj5 = new BuyNPCShopItem.Result();
+					ProtoReader.NoteObject(cs_obj5, reader);
+					obj_BuyNPCShopItem_Result = cs_obj5;
+				}
+				reader.AppendExtensionData(obj_BuyNPCShopItem_Result);
+			}
+			if (obj_BuyNPCShopItem_Result == null)
+			{
+				BuyNPCShopItem.Result cs_obj6 = new BuyNPCShopItem.Result();
+				ProtoReader.NoteObject(cs_obj6, reader);
+				obj_BuyNPCShopItem_Result = cs_obj6;
+			}
+			return obj_BuyNPCShopItem_Result;
+		}
+		/// <summary>
+		/// The only field is isFree. A false value produces an empty body apart from any extension
+		/// data.
+		/// </summary>
+		private static void Write(BuyRandombox obj_BuyRandombox, ProtoWriter writer)
+		{
+			if (obj_BuyRandombox.GetType() != typeof(BuyRandombox))
+				ThrowUnexpectedSubtype(typeof(BuyRandombox), obj_BuyRandombox.GetType());
+			
+				Boolean val_isFree = obj_BuyRandombox.isFree;
+				if (val_isFree != (Boolean)false)
+				{
+					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteBoolean(val_isFree, writer);
+				}
+			
+			
+			ProtoWriter.AppendExtensionData(obj_BuyRandombox, writer);
+		}
+		private static BuyRandombox Read(BuyRandombox obj_BuyRandombox, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num == 1)
+				{
+					if (obj_BuyRandombox == null)
+					{
+						BuyRandombox cs_obj1 = new BuyRandombox();
+						ProtoReader.NoteObject(cs_obj1, reader);
+						obj_BuyRandombox = cs_obj1;
+					}
+					obj_BuyRandombox.isFree = reader.ReadBoolean();
+					continue;
+				}
+				if (obj_BuyRandombox == null)
+				{
+					BuyRandombox cs_obj2 = new BuyRandombox();
+					ProtoReader.NoteObject(cs_obj2, reader);
+					obj_BuyRandombox = cs_obj2;
+				}
+				reader.AppendExtensionData(obj_BuyRandombox);
+			}
+			if (obj_BuyRandombox == null)
+			{
+				BuyRandombox cs_obj3 = new BuyRandombox();
+				ProtoReader.NoteObject(cs_obj3, reader);
+				obj_BuyRandombox = cs_obj3;
+			}
+			return obj_BuyRandombox;
+		}
+		/// <summary>
+		/// The reply adds itemName as field 3, with header 0x1A. Like message, it is skipped when
+		/// null or empty.
+		/// </summary>
+		private static void Write(BuyRandombox.Result obj_BuyRandombox_Result, ProtoWriter writer)
+		{
+			if (obj_BuyRandombox_Result.GetType() != typeof(BuyRandombox.Result))
+				ThrowUnexpectedSubtype(typeof(BuyRandombox.Result), obj_BuyRandombox_Result.GetType());
+			
+				Int32 val_status = obj_BuyRandombox_Result.status;
+				if (val_status != (Int32)0L)
+				{
+					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteInt32(val_status, writer);
+				}
+				System.String val_message = obj_BuyRandombox_Result.message;
+				if (val_message != null)
+				{
+					if (val_message != (System.String)"")
+					{
+						ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+						ProtoWriter.WriteString(val_message, writer);
+					}
+				}
+				System.String val_itemName = obj_BuyRandombox_Result.itemName;
+				if (val_itemName != null)
+				{
+					if (val_itemName != (System.String)"")
+					{
+						ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+						ProtoWriter.WriteString(val_itemName, writer);
+					}
+				}
+			
+			
+			ProtoWriter.AppendExtensionData(obj_BuyRandombox_Result, writer);
+		}
+		private static BuyRandombox.Result Read(BuyRandombox.Result obj_BuyRandombox_Result, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num == 1)
+				{
+					if (obj_BuyRandombox_Result == null)
+					{
+						BuyRandombox.Result cs_obj1 = new BuyRandombox.Result();
+						ProtoReader.NoteObject(cs_obj1, reader);
+						obj_BuyRandombox_Result = cs_obj1;
+					}
+					obj_BuyRandombox_Result.status = reader.ReadInt32();
+					continue;
+				}
+				if (num == 2)
+				{
+					if (obj_BuyRandombox_Result == null)
+					{
+						BuyRandombox.Result cs_obj2 = new BuyRandombox.Result();
+						ProtoReader.NoteObject(cs_obj2, reader);
+						obj_BuyRandombox_Result = cs_obj2;
+					}
+					BuyRandombox.Result cs_obj4 = obj_BuyRandombox_Result;
+					string cs_str = reader.ReadString();
+					if(cs_str != null)
+						cs_obj4.message = cs_str;
+					continue;
+				}
+				if (num == 3)
+				{
+					if (obj_BuyRandombox_Result == null)
+					{
+						BuyRandombox.Result cs_obj5 = new BuyRandombox.Result();
+						ProtoReader.NoteObject(cs_obj5, reader);
+						obj_BuyRandombox_Result = cs_obj5;
+					}
+					// itemName keeps its prior value when ReadString returns null.
+					BuyRandombox.Result cs_obj7 = obj_BuyRandombox_Result;
+					string cs_str = reader.ReadString();
+					if(cs_str != null)
+						cs_obj7.itemName = cs_str;
+					continue;
+				}
+				if (obj_BuyRandombox_Result == null)
+				{
+					BuyRandombox.Result cs_obj8 = new BuyRandombox.Result();
+					ProtoReader.NoteObject(cs_obj8, reader);
+					obj_BuyRandombox_Result = cs_obj8;
+				}
+				reader.AppendExtensionData(obj_BuyRandombox_Result);
+			}
+			if (obj_BuyRandombox_Result == null)
+			{
+				BuyRandombox.Result cs_obj9 = new BuyRandombox.Result();
+				ProtoReader.NoteObject(cs_obj9, reader);
+				obj_BuyRandombox_Result = cs_obj9;
+			}
+			return obj_BuyRandombox_Result;
+		}
+		/// <summary>
+		/// This message has no known fields. Only extension data is written, so a fresh instance
+		/// serialises to zero bytes.
+		/// </summary>
+		private static void Write(BuyResetWeaponStats obj_BuyResetWeaponStats, ProtoWriter writer)
+		{
+			if (obj_BuyResetWeaponStats.GetType() != typeof(BuyResetWeaponStats))
+				ThrowUnexpectedSubtype(typeof(BuyResetWeaponStats), obj_BuyResetWeaponStats.GetType());
+			
+			
+			ProtoWriter.AppendExtensionData(obj_BuyResetWeaponStats, writer);
+		}
+		/// <summary>
+		/// Every field in the stream counts as unknown here and is stored as extension data on the
+		/// instance.
+		/// </summary>
+		private static BuyResetWeaponStats Read(BuyResetWeaponStats obj_BuyResetWeaponStats, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (obj_BuyResetWeaponStats == null)
+				{
+					BuyResetWeaponStats cs_obj1 = new BuyResetWeaponStats();
+					ProtoReader.NoteObject(cs_obj1, reader);
+					obj_BuyResetWeaponStats = cs_obj1;
+				}
+				reader.AppendExtensionData(obj_BuyResetWeaponStats);
+			}
+			if (obj_BuyResetWeaponStats == null)
+			{
+				BuyResetWeaponStats cs_obj2 = new BuyResetWeaponStats();
+				ProtoReader.NoteObject(cs_obj2, reader);
+				obj_BuyResetWeaponStats = cs_obj2;
+			}
+			return obj_BuyResetWeaponStats;
+		}
+		/// <summary>
+		/// The reply layout is status as field 1 and message as field 2, each omitted when it holds
+		/// its default.
+		/// </summary>
+		private static void Write(BuyResetWeaponStats.Result obj_BuyResetWeaponStats_Result, ProtoWriter writer)
+		{
+			if (obj_BuyResetWeaponStats_Result.GetType() != typeof(BuyResetWeaponStats.Result))
+				ThrowUnexpectedSubtype(typeof(BuyResetWeaponStats.Result), obj_BuyResetWeaponStats_Result.GetType());
+			
+				Int32 val_status = obj_BuyResetWeaponStats_Result.status;
+				if (val_status != (Int32)0L)
+				{
+					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteInt32(val_status, writer);
+				}
+				System.String val_message = obj_BuyResetWeaponStats_Result.message;
+				if (val_message != null)
+				{
+					if (val_message != (System.String)"")
+					{
+						ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+						ProtoWriter.WriteString(val_message, writer);
+					}
+				}
+			
+			
+			ProtoWriter.AppendExtensionData(obj_BuyResetWeaponStats_Result, writer);
+		}
+		private static BuyResetWeaponStats.Result Read(BuyResetWeaponStats.Result obj_BuyResetWeaponStats_Result, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num == 1)
+				{
+					if (obj_BuyResetWeaponStats_Result == null)
+					{
+						BuyResetWeaponStats.Result cs_obj1 = new BuyResetWeaponStats.Result();
+						ProtoReader.NoteObject(cs_obj1, reader);
+						obj_BuyResetWeaponStats_Result = cs_obj1;
+					}
+					obj_BuyResetWeaponStats_Result.status = reader.ReadInt32();
+					continue;
+				}
+				if (num == 2)
+				{
+					if (obj_BuyResetWeaponStats_Result == null)
+					{
+						BuyResetWeaponStats.Result cs_obj2 = new BuyResetWeaponStats.Result();
+						ProtoReader.NoteObject(cs_obj2, reader);
+						obj_BuyResetWeaponStats_Result = cs_obj2;
+					}
+					BuyResetWeaponStats.Result cs_obj4 = obj_BuyResetWeaponStats_Result;
+					string cs_str = reader.ReadString();
+					if(cs_str != null)
+						cs_obj4.message = cs_str;
+					continue;
+				}
+				if (obj_BuyResetWeaponStats_Result == null)
+				{
+					BuyResetWeaponStats.Result cs_obj5 = new BuyResetWeaponStats.Result();
+					ProtoReader.NoteObject(cs_obj5, reader);
+					obj_BuyResetWeaponStats_Result = cs_obj5;
+				}
+				reader.AppendExtensionData(obj_BuyResetWeaponStats_Result);
+			}
+			if (obj_BuyResetWeaponStats_Result == null)
+			{
+				BuyResetWeaponStats.Result cs_obj6 = new BuyResetWeaponStats.Result();
+				ProtoReader.NoteObject(cs_obj6, reader);
+				obj_BuyResetWeaponStats_Result = cs_obj6;
+			}
+			return obj_BuyResetWeaponStats_Result;
+		}
+		/// <summary>
+		/// The only field is itemDataID, an int32 varint. A value of 0 is omitted and a negative
+		/// value takes 10 bytes.
+		/// </summary>
+		private static void Write(BuySpiritOffer obj_BuySpiritOffer, ProtoWriter writer)
+		{
+			if (obj_BuySpiritOffer.GetType() != typeof(BuySpiritOffer))
+				ThrowUnexpectedSubtype(typeof(BuySpiritOffer), obj_BuySpiritOffer.GetType());
+			
+				Int32 val_itemDataID = obj_BuySpiritOffer.itemDataID;
+				if (val_itemDataID != (Int32)0L)
+				{
+					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteInt32(val_itemDataID, writer);
+				}
+			
+			
+			ProtoWriter.AppendExtensionData(obj_BuySpiritOffer, writer);
+		}
+		private static BuySpiritOffer Read(BuySpiritOffer obj_BuySpiritOffer, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num == 1)
+				{
+					if (obj_BuySpiritOffer == null)
+					{
+						BuySpiritOffer cs_obj1 = new BuySpiritOffer();
+						ProtoReader.NoteObject(cs_obj1, reader);
+						obj_BuySpiritOffer = cs_obj1;
+					}
+					obj_BuySpiritOffer.itemDataID = reader.ReadInt32();
+					continue;
+				}
+				if (obj_BuySpiritOffer == null)
+				{
+					BuySpiritOffer cs_obj2 = new BuySpiritOffer();
+					ProtoReader.NoteObject(cs_obj2, reader);
+					obj_BuySpiritOffer = cs_obj2;
+				}
+				reader.AppendExtensionData(obj_BuySpiritOffer);
+			}
+			if (obj_BuySpiritOffer == null)
+			{
+				BuySpiritOffer cs_obj3 = new BuySpiritOffer();
+				ProtoReader.NoteObject(cs_obj3, reader);
+				obj_BuySpiritOffer = cs_obj3;
+			}
+			return obj_BuySpiritOffer;
+		}
+		/// <summary>
+		/// The reply layout is status as field 1 and message as field 2. A null read leaves message
+		/// unchanged.
+		/// </summary>
+		private static void Write(BuySpiritOffer.Result obj_BuySpiritOffer_Result, ProtoWriter writer)
+		{
+			if (obj_BuySpiritOffer_Result.GetType() != typeof(BuySpiritOffer.Result))
+				ThrowUnexpectedSubtype(typeof(BuySpiritOffer.Result), obj_BuySpiritOffer_Result.GetType());
+			
+				Int32 val_status = obj_BuySpiritOffer_Result.status;
+				if (val_status != (Int32)0L)
+				{
+					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteInt32(val_status, writer);
+				}
+				System.String val_message = obj_BuySpiritOffer_Result.message;
+				if (val_message != null)
+				{
+					if (val_message != (System.String)"")
+					{
+						ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+						ProtoWriter.WriteString(val_message, writer);
+					}
+				}
+			
+			
+			ProtoWriter.AppendExtensionData(obj_BuySpiritOffer_Result, writer);
+		}
+		private static BuySpiritOffer.Result Read(BuySpiritOffer.Result obj_BuySpiritOffer_Result, ProtoReader reader)
+		{
+			int num;
+			while ((num = reader.ReadFieldHeader()) > 0)
+			{
+				if (num == 1)
+				{
+					if (obj_BuySpiritOffer_Result == null)
+					{
+						BuySpiritOffer.Result cs_obj1 = new BuySpiritOffer.Result();
+						ProtoReader.NoteObject(cs_obj1, reader);
+						obj_BuySpiritOffer_Result = cs_obj1;
+					}
+					obj_BuySpiritOffer_Result.status = reader.ReadInt32();
+					continue;
+				}
+				if (num == 2)
+				{
+					if (obj_BuySpiritOffer_Result == null)
+					{
+						BuySpiritOffer.Result cs_obj2 = new BuySpiritOffer.Result();
+						ProtoReader.NoteObject(cs_obj2, reader);
+						obj_BuySpiritOffer_Result = cs_obj2;
+					}
+					BuySpiritOffer.Result cs_obj4 = obj_BuySpiritOffer_Result;
+					string cs_str = reader.ReadString();
+					if(cs_str != null)
+						cs_obj4.message = cs_str;
+					continue;
+				}
+				if (obj_BuySpiritOffer_Result == null)
+				{
+					BuySpiritOffer.Result cs_obj5 = new BuySpiritOffer.Result();
+					ProtoReader.NoteObject(cs_obj5, reader);
+					obj_BuySpiritOffer_Result = cs_obj5;
+				}
+				reader.AppendExtensionData(obj_BuySpiritOffer_Result);
+			}
+			if (obj_BuySpiritOffer_Result == null)
+			{
+				BuySpiritOffer.Result cs_obj6 = new BuySpiritOffer.Result();
+				ProtoReader.NoteObject(cs_obj6, reader);
+				obj_BuySpiritOffer_Result = cs_obj6;
+			}
+			return obj_BuySpiritOffer_Result;
+		}
+		#endregion
+	}
+}
