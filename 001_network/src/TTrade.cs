@@ -62,11 +62,10 @@ namespace network
         }
 
         /// <summary>
-        /// ZigZag on an unsigned field still encodes; both peers must keep the same DataFormat or
-        /// the value decodes differently. A value of 0 is omitted.
+        /// A color is a plain varint, as nameColor is in TPlayerPublic. A value of 0 is omitted.
         /// </summary>
         private uint _senderNameColor = default(uint);
-        [ProtoMember(6, IsRequired = false, Name=@"senderNameColor", DataFormat = DataFormat.ZigZag)]
+        [ProtoMember(6, IsRequired = false, Name=@"senderNameColor", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint senderNameColor
         {
@@ -75,7 +74,7 @@ namespace network
         }
 
         private uint _receiverNameColor = default(uint);
-        [ProtoMember(7, IsRequired = false, Name=@"receiverNameColor", DataFormat = DataFormat.ZigZag)]
+        [ProtoMember(7, IsRequired = false, Name=@"receiverNameColor", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(uint))]
         public uint receiverNameColor
         {

@@ -1,0 +1,52 @@
+using System;
+using ProtoBuf;
+
+namespace network
+{
+    [Serializable, ProtoContract(Name=@"BlockChat")]
+    public class BlockChat : IExtensible
+    {
+        private long _targetID = default(long);
+        [ProtoMember(1, IsRequired = false, Name=@"targetID", DataFormat = DataFormat.TwosComplement)]
+        [System.ComponentModel.DefaultValue(default(long))]
+        public long targetID
+        {
+            get { return _targetID; }
+            set { _targetID = value; }
+        }
+
+        [Serializable, ProtoContract(Name=@"Result")]
+        public class Result : IExtensible
+        {
+            private int _status = default(int);
+            [ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+            [System.ComponentModel.DefaultValue(default(int))]
+            public int status
+            {
+                get { return _status; }
+                set { _status = value; }
+            }
+
+            private string _message = "";
+            [ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = DataFormat.Default)]
+            [System.ComponentModel.DefaultValue("")]
+            public string message
+            {
+                get { return _message; }
+                set { _message = value; }
+            }
+
+            #region IExtensible
+            private IExtension extensionObject;
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+            #endregion
+        }
+
+        #region IExtensible
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        #endregion
+    }
+}

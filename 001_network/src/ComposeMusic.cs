@@ -1,0 +1,59 @@
+using System;
+using ProtoBuf;
+
+namespace network
+{
+    [Serializable, ProtoContract(Name=@"ComposeMusic")]
+    public class ComposeMusic : IExtensible
+    {
+        private TItem _item = null;
+        [ProtoMember(1, IsRequired = false, Name=@"item", DataFormat = DataFormat.Default)]
+        public TItem item
+        {
+            get { return _item; }
+            set { _item = value; }
+        }
+
+        [Serializable, ProtoContract(Name=@"Result")]
+        public class Result : IExtensible
+        {
+            private int _status = default(int);
+            [ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+            [System.ComponentModel.DefaultValue(default(int))]
+            public int status
+            {
+                get { return _status; }
+                set { _status = value; }
+            }
+
+            private string _message = "";
+            [ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = DataFormat.Default)]
+            [System.ComponentModel.DefaultValue("")]
+            public string message
+            {
+                get { return _message; }
+                set { _message = value; }
+            }
+
+            private TItem _item = null;
+            [ProtoMember(3, IsRequired = false, Name=@"item", DataFormat = DataFormat.Default)]
+            public TItem item
+            {
+                get { return _item; }
+                set { _item = value; }
+            }
+
+            #region IExtensible
+            private IExtension extensionObject;
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+            #endregion
+        }
+
+        #region IExtensible
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        #endregion
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using ProtoBuf;
+
+namespace network
+{
+    [Serializable, ProtoContract(Name=@"CreateParty")]
+    public class CreateParty : IExtensible
+    {
+        private bool _edit = default(bool);
+        [ProtoMember(1, IsRequired = false, Name=@"edit", DataFormat = DataFormat.Default)]
+        [System.ComponentModel.DefaultValue(default(bool))]
+        public bool edit
+        {
+            get { return _edit; }
+            set { _edit = value; }
+        }
+
+        private TParty _party = null;
+        [ProtoMember(2, IsRequired = false, Name=@"party", DataFormat = DataFormat.Default)]
+        public TParty party
+        {
+            get { return _party; }
+            set { _party = value; }
+        }
+
+        [Serializable, ProtoContract(Name=@"Result")]
+        public class Result : IExtensible
+        {
+            private int _status = default(int);
+            [ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+            [System.ComponentModel.DefaultValue(default(int))]
+            public int status
+            {
+                get { return _status; }
+                set { _status = value; }
+            }
+
+            private string _message = "";
+            [ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = DataFormat.Default)]
+            [System.ComponentModel.DefaultValue("")]
+            public string message
+            {
+                get { return _message; }
+                set { _message = value; }
+            }
+
+            private TParty _party = null;
+            [ProtoMember(3, IsRequired = false, Name=@"party", DataFormat = DataFormat.Default)]
+            public TParty party
+            {
+                get { return _party; }
+                set { _party = value; }
+            }
+
+            #region IExtensible
+            private IExtension extensionObject;
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+            #endregion
+        }
+
+        #region IExtensible
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        #endregion
+    }
+}

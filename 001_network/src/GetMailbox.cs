@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace network
+{
+    [Serializable, ProtoContract(Name=@"GetMailbox")]
+    public class GetMailbox : IExtensible
+    {
+        [Serializable, ProtoContract(Name=@"Result")]
+        public class Result : IExtensible
+        {
+            private int _status = default(int);
+            [ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+            [System.ComponentModel.DefaultValue(default(int))]
+            public int status
+            {
+                get { return _status; }
+                set { _status = value; }
+            }
+
+            private readonly List<string> _message = new List<string>();
+            [ProtoMember(2, Name=@"message", DataFormat = DataFormat.Default)]
+            public List<string> message
+            {
+                get { return _message; }
+            }
+
+            private readonly List<TMail> _mails = new List<TMail>();
+            [ProtoMember(3, Name=@"mails", DataFormat = DataFormat.Default)]
+            public List<TMail> mails
+            {
+                get { return _mails; }
+            }
+
+            #region IExtensible
+            private IExtension extensionObject;
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+            #endregion
+        }
+
+        #region IExtensible
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        #endregion
+    }
+}

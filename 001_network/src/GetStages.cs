@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace network
+{
+    [Serializable, ProtoContract(Name=@"GetStages")]
+    public class GetStages : IExtensible
+    {
+        private int _type = default(int);
+        [ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
+        [System.ComponentModel.DefaultValue(default(int))]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+
+        [Serializable, ProtoContract(Name=@"Result")]
+        public class Result : IExtensible
+        {
+            private int _status = default(int);
+            [ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+            [System.ComponentModel.DefaultValue(default(int))]
+            public int status
+            {
+                get { return _status; }
+                set { _status = value; }
+            }
+
+            private readonly List<string> _message = new List<string>();
+            [ProtoMember(2, Name=@"message", DataFormat = DataFormat.Default)]
+            public List<string> message
+            {
+                get { return _message; }
+            }
+
+            private readonly List<TStage> _stages = new List<TStage>();
+            [ProtoMember(3, Name=@"stages", DataFormat = DataFormat.Default)]
+            public List<TStage> stages
+            {
+                get { return _stages; }
+            }
+
+            private int _maxTickets = default(int);
+            [ProtoMember(4, IsRequired = false, Name=@"maxTickets", DataFormat = DataFormat.TwosComplement)]
+            [System.ComponentModel.DefaultValue(default(int))]
+            public int maxTickets
+            {
+                get { return _maxTickets; }
+                set { _maxTickets = value; }
+            }
+
+            #region IExtensible
+            private IExtension extensionObject;
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+            #endregion
+        }
+
+        #region IExtensible
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        #endregion
+    }
+}

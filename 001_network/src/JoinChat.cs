@@ -1,0 +1,69 @@
+using System;
+using ProtoBuf;
+
+namespace network
+{
+    [Serializable, ProtoContract(Name=@"JoinChat")]
+    public class JoinChat : IExtensible
+    {
+        private long _chatID = default(long);
+        [ProtoMember(1, IsRequired = false, Name=@"chatID", DataFormat = DataFormat.TwosComplement)]
+        [System.ComponentModel.DefaultValue(default(long))]
+        public long chatID
+        {
+            get { return _chatID; }
+            set { _chatID = value; }
+        }
+
+        [Serializable, ProtoContract(Name=@"Result")]
+        public class Result : IExtensible
+        {
+            private int _status = default(int);
+            [ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+            [System.ComponentModel.DefaultValue(default(int))]
+            public int status
+            {
+                get { return _status; }
+                set { _status = value; }
+            }
+
+            private string _message = "";
+            [ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = DataFormat.Default)]
+            [System.ComponentModel.DefaultValue("")]
+            public string message
+            {
+                get { return _message; }
+                set { _message = value; }
+            }
+
+            private TChat _chat = null;
+            [ProtoMember(3, IsRequired = false, Name=@"chat", DataFormat = DataFormat.Default)]
+            public TChat chat
+            {
+                get { return _chat; }
+                set { _chat = value; }
+            }
+
+            private bool _liked = default(bool);
+            [ProtoMember(4, IsRequired = false, Name=@"liked", DataFormat = DataFormat.Default)]
+            [System.ComponentModel.DefaultValue(default(bool))]
+            public bool liked
+            {
+                get { return _liked; }
+                set { _liked = value; }
+            }
+
+            #region IExtensible
+            private IExtension extensionObject;
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+            #endregion
+        }
+
+        #region IExtensible
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        #endregion
+    }
+}

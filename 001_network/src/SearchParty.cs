@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace network
+{
+    [Serializable, ProtoContract(Name=@"SearchParty")]
+    public class SearchParty : IExtensible
+    {
+        private string _name = "";
+        [ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = DataFormat.Default)]
+        [System.ComponentModel.DefaultValue("")]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+
+        [Serializable, ProtoContract(Name=@"Result")]
+        public class Result : IExtensible
+        {
+            private int _status = default(int);
+            [ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+            [System.ComponentModel.DefaultValue(default(int))]
+            public int status
+            {
+                get { return _status; }
+                set { _status = value; }
+            }
+
+            private readonly List<string> _message = new List<string>();
+            [ProtoMember(2, Name=@"message", DataFormat = DataFormat.Default)]
+            public List<string> message
+            {
+                get { return _message; }
+            }
+
+            private readonly List<TParty> _party = new List<TParty>();
+            [ProtoMember(3, Name=@"party", DataFormat = DataFormat.Default)]
+            public List<TParty> party
+            {
+                get { return _party; }
+            }
+
+            #region IExtensible
+            private IExtension extensionObject;
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+            #endregion
+        }
+
+        #region IExtensible
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        #endregion
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace network
+{
+    [Serializable, ProtoContract(Name=@"SearchPlayerResult")]
+    public class SearchPlayerResult : IExtensible
+    {
+        private int _status = default(int);
+        [ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+        [System.ComponentModel.DefaultValue(default(int))]
+        public int status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+
+        private readonly List<string> _message = new List<string>();
+        [ProtoMember(2, Name=@"message", DataFormat = DataFormat.Default)]
+        public List<string> message
+        {
+            get { return _message; }
+        }
+
+        private readonly List<TPlayer> _players = new List<TPlayer>();
+        [ProtoMember(3, Name=@"players", DataFormat = DataFormat.Default)]
+        public List<TPlayer> players
+        {
+            get { return _players; }
+        }
+
+        #region IExtensible
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        #endregion
+    }
+}

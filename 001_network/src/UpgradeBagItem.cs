@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+
+namespace network
+{
+    [Serializable, ProtoContract(Name=@"UpgradeBagItem")]
+    public class UpgradeBagItem : IExtensible
+    {
+        private readonly List<long> _itemID = new List<long>();
+        [ProtoMember(1, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
+        public List<long> itemID
+        {
+            get { return _itemID; }
+        }
+
+        private readonly List<long> _materialIDs = new List<long>();
+        [ProtoMember(2, Name=@"materialIDs", DataFormat = DataFormat.TwosComplement)]
+        public List<long> materialIDs
+        {
+            get { return _materialIDs; }
+        }
+
+        [Serializable, ProtoContract(Name=@"Result")]
+        public class Result : IExtensible
+        {
+            private int _status = default(int);
+            [ProtoMember(1, IsRequired = false, Name=@"status", DataFormat = DataFormat.TwosComplement)]
+            [System.ComponentModel.DefaultValue(default(int))]
+            public int status
+            {
+                get { return _status; }
+                set { _status = value; }
+            }
+
+            private string _message = "";
+            [ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = DataFormat.Default)]
+            [System.ComponentModel.DefaultValue("")]
+            public string message
+            {
+                get { return _message; }
+                set { _message = value; }
+            }
+
+            #region IExtensible
+            private IExtension extensionObject;
+            IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+            { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+            #endregion
+        }
+
+        #region IExtensible
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        #endregion
+    }
+}

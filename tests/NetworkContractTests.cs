@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using network;
+using ProtoBuf.Meta;
+using Xunit;
+
+public class NetworkContractTests
+{
+    static T RoundTrip<T>(TypeModel model, T value)
+    {
+        using (var stream = new MemoryStream())
+        {
+            model.Serialize(stream, value);
+            stream.Position = 0;
+            return (T)model.Deserialize(stream, null, typeof(T));
+        }
+    }
+
+    [Fact]
+    public void WelcomeFieldWithFieldUnitsAndDropItemsRoundTripsThroughTheAttributeModel()
+    {
+        var welcome = (WelcomeField)Contracts.Fill(typeof(WelcomeField));
+        Assert.NotNull(welcome.field);
+        Assert.NotNull(welcome.me);
+        Assert.Equal(2, welcome.dropItems.Count);
+        Contracts.Equal(welcome, RoundTrip(RuntimeTypeModel.Create(), welcome));
+    }
+
+    public static IEnumerable<object[]> ContractTypes()
+    {
+        return typeof(WelcomeField).Assembly.GetTypes()
+            .Where(t => t.Namespace == "network" && t.IsClass && t.IsDefined(typeof(ProtoBuf.ProtoContractAttribute), false))
+            .Select(t => new object[] { t.FullName });
+    }
+
+    [Theory]
+    [MemberData(nameof(ContractTypes))]
+    public void EveryContractWithEveryFieldSetRoundTripsThroughTheAttributeModel(string typeName)
+    {
+        Type type = typeof(WelcomeField).Assembly.GetType(typeName);
+        object value = Contracts.Fill(type);
+        using (var stream = new MemoryStream())
+        {
+            RuntimeTypeModel model = RuntimeTypeModel.Create();
+            model.Serialize(stream, value);
+            stream.Position = 0;
+            Contracts.Equal(value, model.Deserialize(stream, null, type));
+        }
+    }
+}
