@@ -35,18 +35,28 @@ public class NetworkContractTests
             .Select(t => new object[] { t.FullName });
     }
 
-    [Theory]
-    [MemberData(nameof(ContractTypes))]
-    public void EveryContractWithEveryFieldSetRoundTripsThroughTheAttributeModel(string typeName)
+    static byte[] Bytes(TypeModel model, object value)
     {
-        Type type = typeof(WelcomeField).Assembly.GetType(typeName);
-        object value = Contracts.Fill(type);
         using (var stream = new MemoryStream())
         {
-            RuntimeTypeModel model = RuntimeTypeModel.Create();
             model.Serialize(stream, value);
-            stream.Position = 0;
-            Contracts.Equal(value, model.Deserialize(stream, null, type));
+            return stream.ToArray();
         }
+    }
+
+    [Theory]
+    [MemberData(nameof(ContractTypes))]
+    public void EveryRegisteredTypeWithEveryFieldSetWritesTheAttributeModelsBytesAndReadsThemBack(string typeName)
+    {
+        Type type = typeof(WelcomeField).Assembly.GetType(typeName);
+        var serializer = new NetworkSerializer();
+        Assert.True(serializer.IsDefined(type));
+        object empty = Activator.CreateInstance(type);
+        Assert.Equal(Bytes(RuntimeTypeModel.Create(), empty), Bytes(serializer, empty));
+        object value = Contracts.Fill(type);
+        byte[] expected = Bytes(RuntimeTypeModel.Create(), value);
+        Contracts.Equal(value, RuntimeTypeModel.Create().Deserialize(new MemoryStream(expected), null, type));
+        Assert.Equal(expected, Bytes(serializer, value));
+        Contracts.Equal(value, serializer.Deserialize(new MemoryStream(expected), null, type));
     }
 }

@@ -46,11 +46,13 @@ namespace network
                 set { _yesterday_attendance = value; }
             }
 
-            private readonly List<int> _yesterday_rewards = new List<int>();
-            [ProtoMember(5, Name=@"yesterday_rewards", DataFormat = DataFormat.TwosComplement)]
-            public List<int> yesterday_rewards
+            private int _yesterday_rewards = default(int);
+            [ProtoMember(5, IsRequired = false, Name=@"yesterday_rewards", DataFormat = DataFormat.TwosComplement)]
+            [System.ComponentModel.DefaultValue(default(int))]
+            public int yesterday_rewards
             {
                 get { return _yesterday_rewards; }
+                set { _yesterday_rewards = value; }
             }
 
             private readonly List<TClanAttendanceListCell> _clanAttendanceList = new List<TClanAttendanceListCell>();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using ProtoBuf;
 
 namespace network
@@ -9,22 +10,18 @@ namespace network
         [Serializable, ProtoContract(Name=@"Result")]
         public class Result : IExtensible
         {
-            private long _targetIDs = default(long);
-            [ProtoMember(1, IsRequired = false, Name=@"targetIDs", DataFormat = DataFormat.TwosComplement)]
-            [System.ComponentModel.DefaultValue(default(long))]
-            public long targetIDs
+            private readonly List<long> _targetIDs = new List<long>();
+            [ProtoMember(1, Name=@"targetIDs", DataFormat = DataFormat.TwosComplement)]
+            public List<long> targetIDs
             {
                 get { return _targetIDs; }
-                set { _targetIDs = value; }
             }
 
-            private string _targetNames = "";
-            [ProtoMember(2, IsRequired = false, Name=@"targetNames", DataFormat = DataFormat.Default)]
-            [System.ComponentModel.DefaultValue("")]
-            public string targetNames
+            private readonly List<string> _targetNames = new List<string>();
+            [ProtoMember(2, Name=@"targetNames", DataFormat = DataFormat.Default)]
+            public List<string> targetNames
             {
                 get { return _targetNames; }
-                set { _targetNames = value; }
             }
 
             #region IExtensible

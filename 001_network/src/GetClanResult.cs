@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using ProtoBuf;
 
 namespace network
@@ -41,12 +42,11 @@ namespace network
             set { _pushEnabled = value; }
         }
 
-        private TPlayer _joinRequests = null;
-        [ProtoMember(5, IsRequired = false, Name=@"joinRequests", DataFormat = DataFormat.Default)]
-        public TPlayer joinRequests
+        private readonly List<TPlayer> _joinRequests = new List<TPlayer>();
+        [ProtoMember(5, Name=@"joinRequests", DataFormat = DataFormat.Default)]
+        public List<TPlayer> joinRequests
         {
             get { return _joinRequests; }
-            set { _joinRequests = value; }
         }
 
         private bool _newClanDonation = default(bool);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using ProtoBuf;
 
 namespace network
@@ -27,12 +28,11 @@ namespace network
                 set { _message = value; }
             }
 
-            private TItem _items = null;
-            [ProtoMember(3, IsRequired = false, Name=@"items", DataFormat = DataFormat.Default)]
-            public TItem items
+            private readonly List<TItem> _items = new List<TItem>();
+            [ProtoMember(3, Name=@"items", DataFormat = DataFormat.Default)]
+            public List<TItem> items
             {
                 get { return _items; }
-                set { _items = value; }
             }
 
             #region IExtensible

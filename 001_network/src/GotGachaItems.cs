@@ -21,11 +21,13 @@ namespace network
             get { return _itemDays; }
         }
 
-        private readonly List<long> _continuousItemID = new List<long>();
-        [ProtoMember(3, Name=@"continuousItemID", DataFormat = DataFormat.TwosComplement)]
-        public List<long> continuousItemID
+        private long _continuousItemID = default(long);
+        [ProtoMember(3, IsRequired = false, Name=@"continuousItemID", DataFormat = DataFormat.TwosComplement)]
+        [System.ComponentModel.DefaultValue(default(long))]
+        public long continuousItemID
         {
             get { return _continuousItemID; }
+            set { _continuousItemID = value; }
         }
 
         private readonly List<int> _itemLife = new List<int>();

@@ -7,11 +7,13 @@ namespace network
     [Serializable, ProtoContract(Name=@"ReadMail")]
     public class ReadMail : IExtensible
     {
-        private readonly List<long> _mailID = new List<long>();
-        [ProtoMember(1, Name=@"mailID", DataFormat = DataFormat.TwosComplement)]
-        public List<long> mailID
+        private long _mailID = default(long);
+        [ProtoMember(1, IsRequired = false, Name=@"mailID", DataFormat = DataFormat.TwosComplement)]
+        [System.ComponentModel.DefaultValue(default(long))]
+        public long mailID
         {
             get { return _mailID; }
+            set { _mailID = value; }
         }
 
         private readonly List<string> _args = new List<string>();

@@ -6,9 +6,9 @@ namespace network
     [Serializable, ProtoContract(Name=@"RoomPlayerUpdated")]
     public class RoomPlayerUpdated : IExtensible
     {
-        private PlayerUpdated _player = null;
+        private TPlayer _player = null;
         [ProtoMember(1, IsRequired = false, Name=@"player", DataFormat = DataFormat.Default)]
-        public PlayerUpdated player
+        public TPlayer player
         {
             get { return _player; }
             set { _player = value; }

@@ -46,11 +46,13 @@ namespace network
                 set { _status = value; }
             }
 
-            private readonly List<string> _message = new List<string>();
-            [ProtoMember(2, Name=@"message", DataFormat = DataFormat.Default)]
-            public List<string> message
+            private string _message = "";
+            [ProtoMember(2, IsRequired = false, Name=@"message", DataFormat = DataFormat.Default)]
+            [System.ComponentModel.DefaultValue("")]
+            public string message
             {
                 get { return _message; }
+                set { _message = value; }
             }
 
             private readonly List<TClanStub> _clans = new List<TClanStub>();

@@ -43,11 +43,13 @@ namespace network
             set { _lastMessageID = value; }
         }
 
-        private readonly List<long> _updatedAt = new List<long>();
-        [ProtoMember(5, Name=@"updatedAt", DataFormat = DataFormat.TwosComplement)]
-        public List<long> updatedAt
+        private long _updatedAt = default(long);
+        [ProtoMember(5, IsRequired = false, Name=@"updatedAt", DataFormat = DataFormat.TwosComplement)]
+        [System.ComponentModel.DefaultValue(default(long))]
+        public long updatedAt
         {
             get { return _updatedAt; }
+            set { _updatedAt = value; }
         }
 
         private readonly List<TChatUser> _users = new List<TChatUser>();

@@ -16,11 +16,13 @@ namespace network
             set { _width = value; }
         }
 
-        private readonly List<int> _height = new List<int>();
-        [ProtoMember(2, Name=@"height", DataFormat = DataFormat.TwosComplement)]
-        public List<int> height
+        private int _height = default(int);
+        [ProtoMember(2, IsRequired = false, Name=@"height", DataFormat = DataFormat.TwosComplement)]
+        [System.ComponentModel.DefaultValue(default(int))]
+        public int height
         {
             get { return _height; }
+            set { _height = value; }
         }
 
         private readonly List<TFieldLayer> _layers = new List<TFieldLayer>();

@@ -7,11 +7,13 @@ namespace network
     [Serializable, ProtoContract(Name=@"TFieldLayer")]
     public class TFieldLayer : IExtensible
     {
-        private readonly List<int> _id = new List<int>();
-        [ProtoMember(1, Name=@"id", DataFormat = DataFormat.TwosComplement)]
-        public List<int> id
+        private int _id = default(int);
+        [ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = DataFormat.TwosComplement)]
+        [System.ComponentModel.DefaultValue(default(int))]
+        public int id
         {
             get { return _id; }
+            set { _id = value; }
         }
 
         private readonly List<TTile> _tiles = new List<TTile>();

@@ -133,11 +133,13 @@ namespace network
             set { _maxQuantity = value; }
         }
 
-        private readonly List<long> _fedAt = new List<long>();
-        [ProtoMember(17, Name=@"fedAt", DataFormat = DataFormat.TwosComplement)]
-        public List<long> fedAt
+        private long _fedAt = default(long);
+        [ProtoMember(17, IsRequired = false, Name=@"fedAt", DataFormat = DataFormat.TwosComplement)]
+        [System.ComponentModel.DefaultValue(default(long))]
+        public long fedAt
         {
             get { return _fedAt; }
+            set { _fedAt = value; }
         }
 
         private readonly List<TPetStat> _stats = new List<TPetStat>();
@@ -165,11 +167,12 @@ namespace network
             set { _color = value; }
         }
 
-        private readonly List<TItemScore> _score = new List<TItemScore>();
-        [ProtoMember(23, Name=@"score", DataFormat = DataFormat.Default)]
-        public List<TItemScore> score
+        private TItemScore _score = null;
+        [ProtoMember(23, IsRequired = false, Name=@"score", DataFormat = DataFormat.Default)]
+        public TItemScore score
         {
             get { return _score; }
+            set { _score = value; }
         }
 
         private readonly List<TItemOption> _options = new List<TItemOption>();

@@ -304,11 +304,12 @@ namespace network
             set { _equipItemDataID = value; }
         }
 
-        private readonly List<TBuff> _clothes = new List<TBuff>();
-        [ProtoMember(44, Name=@"clothes", DataFormat = DataFormat.Default)]
-        public List<TBuff> clothes
+        private TUnitClothes _clothes = null;
+        [ProtoMember(44, IsRequired = false, Name=@"clothes", DataFormat = DataFormat.Default)]
+        public TUnitClothes clothes
         {
             get { return _clothes; }
+            set { _clothes = value; }
         }
 
         private readonly List<TBuff> _buff = new List<TBuff>();
@@ -327,11 +328,13 @@ namespace network
             set { _mineMaterialCollected = value; }
         }
 
-        private readonly List<int> _addAutoMoveSpeed = new List<int>();
-        [ProtoMember(47, Name=@"addAutoMoveSpeed", DataFormat = DataFormat.TwosComplement)]
-        public List<int> addAutoMoveSpeed
+        private int _addAutoMoveSpeed = default(int);
+        [ProtoMember(47, IsRequired = false, Name=@"addAutoMoveSpeed", DataFormat = DataFormat.TwosComplement)]
+        [System.ComponentModel.DefaultValue(default(int))]
+        public int addAutoMoveSpeed
         {
             get { return _addAutoMoveSpeed; }
+            set { _addAutoMoveSpeed = value; }
         }
 
         private readonly List<string> _activatedAnimationKeys = new List<string>();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using ProtoBuf;
 
 namespace network
@@ -15,13 +16,11 @@ namespace network
             set { _command = value; }
         }
 
-        private string _args = "";
-        [ProtoMember(2, IsRequired = false, Name=@"args", DataFormat = DataFormat.Default)]
-        [System.ComponentModel.DefaultValue("")]
-        public string args
+        private readonly List<string> _args = new List<string>();
+        [ProtoMember(2, Name=@"args", DataFormat = DataFormat.Default)]
+        public List<string> args
         {
             get { return _args; }
-            set { _args = value; }
         }
 
         #region IExtensible

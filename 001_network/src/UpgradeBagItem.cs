@@ -7,11 +7,13 @@ namespace network
     [Serializable, ProtoContract(Name=@"UpgradeBagItem")]
     public class UpgradeBagItem : IExtensible
     {
-        private readonly List<long> _itemID = new List<long>();
-        [ProtoMember(1, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
-        public List<long> itemID
+        private long _itemID = default(long);
+        [ProtoMember(1, IsRequired = false, Name=@"itemID", DataFormat = DataFormat.TwosComplement)]
+        [System.ComponentModel.DefaultValue(default(long))]
+        public long itemID
         {
             get { return _itemID; }
+            set { _itemID = value; }
         }
 
         private readonly List<long> _materialIDs = new List<long>();

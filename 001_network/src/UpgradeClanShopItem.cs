@@ -37,11 +37,13 @@ namespace network
                 set { _message = value; }
             }
 
-            private readonly List<long> _clanCoin = new List<long>();
-            [ProtoMember(3, Name=@"clanCoin", DataFormat = DataFormat.TwosComplement)]
-            public List<long> clanCoin
+            private long _clanCoin = default(long);
+            [ProtoMember(3, IsRequired = false, Name=@"clanCoin", DataFormat = DataFormat.TwosComplement)]
+            [System.ComponentModel.DefaultValue(default(long))]
+            public long clanCoin
             {
                 get { return _clanCoin; }
+                set { _clanCoin = value; }
             }
 
             private readonly List<TItem> _items = new List<TItem>();

@@ -19,7 +19,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         long c = a.itemID;
         if (c != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt64(c, b);
         }
         // A true flag is encoded as header 0x10 ((2 << 3) | 0) and value 0x01, two bytes in total.
@@ -27,7 +27,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         bool d = a.getReward;
         if (d)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteBoolean(d, b);
         }
         // Unknown fields captured at read time are written back after the known ones, so a message
@@ -108,7 +108,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         int num = a.status;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         string text = a.message;
@@ -297,7 +297,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         long c = a.targetID;
         if (c != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt64(c, b);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
@@ -353,7 +353,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         int num = a.status;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         string text = a.message;
@@ -431,13 +431,13 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         long num = a.clanId;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt64(num, b);
         }
         long num2 = a.castleId;
         if (num2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
         }
         // biddingPrice is a plain varint, not zigzag, so a negative price would take 10 bytes on
@@ -445,7 +445,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         long num3 = a.biddingPrice;
         if (num3 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt64(num3, b);
         }
         // bidOnAnotherCastle false is omitted, so the reader sees false both when it is explicitly
@@ -453,7 +453,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         bool bidOnAnotherCastle = a.bidOnAnotherCastle;
         if (bidOnAnotherCastle)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteBoolean(bidOnAnotherCastle, b);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
@@ -539,7 +539,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         int num = a.status;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         // The two castle names go out as separate fields 2 and 3. An empty name is skipped, so the
@@ -638,7 +638,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         bool flag = a.autoAllow;
         if (flag)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
@@ -694,7 +694,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         int num = a.status;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         string text = a.message;
@@ -769,7 +769,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         long c = a.playerID;
         if (c != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt64(c, b);
         }
         // role is an int written as a varint. A negative role costs 10 bytes because of sign
@@ -777,7 +777,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         int d = a.role;
         if (d != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(d, b);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
@@ -843,7 +843,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         int c = a.status;
         if (c != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(c, b);
         }
         string text = a.message;
@@ -920,7 +920,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         long c = a.itemID;
         if (c != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt64(c, b);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
@@ -974,7 +974,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         int num = a.status;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
         }
         string text = a.message;
@@ -1052,7 +1052,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         long c = a.unitDataID;
         if (c != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt64(c, b);
         }
         // faceURL is written as a length-prefixed UTF-8 string. Its byte count, not its character

@@ -19,7 +19,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     // Zero is omitted, and a missing field reads back as the member's initial value. A negative
     // status, such as -1, is written as a 10-byte varint, while 1 takes a single byte.
     if (status != 0) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(status, writer);
     }
     var message = obj.message;
@@ -30,7 +30,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     }
     var composed = obj.composed;
     if (composed) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(composed, writer);
     }
     // Unknown fields captured on read are re-emitted after the known fields, so messages from a
@@ -103,7 +103,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     if (obj.GetType() != typeof(network.TAchievement)) ThrowUnexpectedSubtype(typeof(network.TAchievement), obj.GetType());
     var id = obj.id;
     if (id != 0) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(id, writer);
     }
     var type = obj.type;
@@ -113,28 +113,28 @@ public sealed partial class NetworkSerializer : TypeModel {
     }
     var state = obj.state;
     if (state != 0) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(state, writer);
     }
     var param1 = obj.param1;
     // The param fields are Int64 and compared against 0L. Each can take up to 10 varint bytes.
     if (param1 != 0L) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt64(param1, writer);
     }
     var param2 = obj.param2;
     if (param2 != 0L) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt64(param2, writer);
     }
     var param3 = obj.param3;
     if (param3 != 0L) {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt64(param3, writer);
     }
     var param4 = obj.param4;
     if (param4 != 0L) {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt64(param4, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);
@@ -223,17 +223,17 @@ public sealed partial class NetworkSerializer : TypeModel {
     if (obj.GetType() != typeof(network.TakeRewardTile)) ThrowUnexpectedSubtype(typeof(network.TakeRewardTile), obj.GetType());
     var layerID = obj.layerID;
     if (layerID != 0) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(layerID, writer);
     }
     var posX = obj.posX;
     if (posX != 0) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(posX, writer);
     }
     var posY = obj.posY;
     if (posY != 0) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(posY, writer);
     }
     var tile = obj.tile;
@@ -317,7 +317,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     if (obj.GetType() != typeof(network.TakeRewardTile.Result)) ThrowUnexpectedSubtype(typeof(network.TakeRewardTile.Result), obj.GetType());
     var status = obj.status;
     if (status != 0) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(status, writer);
     }
     var message = obj.message;
@@ -572,7 +572,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     var nextInitializationTimeAt = obj.nextInitializationTimeAt;
     // Written as an Int64 varint and omitted when 0, so 0 cannot be sent as an explicit value.
     if (nextInitializationTimeAt != 0L) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt64(nextInitializationTimeAt, writer);
     }
     var numbers = obj.numbers;
@@ -583,7 +583,7 @@ public sealed partial class NetworkSerializer : TypeModel {
       // skip-default rule applies only to single fields. This keeps list length and element
       // positions intact. A null or empty list writes nothing.
       foreach (var number in list) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(number, writer);
       }
     }
@@ -591,7 +591,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     if (opens != null) {
       var list = opens;
       foreach (var open in list) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(open, writer);
       }
     }
@@ -599,7 +599,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     if (rewards != null) {
       var list = rewards;
       foreach (var reward in list) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt64(reward, writer);
       }
     }
@@ -607,7 +607,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     if (rewardGrades != null) {
       var list = rewardGrades;
       foreach (var grade in list) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(grade, writer);
       }
     }
@@ -615,7 +615,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     if (rewardCounts != null) {
       var list = rewardCounts;
       foreach (var count in list) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(count, writer);
       }
     }
@@ -623,7 +623,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     if (rewardDays != null) {
       var list = rewardDays;
       foreach (var day in list) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(day, writer);
       }
     }
@@ -631,33 +631,33 @@ public sealed partial class NetworkSerializer : TypeModel {
     // The final-reward scalars, fields 8–11, follow the same skip-on-zero rule independently. Any
     // subset may be absent.
     if (finalReward != 0L) {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt64(finalReward, writer);
     }
     var finalRewardGrade = obj.finalRewardGrade;
     if (finalRewardGrade != 0) {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteInt32(finalRewardGrade, writer);
     }
     var finalRewardCount = obj.finalRewardCount;
     if (finalRewardCount != 0) {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
       ProtoWriter.WriteInt32(finalRewardCount, writer);
     }
     var finalRewardDay = obj.finalRewardDay;
     if (finalRewardDay != 0) {
-      ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
       ProtoWriter.WriteInt32(finalRewardDay, writer);
     }
     var freeChangeFinalRewardItem = obj.freeChangeFinalRewardItem;
     // A false flag is omitted, and it reads back as the member's initial value.
     if (freeChangeFinalRewardItem) {
-      ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(freeChangeFinalRewardItem, writer);
     }
     var freeChangeBingoBoard = obj.freeChangeBingoBoard;
     if (freeChangeBingoBoard) {
-      ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(freeChangeBingoBoard, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);

@@ -28,21 +28,24 @@ public sealed partial class NetworkSerializer : TypeModel
                     // NoteObject before any member is set. Every case repeats this step because
                     // any field can be the first one read.
                     if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
-                    // unitDataID is read as a 64-bit varint, so the sender must encode it with a
+                    // unitDataID is read as a zig-zag 64-bit varint, so the sender must encode it with a
                     // matching 64-bit write. A 32-bit read of a large value would not return the
                     // same number.
+                    reader.Hint(WireType.SignedVariant);
                     obj.unitDataID = reader.ReadInt64();
                     break;
                 }
                 case 2:
                 {
                     if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
+                    reader.Hint(WireType.SignedVariant);
                     obj.fames = reader.ReadInt32();
                     break;
                 }
                 case 3:
                 {
                     if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
+                    reader.Hint(WireType.SignedVariant);
                     obj.giftboxes = reader.ReadInt32();
                     break;
                 }
@@ -136,7 +139,7 @@ public sealed partial class NetworkSerializer : TypeModel
         // 1), and false produces an empty message.
         if (pushEnabled)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(pushEnabled, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -180,7 +183,7 @@ public sealed partial class NetworkSerializer : TypeModel
         // encoding.
         if (status != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(status, writer);
         }
         string message = obj.message;
@@ -235,7 +238,7 @@ public sealed partial class NetworkSerializer : TypeModel
         long playerID = obj.playerID;
         if (playerID != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerID, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -270,7 +273,7 @@ public sealed partial class NetworkSerializer : TypeModel
         int status = obj.status;
         if (status != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(status, writer);
         }
         string message = obj.message;
@@ -345,7 +348,7 @@ public sealed partial class NetworkSerializer : TypeModel
         int status = obj.status;
         if (status != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(status, writer);
         }
         string message = obj.message;
@@ -396,7 +399,7 @@ public sealed partial class NetworkSerializer : TypeModel
         bool enabled = obj.enabled;
         if (enabled)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(enabled, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -431,7 +434,7 @@ public sealed partial class NetworkSerializer : TypeModel
         bool pushEnabled = obj.pushEnabled;
         if (pushEnabled)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(pushEnabled, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -466,7 +469,7 @@ public sealed partial class NetworkSerializer : TypeModel
         int status = obj.status;
         if (status != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(status, writer);
         }
         string message = obj.message;
@@ -539,7 +542,7 @@ public sealed partial class NetworkSerializer : TypeModel
         int status = obj.status;
         if (status != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(status, writer);
         }
         string message = obj.message;
@@ -553,13 +556,13 @@ public sealed partial class NetworkSerializer : TypeModel
         int count = obj.count;
         if (count != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(count, writer);
         }
         int rank = obj.rank;
         if (rank != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rank, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -620,7 +623,7 @@ public sealed partial class NetworkSerializer : TypeModel
         long id = obj.id;
         if (id != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(id, writer);
         }
         string name = obj.name;
@@ -634,25 +637,25 @@ public sealed partial class NetworkSerializer : TypeModel
         // not check that minLevel is at most maxLevel.
         if (minLevel != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(minLevel, writer);
         }
         int maxLevel = obj.maxLevel;
         if (maxLevel != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(maxLevel, writer);
         }
         int minAttack = obj.minAttack;
         if (minAttack != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(minAttack, writer);
         }
         long masterPlayerID = obj.masterPlayerID;
         if (masterPlayerID != 0L)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt64(masterPlayerID, writer);
         }
         // A null list and an empty list both write nothing. Either way the decoded list reflects
@@ -676,7 +679,7 @@ public sealed partial class NetworkSerializer : TypeModel
         int maxPlayers = obj.maxPlayers;
         if (maxPlayers != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(maxPlayers, writer);
         }
         // secret follows the same rule as the other strings: it is written only when non-empty, so
@@ -692,7 +695,7 @@ public sealed partial class NetworkSerializer : TypeModel
         {
             // Tag (10 << 3) | 0 = 0x50 still fits in one byte, because field numbers up to 15 need
             // only a single tag byte.
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt64(mapID, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);

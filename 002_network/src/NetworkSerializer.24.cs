@@ -14,7 +14,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         long local = obj.dataID;
         if (local != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Negative values still go out as varints; under the protobuf encoding a negative
             // 64-bit value always takes ten bytes.
             ProtoBuf.ProtoWriter.WriteInt64(local, dest);
@@ -22,7 +22,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         int local1 = obj.state;
         if (local1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // WriteInt32 sign-extends negatives, so a state of -1 costs ten bytes on the wire,
             // while 1 costs one.
             ProtoBuf.ProtoWriter.WriteInt32(local1, dest);
@@ -30,31 +30,31 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         int local2 = obj.subQuestID;
         if (local2 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(local2, dest);
         }
         int local3 = obj.param1;
         if (local3 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(local3, dest);
         }
         int local4 = obj.param2;
         if (local4 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(local4, dest);
         }
         int local5 = obj.param3;
         if (local5 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(local5, dest);
         }
         int local6 = obj.param4;
         if (local6 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(local6, dest);
         }
         // Unknown fields captured by an earlier read are written back after the known ones, so a
@@ -165,7 +165,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         int local = obj.command;
         if (local != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(local, dest);
         }
         var local2 = obj.args;
@@ -281,14 +281,14 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         long local = obj.senderID;
         if (local != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(local, dest);
         }
         // An idx of 0 is omitted, so slot 0 and an absent idx read back identically.
         int local1 = obj.idx;
         if (local1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(local1, dest);
         }
         network.TItem local3 = obj.item;
@@ -348,7 +348,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         long local = obj.senderID;
         if (local != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(local, dest);
         }
         network.TTrade local1 = obj.trade;
@@ -373,6 +373,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null) { obj = new network.TradeRefresh(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.senderID = source.ReadInt64();
                     break;
                 case 2:
@@ -402,7 +403,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         long local = obj.senderID;
         if (local != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(local, dest);
         }
         string local1 = obj.senderName;
@@ -424,6 +425,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null) { obj = new network.TradeRequest(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.senderID = source.ReadInt64();
                     break;
                 case 2:
@@ -449,7 +451,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         int local = obj.status;
         if (local != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(local, dest);
         }
         string local1 = obj.message;
@@ -471,6 +473,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null) { obj = new network.TradeRequest.Result(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.status = source.ReadInt32();
                     break;
                 case 2:
@@ -497,7 +500,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         bool local = obj.allow;
         if (local)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(local, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -536,7 +539,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         int local = obj.status;
         if (local != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(local, dest);
         }
         string local1 = obj.message;
@@ -557,6 +560,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null) { obj = new network.TradeRequestReply.Result(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.Hint(ProtoBuf.WireType.SignedVariant);
                     obj.status = source.ReadInt32();
                     break;
                 case 2:
@@ -582,20 +586,20 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         long local = obj.id;
         if (local != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(local, dest);
         }
         int local1 = obj.mode;
         if (local1 != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(local1, dest);
         }
         // createdAt is a 64-bit varint, so larger values take more bytes; 0 is left out entirely.
         long local2 = obj.createdAt;
         if (local2 != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(local2, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);

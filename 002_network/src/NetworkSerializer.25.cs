@@ -23,7 +23,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 			// holds. A zero id and an absent id cannot be told apart. Field 1 as a varint starts
 			// with header byte 0x08, and an id of 300 follows as 0xAC 0x02.
 			if(tmp != default(long)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmp, dest);
 			}
 		}
@@ -50,7 +50,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 			// A negative int32 is sign-extended to 64 bits in a varint, so any negative state
 			// takes 10 bytes on the wire.
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -69,7 +69,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.maxPlayers;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -77,7 +77,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.mode;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -102,7 +102,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.masterPlayerID;
 			if(tmp != default(long)) {
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmp, dest);
 			}
 		}
@@ -110,7 +110,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.round;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -133,7 +133,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 			var tmp = obj.chatEnabled;
 			// Only true is written, so false is the state an absent field decodes to.
 			if(tmp != default(bool)) {
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(tmp, dest);
 			}
 		}
@@ -141,7 +141,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.winTeam;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -149,7 +149,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.mapID;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -157,7 +157,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.channelID;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -188,7 +188,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.subState;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -368,7 +368,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.mineBossMaterialCount;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -376,7 +376,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.rewardID;
 			if(tmp != default(long)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmp, dest);
 			}
 		}
@@ -384,7 +384,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.rewardCount;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -392,7 +392,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.rewardDays;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -400,7 +400,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.rewardLife;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -463,7 +463,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.castleID;
 			if(tmp != default(long)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmp, dest);
 			}
 		}
@@ -471,7 +471,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.nextOwnerClanID;
 			if(tmp != default(long)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmp, dest);
 			}
 		}
@@ -487,7 +487,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.mvpUnitDataID;
 			if(tmp != default(long)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmp, dest);
 			}
 		}
@@ -503,7 +503,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.mvpScore;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -511,7 +511,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.mvpRewardID;
 			if(tmp != default(long)) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmp, dest);
 			}
 		}
@@ -519,7 +519,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.mvpRewardCount;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -527,7 +527,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.mvpRewardDays;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -535,7 +535,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.mvpRewardLife;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -616,7 +616,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.id;
 			if(tmp != default(long)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmp, dest);
 			}
 		}
@@ -632,7 +632,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.hasSecret;
 			if(tmp != default(bool)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(tmp, dest);
 			}
 		}
@@ -640,7 +640,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.players;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -648,7 +648,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.maxPlayers;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -656,7 +656,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.mode;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -664,7 +664,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.type;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -680,7 +680,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.edgeServerID;
 			if(tmp != default(long)) {
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmp, dest);
 			}
 		}
@@ -688,7 +688,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.mapID;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -696,7 +696,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.channelID;
 			if(tmp != default(int)) {
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -704,7 +704,7 @@ public sealed partial class NetworkSerializer : TypeModel {
 		{
 			var tmp = obj.locked;
 			if(tmp != default(bool)) {
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(tmp, dest);
 			}
 		}

@@ -724,19 +724,19 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 		long id = obj.id;
 		if (id != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(id, writer);
 		}
 		long senderID = obj.senderID;
 		if (senderID != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(senderID, writer);
 		}
 		long receiverID = obj.receiverID;
 		if (receiverID != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.SignedVariant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(receiverID, writer);
 		}
 		string senderName = obj.senderName;
@@ -996,6 +996,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 							ProtoBuf.ProtoReader.NoteObject(trade, reader);
 							obj = trade;
 						}
+						reader.Hint(WireType.SignedVariant);
 						obj.receiverID = reader.ReadInt64();
 					}
 				}
@@ -1007,6 +1008,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(trade, reader);
 						obj = trade;
 					}
+					reader.Hint(WireType.SignedVariant);
 					obj.senderID = reader.ReadInt64();
 				}
 			}
@@ -1018,6 +1020,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(trade, reader);
 					obj = trade;
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.id = reader.ReadInt64();
 			}
 		}

@@ -525,7 +525,7 @@ public sealed partial class NetworkSerializer : TypeModel {
             // serialize it
             int val0 = instance.status;
             if ((int)val0 != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)val0, dest);
             }
             // serialize it
@@ -540,7 +540,7 @@ public sealed partial class NetworkSerializer : TypeModel {
             // serialize it
             long val2 = instance.unitID;
             if ((long)val2 != 0L) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt64((long)val2, dest);
             }
             // serialize it
@@ -559,6 +559,7 @@ public sealed partial class NetworkSerializer : TypeModel {
                 case 1:
                     if(instance == null)
                     {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::network.UnitFishingDone.Result(), source);}
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.status = source.ReadInt32();
                     break;
                 case 2:
@@ -571,6 +572,7 @@ public sealed partial class NetworkSerializer : TypeModel {
                 case 3:
                     if(instance == null)
                     {global::ProtoBuf.ProtoReader.NoteObject(instance = new global::network.UnitFishingDone.Result(), source);}
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.unitID = source.ReadInt64();
                     break;
                 case 4:

@@ -84,7 +84,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 // The header byte is (field << 3) | wire type. Field 1 as a varint is 0x08. For
                 // example, unitID 300 is sent as 08 AC 02. A negative long always takes 10 varint
                 // bytes.
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
             else {
@@ -165,7 +165,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             // was sent as 0 and when it was absent.
             if(tmp != default(int)) {
                 
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
             else {
@@ -205,7 +205,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             int tmp = (obj.command);
             if(tmp != default(int)) {
                 
-                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 // The value goes through WriteInt32 as a plain varint. A negative command
                 // sign-extends to 10 bytes, for example -1 becomes FF FF FF FF FF FF FF FF FF 01.
                 ProtoWriter.WriteInt32(tmp, dest);
@@ -225,7 +225,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     
                     // Each element gets its own header, which is the unpacked form. For example,
                     // args {1, 2} is written as 38 01 38 02.
-                    ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt64(local, dest);
                 }
             }
@@ -240,7 +240,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             // omitted.
             if(tmp != default(bool)) {
                 
-                ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
             else {
@@ -348,7 +348,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                         var tok = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Inside the packed block, values are read until the sub-item's length is
                         // used up.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             list.Add(source.ReadInt64());
                         }
@@ -404,7 +404,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             long tmp = (obj.unitID);
             if(tmp != default(long)) {
                 
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
             else {
@@ -416,7 +416,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             int tmp = (obj.state);
             if(tmp != default(int)) {
                 
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
             else {
@@ -428,7 +428,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             int tmp = (obj.posX);
             if(tmp != default(int)) {
                 
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 // posX and posY are ints here, unlike the floats in other messages. A negative
                 // coordinate costs 10 varint bytes.
                 ProtoWriter.WriteInt32(tmp, dest);
@@ -442,7 +442,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             int tmp = (obj.posY);
             if(tmp != default(int)) {
                 
-                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
             else {
@@ -466,7 +466,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             int tmp = (obj.direction);
             if(tmp != default(int)) {
                 
-                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
             else {
@@ -478,7 +478,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             int tmp = (obj.moveSpeed);
             if(tmp != default(int)) {
                 
-                ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
             else {
@@ -490,7 +490,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             int tmp = (obj.command);
             if(tmp != default(int)) {
                 
-                ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 // The value is written as a plain varint through WriteInt32, the same as command
                 // in UnitMove.
                 ProtoWriter.WriteInt32(tmp, dest);
@@ -507,7 +507,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 foreach(long local in tmp) {
                     
                     // Field 9 as a varint gives header 0x48, written once per element.
-                    ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                     ProtoWriter.WriteInt64(local, dest);
                 }
             }
@@ -522,7 +522,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 
                 // Field 10 as a varint gives header 0x50. Field numbers of 16 and above would need
                 // a two-byte header.
-                ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
             else {
@@ -624,7 +624,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     else {
                         
                         var tok = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             list.Add(source.ReadInt64());
                         }
@@ -696,7 +696,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             int tmp = (obj.speed);
             if(tmp != default(int)) {
                 
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
             else {
@@ -771,7 +771,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             long tmp = (obj.unitID);
             if(tmp != default(long)) {
                 
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
             else {
@@ -887,7 +887,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             long tmp = (obj.unitID);
             if(tmp != default(long)) {
                 
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
             else {
@@ -911,7 +911,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             int tmp = (obj.reloadCount);
             if(tmp != default(int)) {
                 
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
             else {
@@ -983,7 +983,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             long tmp = (obj.targetID);
             if(tmp != default(long)) {
                 
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
             else {
@@ -1019,7 +1019,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             bool tmp = (obj.click);
             if(tmp != default(bool)) {
                 
-                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
             else {
@@ -1031,7 +1031,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             long tmp = (obj.giveItemID);
             if(tmp != default(long)) {
                 
-                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
             else {
@@ -1134,7 +1134,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             bool tmp = (obj.fixPosition);
             if(tmp != default(bool)) {
                 
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
             else {

@@ -25,7 +25,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		{
 			// The header byte is (field << 3) | wire type, so field 1 as a varint is 0x08. An id
 			// of 300 is written as 08 AC 02.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		// Unknown fields captured by Read are written after the known ones, so a message passed
@@ -93,7 +93,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		// status is sign-extended to 10 bytes.
 		if (status != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(status, writer);
 		}
 		string message = instance.message;
@@ -305,7 +305,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		long id = instance.id;
 		if (id != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(id, writer);
 		}
 		string text = instance.text;
@@ -376,7 +376,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		int status = instance.status;
 		if (status != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(status, writer);
 		}
 		string message = instance.message;
@@ -572,7 +572,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		long itemID = instance.itemID;
 		if (itemID != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(itemID, writer);
 		}
 		// Written unpacked: each id carries its own header 0x10. For example, ids [5, 7] become 10
@@ -582,7 +582,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		{
 			foreach (long current in materialIDs)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(current, writer);
 			}
 		}
@@ -634,7 +634,7 @@ public sealed partial class NetworkSerializer : TypeModel
 					// The packed form is a sub-item whose length bounds the loop. HasSubValue
 					// turns false at its end.
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt64());
 					}
@@ -669,7 +669,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		int status = instance.status;
 		if (status != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(status, writer);
 		}
 		string message = instance.message;
@@ -740,7 +740,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		long itemID = instance.itemID;
 		if (itemID != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(itemID, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -789,7 +789,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		int status = instance.status;
 		if (status != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(status, writer);
 		}
 		string message = instance.message;
@@ -802,7 +802,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		long clanCoin = instance.clanCoin;
 		if (clanCoin != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(clanCoin, writer);
 		}
 		// Each item becomes its own field-4 sub-message (header 0x22). List order is the order on
@@ -917,7 +917,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		long itemID = instance.itemID;
 		if (itemID != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(itemID, writer);
 		}
 		bool useDownPrevention = instance.useDownPrevention;
@@ -925,14 +925,14 @@ public sealed partial class NetworkSerializer : TypeModel
 		// 10 01).
 		if (useDownPrevention)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(useDownPrevention, writer);
 		}
 		bool useDoubleUpgrade = instance.useDoubleUpgrade;
 		if (useDoubleUpgrade)
 		{
 			// Field 3 flag. True becomes 18 01.
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(useDoubleUpgrade, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);

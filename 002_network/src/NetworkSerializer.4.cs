@@ -174,7 +174,7 @@ public sealed partial class NetworkSerializer : TypeModel
                     while (enumerator.MoveNext())
                     {
                         long current = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                         // IDs are plain varints, so a negative ID takes 10 bytes on the wire,
                         // while a small positive one such as 42 takes one.
                         ProtoWriter.WriteInt64(current, dest);
@@ -251,7 +251,7 @@ public sealed partial class NetworkSerializer : TypeModel
                             // block's declared length is used up. Ending the sub-item afterwards
                             // checks that the reader stopped exactly at that boundary.
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 list.Add(source.ReadInt64());
                             }
@@ -410,7 +410,7 @@ public sealed partial class NetworkSerializer : TypeModel
             // status 3 adds two: the header and the value.
             if (status != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(status, dest);
             }
             string message = instance.message;
@@ -502,7 +502,7 @@ public sealed partial class NetworkSerializer : TypeModel
             long playerID = instance.playerID;
             if (playerID != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(playerID, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -569,7 +569,7 @@ public sealed partial class NetworkSerializer : TypeModel
             int status = instance.status;
             if (status != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(status, dest);
             }
             string message = instance.message;
@@ -583,7 +583,7 @@ public sealed partial class NetworkSerializer : TypeModel
             // absent". Both read as 0.
             if (clanID != 0L)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(clanID, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -678,7 +678,7 @@ public sealed partial class NetworkSerializer : TypeModel
             long id = instance.id;
             if (id != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(id, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -743,7 +743,7 @@ public sealed partial class NetworkSerializer : TypeModel
             int status = instance.status;
             if (status != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(status, dest);
             }
             string message = instance.message;
@@ -866,7 +866,7 @@ public sealed partial class NetworkSerializer : TypeModel
             int status = instance.status;
             if (status != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(status, dest);
             }
             string message = instance.message;
@@ -888,7 +888,7 @@ public sealed partial class NetworkSerializer : TypeModel
             // 4 is absent.
             if (pushEnabled)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(pushEnabled, dest);
             }
             // A null list writes nothing, and so does an empty one. Both come back the same way on
@@ -918,7 +918,7 @@ public sealed partial class NetworkSerializer : TypeModel
             // As with the push flag, only true is sent for field 6.
             if (newClanDonation)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(newClanDonation, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -1115,7 +1115,7 @@ public sealed partial class NetworkSerializer : TypeModel
             int status = instance.status;
             if (status != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(status, dest);
             }
             string message = instance.message;

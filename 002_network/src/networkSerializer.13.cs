@@ -83,13 +83,13 @@ public sealed partial class NetworkSerializer : TypeModel
 		// true, so clearing a flag cannot be sent by merge.
 		if (showController)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(showController, b);
 		}
 		bool showSelectPlayer = a.showSelectPlayer;
 		if (showSelectPlayer)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(showSelectPlayer, b);
 		}
 		string selectPlayerTip = a.selectPlayerTip;
@@ -107,7 +107,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		// Negative int32 values are written as 10-byte varints, while 0 is omitted entirely.
 		if (focusTab != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(focusTab, b);
 		}
 		// Extension data must come after the known fields. Known field numbers are written in
@@ -251,7 +251,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		int status = a.status;
 		if (status != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(status, b);
 		}
 		string message = a.message;
@@ -321,7 +321,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		long playerID = a.playerID;
 		if (playerID != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt64(playerID, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -368,7 +368,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		int status = a.status;
 		if (status != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(status, b);
 		}
 		string message = a.message;
@@ -434,7 +434,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		int itemID = a.itemID;
 		if (itemID != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(itemID, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -483,13 +483,13 @@ public sealed partial class NetworkSerializer : TypeModel
 		int type = a.type;
 		if (type != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(type, b);
 		}
 		bool watchedAD = a.watchedAD;
 		if (watchedAD)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(watchedAD, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -541,7 +541,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		int status = a.status;
 		if (status != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(status, b);
 		}
 		string message = a.message;
@@ -793,13 +793,13 @@ public sealed partial class NetworkSerializer : TypeModel
 		int type = a.type;
 		if (type != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(type, b);
 		}
 		long playerID = a.playerID;
 		if (playerID != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt64(playerID, b);
 		}
 		string playerName = a.playerName;
@@ -825,13 +825,13 @@ public sealed partial class NetworkSerializer : TypeModel
 		int color = a.color;
 		if (color != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(color, b);
 		}
 		int bubbleColor = a.bubbleColor;
 		if (bubbleColor != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(bubbleColor, b);
 		}
 		// unitID, clanID and partyID are 64-bit like playerID. Narrowing any of them to int32 on
@@ -839,13 +839,13 @@ public sealed partial class NetworkSerializer : TypeModel
 		long unitID = a.unitID;
 		if (unitID != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt64(unitID, b);
 		}
 		int emoticonLoops = a.emoticonLoops;
 		if (emoticonLoops != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(emoticonLoops, b);
 		}
 		// enableLongText and typing are sent only when true, so a receiver merging into a reused
@@ -853,31 +853,31 @@ public sealed partial class NetworkSerializer : TypeModel
 		bool enableLongText = a.enableLongText;
 		if (enableLongText)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(enableLongText, b);
 		}
 		bool typing = a.typing;
 		if (typing)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(typing, b);
 		}
 		int chatTarget = a.chatTarget;
 		if (chatTarget != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt32(chatTarget, b);
 		}
 		long clanID = a.clanID;
 		if (clanID != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt64(clanID, b);
 		}
 		long partyID = a.partyID;
 		if (partyID != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteInt64(partyID, b);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(a, b);

@@ -160,7 +160,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
     int num1 = obj.status;
     if (num1 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
     }
     if (obj.message != null && obj.message != "")
@@ -341,7 +341,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
     {
       // A negative status is still written. As an int32 varint it is sign-extended to 10 bytes;
       // for example, -1 takes 10 bytes where 1 takes one.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     if (obj.message != null && obj.message != "")
@@ -501,7 +501,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
     int num = obj.status;
     if (num != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     if (obj.message != null && obj.message != "")
@@ -571,7 +571,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
     long num1 = obj.targetID;
     if (num1 != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(num1, dest);
     }
     // Empty and null text are both omitted. Either one reads back as the type's default text, not
@@ -639,7 +639,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
     int num = obj.status;
     if (num != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     if (obj.message != null && obj.message != "")
@@ -733,7 +733,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
     // check to true only when field 1 is present.
     if (obj.check)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteBoolean(true, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -782,7 +782,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
     long num = obj.playerID;
     if (num != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(num, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -830,7 +830,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
     long num = obj.targetUnitID;
     if (num != 0L)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(num, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -878,7 +878,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
     int num1 = obj.status;
     if (num1 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
     }
     // time travels as a Fixed32 single and always takes 4 bytes when present. Only exact 0f is
@@ -950,13 +950,13 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
     int num1 = obj.slotID1;
     if (num1 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
     }
     int num2 = obj.slotID2;
     if (num2 != 0)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

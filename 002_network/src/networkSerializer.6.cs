@@ -135,7 +135,7 @@ public sealed partial class NetworkSerializer : TypeModel
     // field is absent, so 0 round-trips without costing any bytes.
     if (num1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num1, dest);
     }
 
@@ -201,7 +201,7 @@ public sealed partial class NetworkSerializer : TypeModel
     int num1 = source.status;
     if (num1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num1, dest);
     }
     string str = source.message;
@@ -238,7 +238,7 @@ public sealed partial class NetworkSerializer : TypeModel
     int num2 = source.maxTickets;
     if (num2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
     }
 
@@ -359,14 +359,14 @@ public sealed partial class NetworkSerializer : TypeModel
     // A playerID of 0 is not sent and reads back as 0.
     if (num1 != 0L)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(num1, dest);
     }
 
     int num2 = source.mode;
     if (num2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
     }
 
@@ -439,7 +439,7 @@ public sealed partial class NetworkSerializer : TypeModel
     int num = source.status;
     if (num != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     string str = source.message;
@@ -558,7 +558,7 @@ public sealed partial class NetworkSerializer : TypeModel
     int num = source.tutorialRewardType;
     if (num != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
 
@@ -617,14 +617,14 @@ public sealed partial class NetworkSerializer : TypeModel
     int num1 = source.status;
     if (num1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num1, dest);
     }
 
     int num2 = source.tutorialRewardType;
     if (num2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
     }
 
@@ -697,7 +697,7 @@ public sealed partial class NetworkSerializer : TypeModel
     long num = source.vendingMachineID;
     if (num != 0L)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(num, dest);
     }
 
@@ -756,7 +756,7 @@ public sealed partial class NetworkSerializer : TypeModel
     int num1 = source.status;
     if (num1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num1, dest);
     }
     string str = source.message;
@@ -780,7 +780,7 @@ public sealed partial class NetworkSerializer : TypeModel
     int num2 = source.installFee;
     if (num2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num2, dest);
     }
 
@@ -935,7 +935,7 @@ public sealed partial class NetworkSerializer : TypeModel
     int num = source.status;
     if (num != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     string str = source.message;
@@ -1062,7 +1062,7 @@ public sealed partial class NetworkSerializer : TypeModel
     int num = source.status;
     if (num != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     string str = source.message;

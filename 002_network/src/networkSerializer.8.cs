@@ -81,7 +81,7 @@ public sealed partial class NetworkSerializer : TypeModel
         // example 300, goes out as the header byte 0x08 followed by the varint bytes 0xAC 0x02.
         if (id != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(id, writer);
         }
         // Extension data is appended after the known fields. Unknown fields read earlier are
@@ -118,7 +118,7 @@ public sealed partial class NetworkSerializer : TypeModel
         // 10-byte varint.
         if (status != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(status, writer);
         }
         string message = obj.message;
@@ -195,7 +195,7 @@ public sealed partial class NetworkSerializer : TypeModel
         int status = obj.status;
         if (status != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(status, writer);
         }
         string message = obj.message;
@@ -278,7 +278,7 @@ public sealed partial class NetworkSerializer : TypeModel
         int status = obj.status;
         if (status != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(status, writer);
         }
         string message = obj.message;
@@ -328,7 +328,7 @@ public sealed partial class NetworkSerializer : TypeModel
         long partyId = obj.partyID;
         if (partyId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(partyId, writer);
         }
         string secret = obj.secret;
@@ -378,7 +378,7 @@ public sealed partial class NetworkSerializer : TypeModel
         int status = obj.status;
         if (status != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(status, writer);
         }
         string message = obj.message;
@@ -452,7 +452,7 @@ public sealed partial class NetworkSerializer : TypeModel
         long playerId = obj.playerID;
         if (playerId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerId, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -485,7 +485,7 @@ public sealed partial class NetworkSerializer : TypeModel
         int status = obj.status;
         if (status != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(status, writer);
         }
         string message = obj.message;
@@ -535,7 +535,7 @@ public sealed partial class NetworkSerializer : TypeModel
         long id = obj.id;
         if (id != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(id, writer);
         }
         string secret = obj.secret;
@@ -555,14 +555,14 @@ public sealed partial class NetworkSerializer : TypeModel
         // an absent field.
         if (joinEmptyRoom)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(joinEmptyRoom, writer);
         }
         bool buyTicket = obj.buyTicket;
         // As with joinEmptyRoom, buyTicket appears on the wire only when it is true.
         if (buyTicket)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(buyTicket, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -627,7 +627,7 @@ public sealed partial class NetworkSerializer : TypeModel
         int status = obj.status;
         if (status != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(status, writer);
         }
         string message = obj.message;
@@ -639,7 +639,7 @@ public sealed partial class NetworkSerializer : TypeModel
         long roomId = obj.roomID;
         if (roomId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(roomId, writer);
         }
         // Omitted when null. The reader then keeps its existing room value.
@@ -691,7 +691,7 @@ public sealed partial class NetworkSerializer : TypeModel
         // absent price.
         if (ticketCashPrice != 0L)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt64(ticketCashPrice, writer);
         }
         // Unknown fields are written last, after all known fields.

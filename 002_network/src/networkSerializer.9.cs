@@ -127,19 +127,19 @@ public sealed partial class NetworkSerializer : TypeModel {
     int num = value.type;
     if (num != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     num = value.stage;
     if (num != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
     }
     bool flag = value.buyTicket;
     if (flag)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(flag, dest);
     }
     // Extension data is written last, after the known fields, so unknown fields captured on read
@@ -188,14 +188,14 @@ public sealed partial class NetworkSerializer : TypeModel {
     int value2 = value.status;
     if (value2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(value2, dest);
     }
     string message = value.message;
     if (message != null && !(message == (""))) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(message, dest); }
     long ticketCashPrice = value.ticketCashPrice;
     // A zero ticket price is omitted, which the reader treats as leaving the field at its default.
-    if (ticketCashPrice != 0L) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt64(ticketCashPrice, dest); }
+    if (ticketCashPrice != 0L) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt64(ticketCashPrice, dest); }
     ProtoWriter.AppendExtensionData(value, dest);
   }
   /// <summary>
@@ -240,7 +240,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     long num = value.playerID;
     if (num != 0L)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(num, dest);
     }
     ProtoWriter.AppendExtensionData(value, dest);
@@ -278,7 +278,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     int value2 = value.status;
     if (value2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(value2, dest);
     }
     string message = value.message;
@@ -320,7 +320,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     long num = value.chatID;
     if (num != 0L)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(num, dest);
     }
     ProtoWriter.AppendExtensionData(value, dest);
@@ -351,7 +351,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     int value2 = value.status;
     if (value2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(value2, dest);
     }
     string message = value.message;
@@ -418,7 +418,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     int value2 = value.status;
     if (value2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(value2, dest);
     }
     string message = value.message;
@@ -481,7 +481,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     int value2 = value.status;
     if (value2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(value2, dest);
     }
     string message = value.message;
@@ -544,7 +544,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     int value2 = value.status;
     if (value2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(value2, dest);
     }
     string message = value.message;
@@ -586,7 +586,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     long num = value.vendingMachineID;
     if (num != 0L)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(num, dest);
     }
     ProtoWriter.AppendExtensionData(value, dest);
@@ -620,7 +620,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     long num = value.playerID;
     if (num != 0L)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(num, dest);
     }
     ProtoWriter.AppendExtensionData(value, dest);
@@ -654,7 +654,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     int value2 = value.status;
     if (value2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(value2, dest);
     }
     string message = value.message;

@@ -1,5 +1,3 @@
-namespace RuntimeCS
-{
 	using global::System;
 	using global::System.Collections;
 	using global::System.Collections.Generic;
@@ -23,7 +21,7 @@ namespace RuntimeCS
 			// status, because nothing on the wire resets it to 0.
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			else
@@ -52,7 +50,7 @@ namespace RuntimeCS
 			num = obj.upgradeStepLevel;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			else
@@ -186,7 +184,7 @@ namespace RuntimeCS
 			num = obj.unitID;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num, dest);
 			}
 			else
@@ -261,7 +259,7 @@ namespace RuntimeCS
 			num = obj.status;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			else
@@ -380,7 +378,7 @@ namespace RuntimeCS
 			num = obj.itemID;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num, dest);
 			}
 			else
@@ -391,7 +389,7 @@ namespace RuntimeCS
 			num2 = obj.targetItemID;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num2, dest);
 			}
 			else
@@ -485,7 +483,7 @@ namespace RuntimeCS
 			num = obj.status;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			else
@@ -691,7 +689,7 @@ namespace RuntimeCS
 			num = obj.status;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			else
@@ -808,7 +806,7 @@ namespace RuntimeCS
 			num = obj.itemID;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num, dest);
 			}
 			else
@@ -821,7 +819,7 @@ namespace RuntimeCS
 			// Negative coordinates cost ten bytes each.
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num2, dest);
 			}
 			else
@@ -832,7 +830,7 @@ namespace RuntimeCS
 			num3 = obj.tilePosY;
 			if (num3 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num3, dest);
 			}
 			else
@@ -844,7 +842,7 @@ namespace RuntimeCS
 			// Only true is written. False, the default, is left off the wire.
 			if (flag)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(flag, dest);
 			}
 			else
@@ -973,7 +971,7 @@ namespace RuntimeCS
 			num = obj.status;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			else
@@ -1091,7 +1089,7 @@ namespace RuntimeCS
 			num = obj.skillID;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			else
@@ -1102,7 +1100,7 @@ namespace RuntimeCS
 			num2 = obj.targetID;
 			if (num2 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num2, dest);
 			}
 			else
@@ -1141,7 +1139,7 @@ namespace RuntimeCS
 			num5 = obj.unitID;
 			if (num5 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num5, dest);
 			}
 			else
@@ -1177,7 +1175,7 @@ namespace RuntimeCS
 			num6 = obj.itemID;
 			if (num6 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num6, dest);
 			}
 			else
@@ -1188,7 +1186,7 @@ namespace RuntimeCS
 			num7 = obj.itemDataID;
 			if (num7 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num7, dest);
 			}
 			else
@@ -1199,7 +1197,7 @@ namespace RuntimeCS
 			num8 = obj.level;
 			if (num8 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num8, dest);
 			}
 			else
@@ -1210,7 +1208,7 @@ namespace RuntimeCS
 			num9 = obj.distance;
 			if (num9 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num9, dest);
 			}
 			else
@@ -1221,7 +1219,7 @@ namespace RuntimeCS
 			num10 = obj.penerationCount;
 			if (num10 != 0)
 			{
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num10, dest);
 			}
 			else
@@ -1536,7 +1534,7 @@ namespace RuntimeCS
 			num = obj.status;
 			if (num != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
 			else
@@ -1575,7 +1573,7 @@ namespace RuntimeCS
 						long current = enumerator.Current;
 						// A negative long as a varint takes ten bytes, and so does a negative int
 						// written through WriteInt32.
-						ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+						ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 						ProtoWriter.WriteInt64(current, dest);
 					}
 				}
@@ -1591,4 +1589,3 @@ namespace RuntimeCS
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	}
-}

@@ -6,8 +6,7 @@ using ProtoBuf.Meta;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 
-namespace network
-{
+using network;
 	public sealed partial class NetworkSerializer : TypeModel
 	{
 		#region partial classes
@@ -28,7 +27,7 @@ namespace network
 				Int64 val_itemID = obj_BuyChangeNameColor.itemID;
 				if (val_itemID != (Int64)0L)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteInt64(val_itemID, writer);
 				}
 				// The colour is a uint32 varint, so it takes 1 to 5 bytes. For example, 300 is
@@ -36,7 +35,7 @@ namespace network
 				UInt32 val_color = obj_BuyChangeNameColor.color;
 				if (val_color != (UInt32)0L)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val_color, writer);
 				}
 				// Only true is written, as header 0x18 followed by the value 1. False is left out
@@ -44,7 +43,7 @@ namespace network
 				Boolean val_continuous = obj_BuyChangeNameColor.continuous;
 				if (val_continuous != (Boolean)false)
 				{
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoWriter.WriteBoolean(val_continuous, writer);
 				}
 			
@@ -134,13 +133,13 @@ namespace network
 				Int64 val_itemID = obj_BuyChangePetName.itemID;
 				if (val_itemID != (Int64)0L)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteInt64(val_itemID, writer);
 				}
 				Int64 val_petItemID = obj_BuyChangePetName.petItemID;
 				if (val_petItemID != (Int64)0L)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteInt64(val_petItemID, writer);
 				}
 				// Both null and "" are left out, so the receiver cannot tell them apart. Field 3
@@ -229,13 +228,13 @@ namespace network
 				Int64 val_vendingMachineID = obj_BuyItemInVendingMachine.vendingMachineID;
 				if (val_vendingMachineID != (Int64)0L)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteInt64(val_vendingMachineID, writer);
 				}
 				Int64 val_itemID = obj_BuyItemInVendingMachine.itemID;
 				if (val_itemID != (Int64)0L)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteInt64(val_itemID, writer);
 				}
 				// itemCount is written as a plain int32 varint. A negative count such as -1 is
@@ -243,7 +242,7 @@ namespace network
 				Int32 val_itemCount = obj_BuyItemInVendingMachine.itemCount;
 				if (val_itemCount != (Int32)0L)
 				{
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(val_itemCount, writer);
 				}
 			
@@ -320,7 +319,7 @@ namespace network
 				Int32 val_status = obj_BuyItemInVendingMachine_Result.status;
 				if (val_status != (Int32)0L)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(val_status, writer);
 				}
 				// A null or empty message is not sent.
@@ -405,19 +404,19 @@ namespace network
 				Boolean val_special = obj_BuyMegaphone.special;
 				if (val_special != (Boolean)false)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteBoolean(val_special, writer);
 				}
 				UInt32 val_color = obj_BuyMegaphone.color;
 				if (val_color != (UInt32)0L)
 				{
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(val_color, writer);
 				}
 				Boolean val_useItem = obj_BuyMegaphone.useItem;
 				if (val_useItem != (Boolean)false)
 				{
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 					ProtoWriter.WriteBoolean(val_useItem, writer);
 				}
 			
@@ -505,21 +504,20 @@ namespace network
 				Int64 val_itemID = obj_BuyNPCShopItem.itemID;
 				if (val_itemID != (Int64)0L)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
 					ProtoWriter.WriteInt64(val_itemID, writer);
 				}
-				// A negative count becomes a 10-byte varint, in the same way as in the
-				// vending-machine message.
+				// count is zig-zag encoded, as its contract says, so a negative count stays short.
 				Int32 val_count = obj_BuyNPCShopItem.count;
 				if (val_count != (Int32)0L)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
 					ProtoWriter.WriteInt32(val_count, writer);
 				}
 				Int32 val_bagSlotID = obj_BuyNPCShopItem.bagSlotID;
 				if (val_bagSlotID != (Int32)0L)
 				{
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer);
 					ProtoWriter.WriteInt32(val_bagSlotID, writer);
 				}
 			
@@ -539,6 +537,7 @@ namespace network
 						ProtoReader.NoteObject(cs_obj1, reader);
 						obj_BuyNPCShopItem = cs_obj1;
 					}
+					reader.Hint(WireType.SignedVariant);
 					obj_BuyNPCShopItem.itemID = reader.ReadInt64();
 					continue;
 				}
@@ -550,6 +549,7 @@ namespace network
 						ProtoReader.NoteObject(cs_obj2, reader);
 						obj_BuyNPCShopItem = cs_obj2;
 					}
+					reader.Hint(WireType.SignedVariant);
 					obj_BuyNPCShopItem.count = reader.ReadInt32();
 					continue;
 				}
@@ -561,6 +561,7 @@ namespace network
 						ProtoReader.NoteObject(cs_obj3, reader);
 						obj_BuyNPCShopItem = cs_obj3;
 					}
+					reader.Hint(WireType.SignedVariant);
 					obj_BuyNPCShopItem.bagSlotID = reader.ReadInt32();
 					continue;
 				}
@@ -592,7 +593,7 @@ namespace network
 				Int32 val_status = obj_BuyNPCShopItem_Result.status;
 				if (val_status != (Int32)0L)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
 					ProtoWriter.WriteInt32(val_status, writer);
 				}
 				System.String val_message = obj_BuyNPCShopItem_Result.message;
@@ -621,6 +622,7 @@ namespace network
 						ProtoReader.NoteObject(cs_obj1, reader);
 						obj_BuyNPCShopItem_Result = cs_obj1;
 					}
+					reader.Hint(WireType.SignedVariant);
 					obj_BuyNPCShopItem_Result.status = reader.ReadInt32();
 					continue;
 				}
@@ -666,7 +668,7 @@ namespace network
 				Boolean val_isFree = obj_BuyRandombox.isFree;
 				if (val_isFree != (Boolean)false)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteBoolean(val_isFree, writer);
 				}
 			
@@ -717,7 +719,7 @@ namespace network
 				Int32 val_status = obj_BuyRandombox_Result.status;
 				if (val_status != (Int32)0L)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(val_status, writer);
 				}
 				System.String val_message = obj_BuyRandombox_Result.message;
@@ -852,7 +854,7 @@ namespace network
 				Int32 val_status = obj_BuyResetWeaponStats_Result.status;
 				if (val_status != (Int32)0L)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(val_status, writer);
 				}
 				System.String val_message = obj_BuyResetWeaponStats_Result.message;
@@ -926,7 +928,7 @@ namespace network
 				Int32 val_itemDataID = obj_BuySpiritOffer.itemDataID;
 				if (val_itemDataID != (Int32)0L)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(val_itemDataID, writer);
 				}
 			
@@ -977,7 +979,7 @@ namespace network
 				Int32 val_status = obj_BuySpiritOffer_Result.status;
 				if (val_status != (Int32)0L)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(val_status, writer);
 				}
 				System.String val_message = obj_BuySpiritOffer_Result.message;
@@ -1041,4 +1043,3 @@ namespace network
 		}
 		#endregion
 	}
-}

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace network {
+using network;
 public sealed partial class NetworkSerializer : TypeModel {
 // Read
 static ChangeFarmSettings Read(ChangeFarmSettings obj, ProtoReader reader) {
@@ -860,6 +860,5 @@ if(chat != null) {
 
 ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 
-}
 }
 }

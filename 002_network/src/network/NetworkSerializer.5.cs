@@ -2,8 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace network
-{
+using network;
     public sealed partial class NetworkSerializer : TypeModel
     {
         
@@ -451,13 +450,13 @@ namespace network
         }
         
         /// <summary>
-        /// bagItemID is written as a 64-bit varint and count as a 32-bit varint. A zero count or id
+        /// bagItemID is written as a zig-zag 64-bit varint and count as a zig-zag 32-bit varint. A zero count or id
         /// is omitted, and it reads back as 0.
         /// </summary>
         private static void Write(global::network.SellNPCShopItem value, ProtoWriter writer) {
             if (((object)value).GetType() != typeof(global::network.SellNPCShopItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SellNPCShopItem), ((object)value).GetType());
-            { long __value = value.bagItemID;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt64(__value, writer); } }
-            { int __value = value.count;if (__value != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(__value, writer); } }
+            { long __value = value.bagItemID;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer); ProtoWriter.WriteInt64(__value, writer); } }
+            { int __value = value.count;if (__value != 0) { ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer); ProtoWriter.WriteInt32(__value, writer); } }
             ProtoWriter.AppendExtensionData(value, writer);
         }
         
@@ -469,11 +468,13 @@ namespace network
             while (reader.ReadFieldHeader() > 0) { switch (reader.FieldNumber) {
             case 1: {
                 if (value == null) { value = new global::network.SellNPCShopItem(); ProtoReader.NoteObject(value, reader); }
+                reader.Hint(WireType.SignedVariant);
                 value.bagItemID = reader.ReadInt64();
                 continue;
             }
             case 2: {
                 if (value == null) { value = new global::network.SellNPCShopItem(); ProtoReader.NoteObject(value, reader); }
+                reader.Hint(WireType.SignedVariant);
                 value.count = reader.ReadInt32();
                 continue;
             }
@@ -493,7 +494,7 @@ namespace network
         /// </summary>
         private static void Write(global::network.SellNPCShopItem.Result value, ProtoWriter writer) {
             if (((object)value).GetType() != typeof(global::network.SellNPCShopItem.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SellNPCShopItem.Result), ((object)value).GetType());
-            { int __value = value.status;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(__value, writer); } }
+            { int __value = value.status;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer); ProtoWriter.WriteInt32(__value, writer); } }
             { string __value = value.message;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -502,6 +503,7 @@ namespace network
             while (reader.ReadFieldHeader() > 0) { switch (reader.FieldNumber) {
             case 1: {
                 if (value == null) { value = new global::network.SellNPCShopItem.Result(); ProtoReader.NoteObject(value, reader); }
+                reader.Hint(WireType.SignedVariant);
                 value.status = reader.ReadInt32();
                 continue;
             }
@@ -522,4 +524,3 @@ namespace network
             return value;
         }
     }
-}

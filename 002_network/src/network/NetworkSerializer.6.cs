@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 
-namespace network {
+using network;
 	
 	public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		
@@ -663,4 +663,3 @@ namespace network {
 			return recycledInstance_network_TPlayerPrivate;
 		}
 	}
-}

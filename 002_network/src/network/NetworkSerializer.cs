@@ -2,8 +2,7 @@ using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
 
-namespace network
-{
+using network;
     public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
     {
 
@@ -27,7 +26,7 @@ namespace network
                 // Zero is not written, and Read leaves an absent field at whatever the constructor
                 // set, so zero only round-trips if the field starts at 0. The header byte is (1 <<
                 // 3) | 0 = 0x08, so a targetID of 300 goes out as 08 AC 02.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // A negative ID is sign-extended to a 10-byte varint, for 11 bytes including the
                 // header.
                 ProtoBuf.ProtoWriter.WriteInt64((long)value.targetID, dest);
@@ -46,7 +45,7 @@ namespace network
             // Write fields.
             if (value.status != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // Int32 values are sign-extended, so a status of -1 costs 11 bytes on the wire,
                 // while a small non-negative code takes 2.
                 ProtoBuf.ProtoWriter.WriteInt32((int)value.status, dest);
@@ -73,7 +72,7 @@ namespace network
             // Write fields.
             if (value.targetID != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64((long)value.targetID, dest);
             }
 
@@ -87,7 +86,7 @@ namespace network
             // Write fields.
             if (value.status != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)value.status, dest);
             }
 
@@ -109,7 +108,7 @@ namespace network
             // Write fields.
             if (value.special != false)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // False is never written, so a reader keeps special at its constructed value. True
                 // is sent as 0x08 followed by 0x01.
                 ProtoBuf.ProtoWriter.WriteBoolean((bool)value.special, dest);
@@ -117,7 +116,7 @@ namespace network
 
             if (value.color != 0U)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 // Color is an unsigned varint, so values of 2^28 and above take 5 bytes;
                 // 0xFFFFFFFF is sent as FF FF FF FF 0F.
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)value.color, dest);
@@ -133,7 +132,7 @@ namespace network
             // Write fields.
             if (value.isCorrect)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean((bool)value.isCorrect, dest);
             }
 
@@ -147,7 +146,7 @@ namespace network
             // Write fields.
             if (value.status != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)value.status, dest);
             }
 
@@ -160,13 +159,13 @@ namespace network
 
             if (value.bingoPoints != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)value.bingoPoints, dest);
             }
 
             if (value.pickedNumber != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)value.pickedNumber, dest);
             }
 
@@ -175,7 +174,7 @@ namespace network
             // the same.
             if (value.pickedIndex != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)value.pickedIndex, dest);
             }
 
@@ -189,19 +188,19 @@ namespace network
             // Write fields.
             if (value.itemID != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64((long)value.itemID, dest);
             }
 
             if (value.priceType != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)value.priceType, dest);
             }
 
             if (value.untilAtType != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)value.untilAtType, dest);
             }
 
@@ -223,13 +222,13 @@ namespace network
 
             if (value.receiverID != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64((long)value.receiverID, dest);
             }
 
             if (value.count != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)value.count, dest);
             }
 
@@ -247,7 +246,7 @@ namespace network
             // Write fields.
             if (value.status != 0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)value.status, dest);
             }
 
@@ -273,7 +272,7 @@ namespace network
 
             if (value.itemID != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64((long)value.itemID, dest);
             }
 
@@ -288,7 +287,7 @@ namespace network
             // Write fields.
             if (value.itemID != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64((long)value.itemID, dest);
             }
 
@@ -310,20 +309,20 @@ namespace network
             // Write fields.
             if (value.itemID != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64((long)value.itemID, dest);
             }
 
             if (value.color != 0U)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)value.color, dest);
             }
 
             if (value.continuous)
             {
                 // Continuous is written only when true; false and absent read back the same.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean((bool)value.continuous, dest);
             }
 
@@ -338,7 +337,7 @@ namespace network
             // Write fields.
             if (value.itemID != 0L)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64((long)value.itemID, dest);
             }
 
@@ -785,4 +784,4 @@ namespace network
     }
 
 
-}/*받기/주기*/
+/*받기/주기*/

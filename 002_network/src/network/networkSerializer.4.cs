@@ -2,8 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace network
-{
+using network;
 	public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -1353,4 +1352,3 @@ namespace network
 			return value;
 		}
 	}
-}
