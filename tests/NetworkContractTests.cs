@@ -59,4 +59,26 @@ public class NetworkContractTests
         Assert.Equal(expected, Bytes(serializer, value));
         Contracts.Equal(value, serializer.Deserialize(new MemoryStream(expected), null, type));
     }
+
+    [Fact]
+    public void AFieldTheReaderDoesNotKnowSurvivesAReadAndAWrite()
+    {
+        var serializer = new NetworkSerializer();
+        var result = new GetChannels.Result { status = 1 };
+        result.rooms.Add(new TRoomStub { id = 5, name = "Meadow" });
+        byte[] known = Bytes(serializer, result);
+        byte[] withUnknown = known.Concat(new byte[] { 0x48, 0x2A }).ToArray();
+        object read = serializer.Deserialize(new MemoryStream(withUnknown), null, typeof(GetChannels.Result));
+        Assert.Equal(withUnknown, Bytes(serializer, read));
+    }
+
+    [Fact]
+    public void APacketWhoseTypeCodeReadDoesNotListIsRefused()
+    {
+        var serializer = new NetworkSerializer();
+        Assert.Throws<ProtoBuf.ProtoException>(() => serializer.Deserialize(new MemoryStream(new byte[] { 0x08, 99 }), null, typeof(Packet)));
+        var packet = (Packet)serializer.Deserialize(new MemoryStream(new byte[] { 0x08, 100, 0x10, 7 }), null, typeof(Packet));
+        Assert.Equal(Packet.Type.CS_GET_FARM_ROOMS, packet.type);
+        Assert.Equal(7L, packet.id);
+    }
 }

@@ -25,20 +25,20 @@ public class MyGameManager
 	{
 		if (hideOthers)
 		{
-			foreach (UIPopup open in this._popups.ToArray())
+			foreach (UIPopup open in this.popups.ToArray())
 			{
 				open.Hide();
 			}
 		}
 		GameObject prefab = Resources.Load<GameObject>("Popups/" + typeof(T).Name);
 		T popup = Object.Instantiate<GameObject>(prefab).GetComponent<T>();
-		this._popups.Add(popup);
+		this.popups.Add(popup);
 		return popup;
 	}
 
 	public void HidePopup(UIPopup popup)
 	{
-		this._popups.Remove(popup);
+		this.popups.Remove(popup);
 		Object.Destroy(popup.gameObject);
 	}
 
@@ -52,7 +52,7 @@ public class MyGameManager
 
 	public void HandleEvent(GameEvent e)
 	{
-		foreach (UIPopup popup in this._popups.ToArray())
+		foreach (UIPopup popup in this.popups.ToArray())
 		{
 			popup.HandleEvent(e);
 		}
@@ -84,7 +84,7 @@ public class MyGameManager
 
 	public bool loading;
 
-	private readonly List<UIPopup> _popups = new List<UIPopup>();
+	public readonly List<UIPopup> popups = new List<UIPopup>();
 
 	private static MyGameManager _instance;
 }
