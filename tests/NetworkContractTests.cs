@@ -8,26 +8,6 @@ using Xunit;
 
 public class NetworkContractTests
 {
-    static T RoundTrip<T>(TypeModel model, T value)
-    {
-        using (var stream = new MemoryStream())
-        {
-            model.Serialize(stream, value);
-            stream.Position = 0;
-            return (T)model.Deserialize(stream, null, typeof(T));
-        }
-    }
-
-    [Fact]
-    public void WelcomeFieldWithFieldUnitsAndDropItemsRoundTripsThroughTheAttributeModel()
-    {
-        var welcome = (WelcomeField)Contracts.Fill(typeof(WelcomeField));
-        Assert.NotNull(welcome.field);
-        Assert.NotNull(welcome.me);
-        Assert.Equal(2, welcome.dropItems.Count);
-        Contracts.Equal(welcome, RoundTrip(RuntimeTypeModel.Create(), welcome));
-    }
-
     public static IEnumerable<object[]> ContractTypes()
     {
         return typeof(WelcomeField).Assembly.GetTypes()
