@@ -59,22 +59,9 @@ namespace UnityEngine
     {
         static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
 
-        internal static IEnumerable<Component> ComponentsOf(GameObject root)
-        {
-            foreach (Component component in root.components) yield return component;
-            foreach (Transform child in root.transform.children)
-            {
-                foreach (Component component in ComponentsOf(child.gameObject)) yield return component;
-            }
-        }
-
         internal static void Register(Component component)
         {
-            if (component is MonoBehaviour behaviour)
-            {
-                behaviours.Add(behaviour);
-                AwakePending();
-            }
+            if (component is MonoBehaviour behaviour) behaviours.Add(behaviour);
         }
 
         internal static void AwakePending()

@@ -37,29 +37,32 @@ namespace UnityEngine
         {
             GameObject root = original is Component c ? c.gameObject : (GameObject)(Object)original;
             var map = new Dictionary<Object, Object>();
-            GameObject copy = CopyTree(root, null, map);
+            CopyTree(root, null, map);
             foreach (KeyValuePair<Object, Object> pair in map)
             {
                 if (pair.Key is Component from) CopyFields(from, (Component)pair.Value, map);
             }
-            foreach (Component component in EngineLoop.ComponentsOf(copy)) EngineLoop.Register(component);
+            foreach (Object made in map.Values)
+            {
+                if (made is Component component) EngineLoop.Register(component);
+            }
+            EngineLoop.AwakePending();
             return (T)map[original];
         }
 
-        static GameObject CopyTree(GameObject from, Transform parent, Dictionary<Object, Object> map)
+        static void CopyTree(GameObject from, Transform parent, Dictionary<Object, Object> map)
         {
             var to = new GameObject(from.name);
             to.activeSelf = from.activeSelf;
             map[from] = to;
             foreach (Component component in from.components)
             {
-                Component made = component is Transform ? to.transform : to.AddComponent(component.GetType(), false);
-                if (component is Transform && component.GetType() != to.transform.GetType()) made = to.ReplaceTransform(component.GetType());
-                map[component] = made;
+                Type type = component.GetType();
+                if (!(component is Transform)) map[component] = to.AddComponent(type, false);
+                else map[component] = type == to.transform.GetType() ? to.transform : to.ReplaceTransform(type);
             }
             if (parent != null) to.transform.SetParent(parent);
             foreach (Transform child in from.transform.children) CopyTree(child.gameObject, to.transform, map);
-            return to;
         }
 
         static void CopyFields(Component from, Component to, Dictionary<Object, Object> map)
@@ -123,8 +126,9 @@ namespace UnityEngine
 
         public void SetActive(bool value)
         {
+            bool wasActive = activeSelf;
             activeSelf = value;
-            if (activeInHierarchy) EngineLoop.AwakePending();
+            if (!wasActive && activeInHierarchy) EngineLoop.AwakePending();
         }
 
         public T AddComponent<T>() where T : Component
@@ -136,7 +140,11 @@ namespace UnityEngine
         {
             var component = (Component)Activator.CreateInstance(type);
             Attach(component);
-            if (awake) EngineLoop.Register(component);
+            if (awake)
+            {
+                EngineLoop.Register(component);
+                EngineLoop.AwakePending();
+            }
             return component;
         }
 
