@@ -107,12 +107,12 @@ public class WorldServer
                 farms.dungeons.AddRange(Stubs("dungeons"));
                 return Wrap(Packet.Type.SC_GET_FARM_ROOMS, request.id, farms);
             case Packet.Type.CS_GET_CHANNELS:
-                long mapID = Message<GetChannels>(request).mapID;
+                long mapID = Utility.Get<GetChannels>(request).mapID;
                 var channels = new GetChannels.Result();
                 channels.rooms.AddRange(rooms.Where(r => r.mapID == mapID).Select(Stub));
                 return Wrap(Packet.Type.SC_GET_CHANNELS, request.id, channels);
             case Packet.Type.CS_JOIN_ROOM_BY_ID:
-                long id = Message<JoinRoom>(request).id;
+                long id = Utility.Get<JoinRoom>(request).id;
                 RoomData room = rooms.FirstOrDefault(r => r.id == id);
                 var joined = new JoinRoomResult();
                 if (room == null)
@@ -138,13 +138,6 @@ public class WorldServer
     static TRoomStub Stub(RoomData r)
     {
         return new TRoomStub { id = r.id, name = r.name, mapID = r.mapID, channelID = r.channelID, players = r.players, maxPlayers = r.maxPlayers };
-    }
-
-    T Message<T>(Packet packet)
-    {
-        object value;
-        Extensible.TryGetValue(serializer, typeof(T), packet, (int)packet.type, DataFormat.Default, true, out value);
-        return (T)value;
     }
 
     Packet Wrap(Packet.Type type, long id, object message)
