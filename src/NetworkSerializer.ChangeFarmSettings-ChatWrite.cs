@@ -19,11 +19,10 @@ case 1:
 		obj = created;
 	}
 	{
-		var target = obj;
 		var value = reader.ReadString();
 		// A null read leaves any existing value in place, while an empty string overwrites it.
 		if(value != null)
-			target.introduction = value;
+			obj.introduction = value;
 	}
 	break;
 // Unknown field numbers are kept as extension data, so fields this build does not know survive a
@@ -93,10 +92,9 @@ case 2:
 		obj = created;
 	}
 	{
-		var target = obj;
 		var value = reader.ReadString();
 		if(value != null)
-			target.message = value;
+			obj.message = value;
 	}
 	break;
 default:
@@ -143,10 +141,9 @@ case 1:
 		obj = created;
 	}
 	{
-		var target = obj;
 		var value = reader.ReadString();
 		if(value != null)
-			target.text = value;
+			obj.text = value;
 	}
 	break;
 default:
@@ -212,10 +209,9 @@ case 2:
 		obj = created;
 	}
 	{
-		var target = obj;
 		var value = reader.ReadString();
 		if(value != null)
-			target.message = value;
+			obj.message = value;
 	}
 	break;
 case 3:
@@ -225,10 +221,9 @@ case 3:
 		obj = created;
 	}
 	{
-		var target = obj;
 		var value = reader.ReadString();
 		if(value != null)
-			target.introduction = value;
+			obj.introduction = value;
 	}
 	break;
 default:
@@ -275,10 +270,9 @@ case 1:
 		obj = created;
 	}
 	{
-		var target = obj;
 		var value = reader.ReadString();
 		if(value != null)
-			target.text = value;
+			obj.text = value;
 	}
 	break;
 default:
@@ -338,10 +332,9 @@ case 2:
 		obj = created;
 	}
 	{
-		var target = obj;
 		var value = reader.ReadString();
 		if(value != null)
-			target.message = value;
+			obj.message = value;
 	}
 	break;
 default:
@@ -447,10 +440,9 @@ case 2:
 		obj = created;
 	}
 	{
-		var target = obj;
 		var value = reader.ReadString();
 		if(value != null)
-			target.message = value;
+			obj.message = value;
 	}
 	break;
 default:
@@ -619,10 +611,9 @@ case 2:
 		obj = created;
 	}
 	{
-		var target = obj;
 		var value = reader.ReadString();
 		if(value != null)
-			target.message = value;
+			obj.message = value;
 	}
 	break;
 case 3:
@@ -780,14 +771,13 @@ case 2:
 		obj = created;
 	}
 	{
-		var target = obj;
 		SubItemToken token = ProtoReader.StartSubItem(reader);
 		// Reading into the existing obj.message makes repeated field-2 records merge into one
 		// object instead of replacing it.
 		var value = Read(obj.message, reader);
 		ProtoReader.EndSubItem(token, reader);
 		if(value != null)
-			target.message = value;
+			obj.message = value;
 	}
 	break;
 case 3:
@@ -797,13 +787,12 @@ case 3:
 		obj = created;
 	}
 	{
-		var target = obj;
 		SubItemToken token = ProtoReader.StartSubItem(reader);
 		// Like field 2, a repeated field 3 merges into the existing chat.
 		var value = Read(obj.chat, reader);
 		ProtoReader.EndSubItem(token, reader);
 		if(value != null)
-			target.chat = value;
+			obj.chat = value;
 	}
 	break;
 case 4:

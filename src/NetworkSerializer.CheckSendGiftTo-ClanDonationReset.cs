@@ -44,7 +44,6 @@ public sealed partial class NetworkSerializer : TypeModel
 							ProtoReader.NoteObject(result3, source);
 							result = result3;
 						}
-						network.ChatWrite.Result result4 = result;
 						network.TChat tchat = result.chat;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// The existing chat is passed as the seed, so a second field 3 in the same
@@ -55,7 +54,7 @@ public sealed partial class NetworkSerializer : TypeModel
 						// is kept if the nested read yields nothing.
 						if (tchat2 != null)
 						{
-							result4.chat = tchat2;
+							result.chat = tchat2;
 						}
 					}
 				}
@@ -67,12 +66,11 @@ public sealed partial class NetworkSerializer : TypeModel
 						ProtoReader.NoteObject(result5, source);
 						result = result5;
 					}
-					network.ChatWrite.Result result6 = result;
 					string text = source.ReadString();
 					// A null string leaves the earlier message in place instead of clearing it.
 					if (text != null)
 					{
-						result6.message = text;
+						result.message = text;
 					}
 				}
 			}
@@ -169,11 +167,10 @@ public sealed partial class NetworkSerializer : TypeModel
 					ProtoReader.NoteObject(result4, source);
 					result = result4;
 				}
-				network.CheckSendGiftTo result5 = result;
 				string text = source.ReadString();
 				if (text != null)
 				{
-					result5.playerName = text;
+					result.playerName = text;
 				}
 			}
 		}
@@ -258,11 +255,10 @@ public sealed partial class NetworkSerializer : TypeModel
 						ProtoReader.NoteObject(result4, source);
 						result = result4;
 					}
-					network.CheckSendGiftToResult result5 = result;
 					string text = source.ReadString();
 					if (text != null)
 					{
-						result5.message = text;
+						result.message = text;
 					}
 				}
 			}
@@ -434,11 +430,10 @@ public sealed partial class NetworkSerializer : TypeModel
 						ProtoReader.NoteObject(result4, source);
 						result = result4;
 					}
-					network.CheckTicket.Result result5 = result;
 					string text = source.ReadString();
 					if (text != null)
 					{
-						result5.message = text;
+						result.message = text;
 					}
 				}
 			}
@@ -661,11 +656,10 @@ public sealed partial class NetworkSerializer : TypeModel
 						ProtoReader.NoteObject(result7, source);
 						result = result7;
 					}
-					network.ClanAttendance.Result result8 = result;
 					string text = source.ReadString();
 					if (text != null)
 					{
-						result8.message = text;
+						result.message = text;
 					}
 				}
 			}
@@ -906,7 +900,6 @@ public sealed partial class NetworkSerializer : TypeModel
 							ProtoReader.NoteObject(result7, source);
 							result = result7;
 						}
-						network.ClanDonate.Result result8 = result;
 						network.TClan tclan = result.clan;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// The existing clan is passed as the seed, so repeated field-3 entries
@@ -915,7 +908,7 @@ public sealed partial class NetworkSerializer : TypeModel
 						ProtoReader.EndSubItem(token, source);
 						if (tclan2 != null)
 						{
-							result8.clan = tclan2;
+							result.clan = tclan2;
 						}
 					}
 				}
@@ -927,11 +920,10 @@ public sealed partial class NetworkSerializer : TypeModel
 						ProtoReader.NoteObject(result9, source);
 						result = result9;
 					}
-					network.ClanDonate.Result result10 = result;
 					string text = source.ReadString();
 					if (text != null)
 					{
-						result10.message = text;
+						result.message = text;
 					}
 				}
 			}
@@ -1082,11 +1074,10 @@ public sealed partial class NetworkSerializer : TypeModel
 						ProtoReader.NoteObject(result4, source);
 						result = result4;
 					}
-					network.ClanDonateCoin.Result result5 = result;
 					string text = source.ReadString();
 					if (text != null)
 					{
-						result5.message = text;
+						result.message = text;
 					}
 				}
 			}

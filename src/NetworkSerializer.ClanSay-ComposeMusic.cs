@@ -67,11 +67,10 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (instance == null) {object __newref = new network.ClanDonationReset.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClanDonationReset.Result)__newref;}
-                    network.ClanDonationReset.Result __fieldOwner = instance;
                     string __fieldValue = source.ReadString();
                     // ReadString is not expected to return null, but the check keeps any existing
                     // message value if it ever does.
-                    if((object)__fieldValue != null) __fieldOwner.message = __fieldValue;
+                    if((object)__fieldValue != null) instance.message = __fieldValue;
                     break;
                 case 3:
                     if (instance == null) {object __newref = new network.ClanDonationReset.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClanDonationReset.Result)__newref;}
@@ -118,9 +117,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (instance == null) {object __newref = new network.ClanSay(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClanSay)__newref;}
-                    network.ClanSay __fieldOwner = instance;
                     string __fieldValue = source.ReadString();
-                    if((object)__fieldValue != null) __fieldOwner.text = __fieldValue;
+                    if((object)__fieldValue != null) instance.text = __fieldValue;
                     break;
                 case 3:
                     if (instance == null) {object __newref = new network.ClanSay(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClanSay)__newref;}
@@ -250,9 +248,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (instance == null) {object __newref = new network.ClearNextInitializationTime.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClearNextInitializationTime.Result)__newref;}
-                    network.ClearNextInitializationTime.Result __fieldOwner = instance;
                     string __fieldValue = source.ReadString();
-                    if((object)__fieldValue != null) __fieldOwner.message = __fieldValue;
+                    if((object)__fieldValue != null) instance.message = __fieldValue;
                     break;
                 case 3:
                     if (instance == null) {object __newref = new network.ClearNextInitializationTime.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClearNextInitializationTime.Result)__newref;}
@@ -260,7 +257,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 4:
                     if (instance == null) {object __newref = new network.ClearNextInitializationTime.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClearNextInitializationTime.Result)__newref;}
-                    network.ClearNextInitializationTime.Result __fieldOwner4 = instance;
                     // The current tbingo is passed to the nested Read, so when field 4 arrives
                     // more than once the later copies merge into the first object instead of
                     // replacing it.
@@ -273,7 +269,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                     // The nested Read only yields null if it was handed null and also created
                     // nothing, so an already set tbingo is never cleared by a null result.
-                    if((object)__fieldValue4 != null) __fieldOwner4.tbingo = __fieldValue4;
+                    if((object)__fieldValue4 != null) instance.tbingo = __fieldValue4;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.ClearNextInitializationTime.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClearNextInitializationTime.Result)__newref;}
@@ -430,9 +426,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (instance == null) {object __newref = new network.CompleteGooglePlayAchievement(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.CompleteGooglePlayAchievement)__newref;}
-                    network.CompleteGooglePlayAchievement __fieldOwner = instance;
                     string __fieldValue = source.ReadString();
-                    if((object)__fieldValue != null) __fieldOwner.googleAchievementID = __fieldValue;
+                    if((object)__fieldValue != null) instance.googleAchievementID = __fieldValue;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.CompleteGooglePlayAchievement(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.CompleteGooglePlayAchievement)__newref;}
@@ -500,9 +495,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (instance == null) {object __newref = new network.CompleteStage.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.CompleteStage.Result)__newref;}
-                    network.CompleteStage.Result __fieldOwner = instance;
                     string __fieldValue = source.ReadString();
-                    if((object)__fieldValue != null) __fieldOwner.message = __fieldValue;
+                    if((object)__fieldValue != null) instance.message = __fieldValue;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.CompleteStage.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.CompleteStage.Result)__newref;}
@@ -535,14 +529,13 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (instance == null) {object __newref = new network.ComposeMusic(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ComposeMusic)__newref;}
-                    network.ComposeMusic __fieldOwner = instance;
                     // The existing item is passed into Read so a repeated field 1 merges into the
                     // same TItem rather than replacing it.
                     network.TItem oldValue = instance.item;
                     var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     network.TItem __fieldValue = Read(oldValue, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                    if((object)__fieldValue != null) __fieldOwner.item = __fieldValue;
+                    if((object)__fieldValue != null) instance.item = __fieldValue;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.ComposeMusic(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ComposeMusic)__newref;}
@@ -581,20 +574,18 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (instance == null) {object __newref = new network.ComposeMusic.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ComposeMusic.Result)__newref;}
-                    network.ComposeMusic.Result __fieldOwner = instance;
                     string __fieldValue = source.ReadString();
-                    if((object)__fieldValue != null) __fieldOwner.message = __fieldValue;
+                    if((object)__fieldValue != null) instance.message = __fieldValue;
                     break;
                 case 3:
                     if (instance == null) {object __newref = new network.ComposeMusic.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ComposeMusic.Result)__newref;}
-                    network.ComposeMusic.Result __fieldOwner3 = instance;
                     // Passing the existing item lets several field 3 chunks merge into one TItem,
                     // matching protobuf's rule for repeated embedded messages.
                     network.TItem oldValue = instance.item;
                     var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     network.TItem __fieldValue3 = Read(oldValue, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                    if((object)__fieldValue3 != null) __fieldOwner3.item = __fieldValue3;
+                    if((object)__fieldValue3 != null) instance.item = __fieldValue3;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.ComposeMusic.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ComposeMusic.Result)__newref;}

@@ -47,10 +47,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 			// before it is filled. This registration keeps the reader's object tracking consistent
 			// for reference handling.
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.ConnectSocial()), source);
-			network.ConnectSocial __self = obj;
 			string __snsID = source.ReadString();
 			// A null string leaves the existing value in place instead of clearing it.
-			if (__snsID != null) { __self.snsID = __snsID; }
+			if (__snsID != null) { obj.snsID = __snsID; }
 			continue; }
 		case (int)2:
 		{
@@ -107,16 +106,14 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		case (int)2:
 		{
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.ConnectSocial.Result()), source);
-			network.ConnectSocial.Result __self = obj;
 			string __message = source.ReadString();
-			if (__message != null) { __self.message = __message; }
+			if (__message != null) { obj.message = __message; }
 			continue; }
 		case (int)3:
 		{
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.ConnectSocial.Result()), source);
-			network.ConnectSocial.Result __self = obj;
 			string __targetName = source.ReadString();
-			if (__targetName != null) { __self.targetName = __targetName; }
+			if (__targetName != null) { obj.targetName = __targetName; }
 			continue; }
 		default:
 		{
@@ -233,18 +230,16 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		case (int)2:
 		{
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CraftItem.Result()), source);
-			network.CraftItem.Result __self = obj;
 			string __message = source.ReadString();
-			if (__message != null) { __self.message = __message; }
+			if (__message != null) { obj.message = __message; }
 			continue; }
 		case (int)3:
 		{
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CraftItem.Result()), source);
-			network.CraftItem.Result __self = obj;
 			// The existing item is passed to Read, so a second field-3 record merges into the
 			// first instead of replacing it. The member is only assigned when Read returns
 			// non-null.
-			network.TItem __item = obj.item; ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source); network.TItem __item2 = (Read(__item, source)); ProtoBuf.ProtoReader.EndSubItem(tok, source); if (__item2 != null) { __self.item = __item2; }
+			network.TItem __item = obj.item; ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source); network.TItem __item2 = (Read(__item, source)); ProtoBuf.ProtoReader.EndSubItem(tok, source); if (__item2 != null) { obj.item = __item2; }
 			continue; }
 		default:
 		{
@@ -272,9 +267,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		case (int)1:
 		{
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateClan()), source);
-			network.CreateClan __self = obj;
 			string __name = source.ReadString();
-			if (__name != null) { __self.name = __name; }
+			if (__name != null) { obj.name = __name; }
 			continue; }
 		default:
 		{
@@ -312,9 +306,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		case (int)2:
 		{
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateClanResult()), source);
-			network.CreateClanResult __self = obj;
 			string __message = source.ReadString();
-			if (__message != null) { __self.message = __message; }
+			if (__message != null) { obj.message = __message; }
 			continue; }
 		default:
 		{
@@ -355,10 +348,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		case (int)2:
 		{
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateParty()), source);
-			network.CreateParty __self = obj;
 			// As with item, an existing party is merged into. The sub-item token must be ended
 			// even if the nested message is empty.
-			network.TParty __party = obj.party; ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source); network.TParty __party2 = (Read(__party, source)); ProtoBuf.ProtoReader.EndSubItem(tok, source); if (__party2 != null) { __self.party = __party2; }
+			network.TParty __party = obj.party; ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source); network.TParty __party2 = (Read(__party, source)); ProtoBuf.ProtoReader.EndSubItem(tok, source); if (__party2 != null) { obj.party = __party2; }
 			continue; }
 		default:
 		{
@@ -403,16 +395,14 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		case (int)2:
 		{
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateParty.Result()), source);
-			network.CreateParty.Result __self = obj;
 			string __message = source.ReadString();
-			if (__message != null) { __self.message = __message; }
+			if (__message != null) { obj.message = __message; }
 			continue; }
 		case (int)3:
 		{
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateParty.Result()), source);
-			network.CreateParty.Result __self = obj;
 			// The returned party is merged into any party already on the result.
-			network.TParty __party = obj.party; ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source); network.TParty __party2 = (Read(__party, source)); ProtoBuf.ProtoReader.EndSubItem(tok, source); if (__party2 != null) { __self.party = __party2; }
+			network.TParty __party = obj.party; ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source); network.TParty __party2 = (Read(__party, source)); ProtoBuf.ProtoReader.EndSubItem(tok, source); if (__party2 != null) { obj.party = __party2; }
 			continue; }
 		default:
 		{
@@ -452,9 +442,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		case (int)1:
 		{
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateRoom()), source);
-			network.CreateRoom __self = obj;
 			string __name = source.ReadString();
-			if (__name != null) { __self.name = __name; }
+			if (__name != null) { obj.name = __name; }
 			continue; }
 		case (int)2:
 		{
@@ -464,9 +453,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		case (int)3:
 		{
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateRoom()), source);
-			network.CreateRoom __self = obj;
 			string __secret = source.ReadString();
-			if (__secret != null) { __self.secret = __secret; }
+			if (__secret != null) { obj.secret = __secret; }
 			continue; }
 		default:
 		{
@@ -535,9 +523,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		case (int)2:
 		{
 			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.DecomposeGameItem.Result()), source);
-			network.DecomposeGameItem.Result __self = obj;
 			string __message = source.ReadString();
-			if (__message != null) { __self.message = __message; }
+			if (__message != null) { obj.message = __message; }
 			continue; }
 		default:
 		{

@@ -41,13 +41,12 @@ public sealed partial class NetworkSerializer : TypeModel
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        network.GetChannels.Result result = value;
                         string text = source.ReadString();
                         // A null string leaves any existing message untouched instead of
                         // overwriting it with null.
                         if (text != null)
                         {
-                            result.message = text;
+                            value.message = text;
                         }
                         continue;
                     }
@@ -458,11 +457,10 @@ public sealed partial class NetworkSerializer : TypeModel
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        network.GetClanAttendanceReward.Result result = value;
                         string text = source.ReadString();
                         if (text != null)
                         {
-                            result.message = text;
+                            value.message = text;
                         }
                         continue;
                     }
@@ -624,11 +622,10 @@ public sealed partial class NetworkSerializer : TypeModel
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        network.GetClanIDByPlayerID.Result result = value;
                         string text = source.ReadString();
                         if (text != null)
                         {
-                            result.message = text;
+                            value.message = text;
                         }
                         continue;
                     }
@@ -801,11 +798,10 @@ public sealed partial class NetworkSerializer : TypeModel
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        network.GetClanInfo.Result result = value;
                         string text = source.ReadString();
                         if (text != null)
                         {
-                            result.message = text;
+                            value.message = text;
                         }
                         continue;
                     }
@@ -817,7 +813,6 @@ public sealed partial class NetworkSerializer : TypeModel
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        network.GetClanInfo.Result result2 = value;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // The clan already on the instance is passed in, so a second field 3 in
                         // the same stream merges into that clan instead of replacing it.
@@ -826,7 +821,7 @@ public sealed partial class NetworkSerializer : TypeModel
                         // A null result leaves the previous clan in place rather than clearing it.
                         if (obj2 != null)
                         {
-                            result2.clan = obj2;
+                            value.clan = obj2;
                         }
                         continue;
                     }
@@ -959,11 +954,10 @@ public sealed partial class NetworkSerializer : TypeModel
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        network.GetClanResult result = value;
                         string text = source.ReadString();
                         if (text != null)
                         {
-                            result.message = text;
+                            value.message = text;
                         }
                         continue;
                     }
@@ -975,7 +969,6 @@ public sealed partial class NetworkSerializer : TypeModel
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        network.GetClanResult result2 = value;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // As with GetClanInfo.Result, a repeated field 3 merges into the clan
                         // already held, and a null result never clears it.
@@ -983,7 +976,7 @@ public sealed partial class NetworkSerializer : TypeModel
                         ProtoReader.EndSubItem(token, source);
                         if (obj2 != null)
                         {
-                            result2.clan = obj2;
+                            value.clan = obj2;
                         }
                         continue;
                     }
@@ -1180,11 +1173,10 @@ public sealed partial class NetworkSerializer : TypeModel
                             ProtoReader.NoteObject(obj, source);
                             value = obj;
                         }
-                        network.GetClanShopItems.Result result = value;
                         string text = source.ReadString();
                         if (text != null)
                         {
-                            result.message = text;
+                            value.message = text;
                         }
                         continue;
                     }

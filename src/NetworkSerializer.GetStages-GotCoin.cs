@@ -41,13 +41,12 @@ public sealed partial class NetworkSerializer : TypeModel
              obj = Result2;
            }
 
-           network.GetSpiritOffers.Result Result3 = obj;
            // A string field that appears several times keeps the last value, as the protobuf wire
            // format requires for singular fields.
            string message = source.ReadString();
            if (message != null)
            {
-             Result3.message = message;
+             obj.message = message;
               break;
            }
              break;
@@ -275,11 +274,10 @@ public sealed partial class NetworkSerializer : TypeModel
              obj = Result2;
            }
 
-           network.GetStages.Result Result3 = obj;
            string message = source.ReadString();
            if (message != null)
            {
-             Result3.message = message;
+             obj.message = message;
              break;
            }
              break;
@@ -492,11 +490,10 @@ public sealed partial class NetworkSerializer : TypeModel
              obj = Result2;
            }
 
-           network.GetStatsResult Result3 = obj;
            string message = source.ReadString();
            if (message != null)
            {
-             Result3.message = message;
+             obj.message = message;
               break;
            }
              break;
@@ -509,7 +506,6 @@ public sealed partial class NetworkSerializer : TypeModel
              obj = Result4;
            }
 
-           network.GetStatsResult Result5 = obj;
            network.TPlayer currentPlayer = obj.player;
              SubItemToken token = ProtoReader.StartSubItem(source);
            // The existing player is passed in so its fields are updated in place. A later field-3
@@ -519,7 +515,7 @@ public sealed partial class NetworkSerializer : TypeModel
            // The null check keeps the current player if the nested Read returns nothing.
            if (player != null)
            {
-             Result5.player = player;
+             obj.player = player;
               break;
            }
              break;
@@ -816,11 +812,10 @@ public sealed partial class NetworkSerializer : TypeModel
              obj = Result2;
            }
 
-           network.GetVendingMachine.Result Result3 = obj;
            string message = source.ReadString();
            if (message != null)
            {
-             Result3.message = message;
+             obj.message = message;
               break;
            }
              break;
@@ -833,7 +828,6 @@ public sealed partial class NetworkSerializer : TypeModel
              obj = Result4;
            }
 
-           network.GetVendingMachine.Result Result5 = obj;
            // Existing vending items are handed to the nested Read so a repeated field 3 merges
            // into them.
            network.TVendingItems currentItems = obj.vendingItems;
@@ -842,7 +836,7 @@ public sealed partial class NetworkSerializer : TypeModel
              ProtoReader.EndSubItem(token, source);
            if (vendingItems != null)
            {
-             Result5.vendingItems = vendingItems;
+             obj.vendingItems = vendingItems;
               break;
            }
              break;
@@ -974,11 +968,10 @@ public sealed partial class NetworkSerializer : TypeModel
              obj = Result2;
            }
 
-           network.GetVIPStatus.Result Result3 = obj;
            string message = source.ReadString();
            if (message != null)
            {
-             Result3.message = message;
+             obj.message = message;
              break;
            }
              break;
@@ -1101,11 +1094,10 @@ public sealed partial class NetworkSerializer : TypeModel
              obj = Result2;
            }
 
-           network.GiveClan.Result Result3 = obj;
            string message = source.ReadString();
            if (message != null)
            {
-             Result3.message = message;
+             obj.message = message;
              break;
            }
              break;

@@ -26,16 +26,14 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 2)
             {
                 if (obj == null) { network.JoinChat.Result created = new network.JoinChat.Result(); ProtoReader.NoteObject(created, reader); obj = created; }
-                network.JoinChat.Result target = obj;
                 string text = reader.ReadString();
                 // ReadString gives the wire text, so an empty string on the wire still replaces
                 // the current value. The null check only keeps an existing message.
-                if (text != null) target.message = text;
+                if (text != null) obj.message = text;
             }
             else if (field == 3)
             {
                 if (obj == null) { network.JoinChat.Result created = new network.JoinChat.Result(); ProtoReader.NoteObject(created, reader); obj = created; }
-                network.JoinChat.Result target = obj;
                 // The current chat is passed down so that a repeated field 3 merges into the same
                 // TChat instead of replacing it.
                 network.TChat current = obj.chat;
@@ -44,7 +42,7 @@ public sealed partial class NetworkSerializer : TypeModel
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 network.TChat chat = NetworkSerializer.Read(current, reader);
                 ProtoReader.EndSubItem(token, reader);
-                if (chat != null) target.chat = chat;
+                if (chat != null) obj.chat = chat;
             }
             else if (field == 4)
             {
@@ -148,9 +146,8 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 2)
             {
                 if (obj == null) { network.JoinClan.Result created = new network.JoinClan.Result(); ProtoReader.NoteObject(created, reader); obj = created; }
-                network.JoinClan.Result target = obj;
                 string text = reader.ReadString();
-                if (text != null) target.message = text;
+                if (text != null) obj.message = text;
             }
             else
             {
@@ -219,9 +216,8 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 2)
             {
                 if (obj == null) { network.JoinClanAgit.Result created = new network.JoinClanAgit.Result(); ProtoReader.NoteObject(created, reader); obj = created; }
-                network.JoinClanAgit.Result target = obj;
                 string text = reader.ReadString();
-                if (text != null) target.message = text;
+                if (text != null) obj.message = text;
             }
             else
             {
@@ -256,9 +252,8 @@ public sealed partial class NetworkSerializer : TypeModel
             if (field == 1)
             {
                 if (obj == null) { network.JoinEvent created = new network.JoinEvent(); ProtoReader.NoteObject(created, reader); obj = created; }
-                network.JoinEvent target = obj;
                 string text = reader.ReadString();
-                if (text != null) target.id = text;
+                if (text != null) obj.id = text;
             }
             else
             {
@@ -302,9 +297,8 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 2)
             {
                 if (obj == null) { network.JoinEventResult created = new network.JoinEventResult(); ProtoReader.NoteObject(created, reader); obj = created; }
-                network.JoinEventResult target = obj;
                 string text = reader.ReadString();
-                if (text != null) target.message = text;
+                if (text != null) obj.message = text;
             }
             else
             {
@@ -356,9 +350,8 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 2)
             {
                 if (obj == null) { network.JoinParty created = new network.JoinParty(); ProtoReader.NoteObject(created, reader); obj = created; }
-                network.JoinParty target = obj;
                 string text = reader.ReadString();
-                if (text != null) target.secret = text;
+                if (text != null) obj.secret = text;
             }
             else
             {
@@ -414,14 +407,12 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 2)
             {
                 if (obj == null) { network.JoinParty.Result created = new network.JoinParty.Result(); ProtoReader.NoteObject(created, reader); obj = created; }
-                network.JoinParty.Result target = obj;
                 string text = reader.ReadString();
-                if (text != null) target.message = text;
+                if (text != null) obj.message = text;
             }
             else if (field == 3)
             {
                 if (obj == null) { network.JoinParty.Result created = new network.JoinParty.Result(); ProtoReader.NoteObject(created, reader); obj = created; }
-                network.JoinParty.Result target = obj;
                 // Passing the existing party lets a repeated field 3 merge into one TParty
                 // instance.
                 network.TParty current = obj.party;
@@ -429,7 +420,7 @@ public sealed partial class NetworkSerializer : TypeModel
                 network.TParty party = NetworkSerializer.Read(current, reader);
                 ProtoReader.EndSubItem(token, reader);
                 // A non-null result is assigned back in case the nested Read created the instance.
-                if (party != null) target.party = party;
+                if (party != null) obj.party = party;
             }
             else
             {
@@ -509,9 +500,8 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 2)
             {
                 if (obj == null) { network.JoinPlayerFarm.Result created = new network.JoinPlayerFarm.Result(); ProtoReader.NoteObject(created, reader); obj = created; }
-                network.JoinPlayerFarm.Result target = obj;
                 string text = reader.ReadString();
-                if (text != null) target.message = text;
+                if (text != null) obj.message = text;
             }
             else
             {
@@ -584,16 +574,14 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 2)
             {
                 if (obj == null) { network.JoinRoom created = new network.JoinRoom(); ProtoReader.NoteObject(created, reader); obj = created; }
-                network.JoinRoom target = obj;
                 string text = reader.ReadString();
-                if (text != null) target.secret = text;
+                if (text != null) obj.secret = text;
             }
             else if (field == 3)
             {
                 if (obj == null) { network.JoinRoom created = new network.JoinRoom(); ProtoReader.NoteObject(created, reader); obj = created; }
-                network.JoinRoom target = obj;
                 string text = reader.ReadString();
-                if (text != null) target.tag = text;
+                if (text != null) obj.tag = text;
             }
             else if (field == 4)
             {

@@ -26,9 +26,8 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (value == null) { value = new global::network.JoinRoomResult(); ProtoReader.NoteObject(value, source); }
         // Fields 2 and 7 are only assigned when ReadString returns non-null, so an earlier or
         // preset message is kept rather than cleared by a null read.
-        global::network.JoinRoomResult join_Room_Result = value;
         string text = source.ReadString();
-        if (text != null) join_Room_Result.message = text;
+        if (text != null) value.message = text;
         break;
       case 3:
         if (value == null) { value = new global::network.JoinRoomResult(); ProtoReader.NoteObject(value, source); }
@@ -36,7 +35,6 @@ public sealed partial class NetworkSerializer : TypeModel {
         break;
       case 4:
         if (value == null) { value = new global::network.JoinRoomResult(); ProtoReader.NoteObject(value, source); }
-        global::network.JoinRoomResult join_Room_Result2 = value;
         // The current room is passed into the nested Read so a second field-4 occurrence merges
         // into the same TRoom instead of replacing it, matching protobuf's rule that repeated
         // embedded messages merge.
@@ -49,7 +47,7 @@ public sealed partial class NetworkSerializer : TypeModel {
         ProtoReader.EndSubItem(token, source);
         // The room reference is only replaced when the nested Read hands back an object; a null
         // result leaves the existing room untouched.
-        if (tRoom != null) { join_Room_Result2.room = tRoom; break; }
+        if (tRoom != null) { value.room = tRoom; break; }
         break;
       case 5:
         if (value == null) { value = new global::network.JoinRoomResult(); ProtoReader.NoteObject(value, source); }
@@ -79,20 +77,18 @@ public sealed partial class NetworkSerializer : TypeModel {
         break;
       case 6:
         if (value == null) { value = new global::network.JoinRoomResult(); ProtoReader.NoteObject(value, source); }
-        global::network.JoinRoomResult join_Room_Result3 = value;
         // Same merge rule as the room: the existing edge is the starting point and is overwritten
         // only by a non-null result.
         global::network.TEdge arg3 = value.edge;
         token = ProtoReader.StartSubItem(source);
         global::network.TEdge tEdge = Read(arg3, source);
         ProtoReader.EndSubItem(token, source);
-        if (tEdge != null) { join_Room_Result3.edge = tEdge; break; }
+        if (tEdge != null) { value.edge = tEdge; break; }
         break;
       case 7:
         if (value == null) { value = new global::network.JoinRoomResult(); ProtoReader.NoteObject(value, source); }
-        global::network.JoinRoomResult join_Room_Result4 = value;
         string text2 = source.ReadString();
-        if (text2 != null) join_Room_Result4.roomSecret = text2;
+        if (text2 != null) value.roomSecret = text2;
         break;
       case 8:
         if (value == null) { value = new global::network.JoinRoomResult(); ProtoReader.NoteObject(value, source); }
@@ -213,9 +209,8 @@ public sealed partial class NetworkSerializer : TypeModel {
         break;
       case 2:
         if (value == null) { value = new global::network.JoinStage.Result(); ProtoReader.NoteObject(value, source); }
-        global::network.JoinStage.Result join_Stage_Result = value;
         string text = source.ReadString();
-        if (text != null) join_Stage_Result.message = text;
+        if (text != null) value.message = text;
         break;
       case 3:
         if (value == null) { value = new global::network.JoinStage.Result(); ProtoReader.NoteObject(value, source); }
@@ -297,9 +292,8 @@ public sealed partial class NetworkSerializer : TypeModel {
         break;
       case 2:
         if (value == null) { value = new global::network.KickParty.Result(); ProtoReader.NoteObject(value, source); }
-        global::network.KickParty.Result kick_Party_Result = value;
         string text = source.ReadString();
-        if (text != null) kick_Party_Result.message = text;
+        if (text != null) value.message = text;
         break;
       default:
         if (value == null) { value = new global::network.KickParty.Result(); ProtoReader.NoteObject(value, source); }
@@ -370,9 +364,8 @@ public sealed partial class NetworkSerializer : TypeModel {
         break;
       case 2:
         if (value == null) { value = new global::network.LeaveChat.Result(); ProtoReader.NoteObject(value, source); }
-        global::network.LeaveChat.Result leave_Chat_Result = value;
         string text = source.ReadString();
-        if (text != null) leave_Chat_Result.message = text;
+        if (text != null) value.message = text;
         break;
       default:
         if (value == null) { value = new global::network.LeaveChat.Result(); ProtoReader.NoteObject(value, source); }
@@ -437,9 +430,8 @@ public sealed partial class NetworkSerializer : TypeModel {
         break;
       case 2:
         if (value == null) { value = new global::network.LeaveClanResult(); ProtoReader.NoteObject(value, source); }
-        global::network.LeaveClanResult leave_Clan_Result = value;
         string text = source.ReadString();
-        if (text != null) leave_Clan_Result.message = text;
+        if (text != null) value.message = text;
         break;
       default:
         if (value == null) { value = new global::network.LeaveClanResult(); ProtoReader.NoteObject(value, source); }
@@ -500,9 +492,8 @@ public sealed partial class NetworkSerializer : TypeModel {
         break;
       case 2:
         if (value == null) { value = new global::network.LeaveParty.Result(); ProtoReader.NoteObject(value, source); }
-        global::network.LeaveParty.Result leave_Party_Result = value;
         string text = source.ReadString();
-        if (text != null) leave_Party_Result.message = text;
+        if (text != null) value.message = text;
         break;
       default:
         if (value == null) { value = new global::network.LeaveParty.Result(); ProtoReader.NoteObject(value, source); }
@@ -563,9 +554,8 @@ public sealed partial class NetworkSerializer : TypeModel {
         break;
       case 2:
         if (value == null) { value = new global::network.LeaveRoomResult(); ProtoReader.NoteObject(value, source); }
-        global::network.LeaveRoomResult leave_Room_Result = value;
         string text = source.ReadString();
-        if (text != null) leave_Room_Result.message = text;
+        if (text != null) value.message = text;
         break;
       default:
         if (value == null) { value = new global::network.LeaveRoomResult(); ProtoReader.NoteObject(value, source); }

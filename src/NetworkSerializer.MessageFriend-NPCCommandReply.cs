@@ -408,7 +408,6 @@ public sealed partial class NetworkSerializer : TypeModel {
                                     ProtoReader.NoteObject(created, reader);
                                     instance = created;
                                 }
-                                global::network.MoveTile.Result result = instance;
                                 // As in MoveTile, a repeated field 6 merges into the existing
                                 // tile. A null result from the nested read leaves the tile
                                 // unchanged.
@@ -417,7 +416,7 @@ public sealed partial class NetworkSerializer : TypeModel {
                                 global::network.TTile readTile = Read(currentTile, reader);
                                 ProtoReader.EndSubItem(token, reader);
                                 if (readTile != null) {
-                                    result.tile = readTile;
+                                    instance.tile = readTile;
                                 }
                                 continue;
                             }

@@ -36,7 +36,6 @@ using network;
 						ProtoReader.NoteObject(packet, source);
 						value = packet;
 					}
-					network.Packet packet2 = value;
 					// The kind is read as a 32-bit varint and checked before it is cast. An
 					// unchecked cast would let any integer become a Packet.Type.
 					int num3 = source.ReadInt32();
@@ -1312,7 +1311,7 @@ using network;
 					// This point is reached only after a successful match, because the default
 					// branch throws instead of returning. A rejected code therefore leaves the
 					// type from any earlier field 1 in place.
-					packet2.type = num;
+					value.type = num;
 				}
 				else if (num2 == 2)
 				{

@@ -43,7 +43,6 @@ public sealed partial class NetworkSerializer : TypeModel
 				// so the reader can track the instance it is building.
 				if((object)obj == null)
 					ProtoReader.NoteObject(obj = new PartyUpdated(), reader);
-				PartyUpdated target = obj;
 				TParty current = obj.party;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				// The existing party is passed in, so a repeated field 1 merges into the same
@@ -52,7 +51,7 @@ public sealed partial class NetworkSerializer : TypeModel
 				ProtoReader.EndSubItem(token, reader);
 				// A null result leaves the current party in place rather than clearing it.
 				if((object)party != null)
-					target.party = party;
+					obj.party = party;
 				continue;
 			}
 			// Any field number not handled above is kept as extension data, so newer senders do
@@ -173,26 +172,24 @@ public sealed partial class NetworkSerializer : TypeModel
 			{
 				if((object)obj == null)
 					ProtoReader.NoteObject(obj = new PlayerJoined(), reader);
-				PlayerJoined target = obj;
 				TPlayer current = obj.player;
 				token = ProtoReader.StartSubItem(reader);
 				TPlayer player = Read(current, reader);
 				ProtoReader.EndSubItem(token, reader);
 				if((object)player != null)
-					target.player = player;
+					obj.player = player;
 				continue;
 			}
 			if(fieldNumber == 2)
 			{
 				if((object)obj == null)
 					ProtoReader.NoteObject(obj = new PlayerJoined(), reader);
-				PlayerJoined target = obj;
 				TRoom current = obj.room;
 				token = ProtoReader.StartSubItem(reader);
 				TRoom room = Read(current, reader);
 				ProtoReader.EndSubItem(token, reader);
 				if((object)room != null)
-					target.room = room;
+					obj.room = room;
 				continue;
 			}
 			if((object)obj == null)
@@ -261,13 +258,12 @@ public sealed partial class NetworkSerializer : TypeModel
 			{
 				if((object)obj == null)
 					ProtoReader.NoteObject(obj = new PlayerUpdated(), reader);
-				PlayerUpdated target = obj;
 				TPlayer current = obj.player;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				TPlayer player = Read(current, reader);
 				ProtoReader.EndSubItem(token, reader);
 				if((object)player != null)
-					target.player = player;
+					obj.player = player;
 				continue;
 			}
 			if((object)obj == null)
@@ -329,12 +325,11 @@ public sealed partial class NetworkSerializer : TypeModel
 			{
 				if((object)obj == null)
 					ProtoReader.NoteObject(obj = new PlayInstrument(), reader);
-				PlayInstrument target = obj;
 				string mml = reader.ReadString();
 				// The null check keeps an existing value if the reader returns null; an empty
 				// string read from the wire is still assigned.
 				if(mml != default(string))
-					target.mml = mml;
+					obj.mml = mml;
 				continue;
 			}
 			if(fieldNumber == 3)
@@ -462,10 +457,9 @@ public sealed partial class NetworkSerializer : TypeModel
 			{
 				if((object)obj == null)
 					ProtoReader.NoteObject(obj = new PostFarmGuestbook(), reader);
-				PostFarmGuestbook target = obj;
 				string text = reader.ReadString();
 				if(text != default(string))
-					target.text = text;
+					obj.text = text;
 				continue;
 			}
 			if((object)obj == null)
@@ -523,17 +517,15 @@ public sealed partial class NetworkSerializer : TypeModel
 			{
 				if((object)obj == null)
 					ProtoReader.NoteObject(obj = new PostFarmGuestbook.Result(), reader);
-				PostFarmGuestbook.Result target = obj;
 				string message = reader.ReadString();
 				if(message != default(string))
-					target.message = message;
+					obj.message = message;
 				continue;
 			}
 			if(fieldNumber == 3)
 			{
 				if((object)obj == null)
 					ProtoReader.NoteObject(obj = new PostFarmGuestbook.Result(), reader);
-				PostFarmGuestbook.Result target = obj;
 				TGuestbook current = obj.guestbook;
 				token = ProtoReader.StartSubItem(reader);
 				// Passing the current guestbook lets a repeated field 3 merge into it instead of
@@ -541,7 +533,7 @@ public sealed partial class NetworkSerializer : TypeModel
 				TGuestbook guestbook = Read(current, reader);
 				ProtoReader.EndSubItem(token, reader);
 				if((object)guestbook != null)
-					target.guestbook = guestbook;
+					obj.guestbook = guestbook;
 				continue;
 			}
 			if((object)obj == null)
@@ -634,10 +626,9 @@ public sealed partial class NetworkSerializer : TypeModel
 			{
 				if((object)obj == null)
 					ProtoReader.NoteObject(obj = new PutPetStorage.Result(), reader);
-				PutPetStorage.Result target = obj;
 				string message = reader.ReadString();
 				if(message != default(string))
-					target.message = message;
+					obj.message = message;
 				continue;
 			}
 			if((object)obj == null)

@@ -44,7 +44,6 @@ public sealed partial class NetworkSerializer : TypeModel {
                     }
                     // The parent is captured before the nested read so the tile can be assigned
                     // back to the same object after the sub-item ends.
-                    network.PutTile __obj0 = value;
                     network.TTile __old0 = value.tile;
                     // StartSubItem limits the reader to the length-prefixed tile bytes. EndSubItem
                     // must follow the nested Read, or the outer loop would resume inside the
@@ -58,7 +57,7 @@ public sealed partial class NetworkSerializer : TypeModel {
                     // A null result leaves the current tile untouched, so an earlier value is
                     // never cleared by this field.
                     if (__new0 != null)
-                        __obj0.tile = (network.TTile)__new0;
+                        value.tile = (network.TTile)__new0;
                     break;
                 case 5: // itemID = 
                     if (value == null) {
@@ -154,12 +153,11 @@ public sealed partial class NetworkSerializer : TypeModel {
                         value = new global::network.PutTile.Result();
                         ProtoReader.NoteObject(value, source);
                     }
-                    global::network.PutTile.Result __obj0 = value;
                     // A string field is assigned only when ReadString returns non-null; otherwise
                     // the previous value stays.
                     string __new0 = source.ReadString();
                     if (__new0 != null)
-                        __obj0.message = __new0;
+                        value.message = __new0;
                     break;
                 case 3: // layerID
                     if (value == null) {
@@ -187,13 +185,12 @@ public sealed partial class NetworkSerializer : TypeModel {
                         value = new global::network.PutTile.Result();
                         ProtoReader.NoteObject(value, source);
                     }
-                    global::network.PutTile.Result __obj1 = value;
                     network.TTile __old1 = value.tile;
                     SubItemToken __value1 = ProtoReader.StartSubItem(source);
                     network.TTile __new1 = Read(__old1, source);
                     ProtoReader.EndSubItem(__value1, source);
                     if (__new1 != null)
-                        __obj1.tile = (network.TTile)__new1;
+                        value.tile = (network.TTile)__new1;
                     break;
                 default:
                     if (value == null) {
@@ -247,13 +244,12 @@ public sealed partial class NetworkSerializer : TypeModel {
                         value = new global::network.PutVendingMachine();
                         ProtoReader.NoteObject(value, source);
                     }
-                    global::network.PutVendingMachine __obj0 = value;
                     network.TVendingItems __old0 = value.vendingItems;
                     SubItemToken __value0 = ProtoReader.StartSubItem(source);
                     network.TVendingItems __new0 = Read(__old0, source);
                     ProtoReader.EndSubItem(__value0, source);
                     if (__new0 != null)
-                        __obj0.vendingItems = (network.TVendingItems)__new0;
+                        value.vendingItems = (network.TVendingItems)__new0;
                     break;
                 case 4: // open
                     if (value == null) {
@@ -309,10 +305,9 @@ public sealed partial class NetworkSerializer : TypeModel {
                         value = new global::network.PutVendingMachine.Result();
                         ProtoReader.NoteObject(value, source);
                     }
-                    global::network.PutVendingMachine.Result __obj0 = value;
                     string __new0 = source.ReadString();
                     if (__new0 != null)
-                        __obj0.message = __new0;
+                        value.message = __new0;
                     break;
                 default:
                     if (value == null) {
@@ -392,13 +387,12 @@ public sealed partial class NetworkSerializer : TypeModel {
                         value = new global::network.PutWaterTile();
                         ProtoReader.NoteObject(value, source);
                     }
-                    global::network.PutWaterTile __obj0 = value;
                     network.TTile __old0 = value.tile;
                     SubItemToken __value0 = ProtoReader.StartSubItem(source);
                     network.TTile __new0 = Read(__old0, source);
                     ProtoReader.EndSubItem(__value0, source);
                     if (__new0 != null)
-                        __obj0.tile = (network.TTile)__new0;
+                        value.tile = (network.TTile)__new0;
                     break;
                 default:
                     if (value == null) {
@@ -456,23 +450,21 @@ public sealed partial class NetworkSerializer : TypeModel {
                         value = new global::network.PutWaterTile.Result();
                         ProtoReader.NoteObject(value, source);
                     }
-                    global::network.PutWaterTile.Result __obj0 = value;
                     string __new0 = source.ReadString();
                     if (__new0 != null)
-                        __obj0.message = __new0;
+                        value.message = __new0;
                     break;
                 case 3: // tile = 
                     if (value == null) {
                         value = new global::network.PutWaterTile.Result();
                         ProtoReader.NoteObject(value, source);
                     }
-                    global::network.PutWaterTile.Result __obj1 = value;
                     network.TTile __old1 = value.tile;
                     SubItemToken __value1 = ProtoReader.StartSubItem(source);
                     network.TTile __new1 = Read(__old1, source);
                     ProtoReader.EndSubItem(__value1, source);
                     if (__new1 != null)
-                        __obj1.tile = (network.TTile)__new1;
+                        value.tile = (network.TTile)__new1;
                     break;
                 default:
                     if (value == null) {
@@ -560,13 +552,12 @@ public sealed partial class NetworkSerializer : TypeModel {
                         value = new global::network.QuestUpdated();
                         ProtoReader.NoteObject(value, source);
                     }
-                    global::network.QuestUpdated __obj0 = value;
                     network.TQuest __old0 = value.quest;
                     SubItemToken __value0 = ProtoReader.StartSubItem(source);
                     network.TQuest __new0 = Read(__old0, source);
                     ProtoReader.EndSubItem(__value0, source);
                     if (__new0 != null)
-                        __obj0.quest = (network.TQuest)__new0;
+                        value.quest = (network.TQuest)__new0;
                     break;
                 default:
                     if (value == null) {
@@ -695,17 +686,15 @@ public sealed partial class NetworkSerializer : TypeModel {
                         value = new global::network.ReadMail.Result();
                         ProtoReader.NoteObject(value, source);
                     }
-                    global::network.ReadMail.Result __obj0 = value;
                     string __new0 = source.ReadString();
                     if (__new0 != null)
-                        __obj0.message = __new0;
+                        value.message = __new0;
                     break;
                 case 3: // player = 
                     if (value == null) {
                         value = new global::network.ReadMail.Result();
                         ProtoReader.NoteObject(value, source);
                     }
-                    global::network.ReadMail.Result __obj1 = value;
                     network.TPlayer __old1 = value.player;
                     SubItemToken __value1 = ProtoReader.StartSubItem(source);
                     // The nested player is merged into any existing player on the result,
@@ -713,7 +702,7 @@ public sealed partial class NetworkSerializer : TypeModel {
                     network.TPlayer __new1 = Read(__old1, source);
                     ProtoReader.EndSubItem(__value1, source);
                     if (__new1 != null)
-                        __obj1.player = (network.TPlayer)__new1;
+                        value.player = (network.TPlayer)__new1;
                     break;
                 default:
                     if (value == null) {
@@ -757,10 +746,9 @@ public sealed partial class NetworkSerializer : TypeModel {
                         value = new global::network.RecommendFriend();
                         ProtoReader.NoteObject(value, source);
                     }
-                    global::network.RecommendFriend __obj0 = value;
                     string __new0 = source.ReadString();
                     if (__new0 != null)
-                        __obj0.name = __new0;
+                        value.name = __new0;
                     break;
                 default:
                     if (value == null) {

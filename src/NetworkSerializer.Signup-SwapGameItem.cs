@@ -22,13 +22,12 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject(Signup, source);
           obj = Signup;
         }
-        network.Signup signup = obj;
         // A string field replaces the existing value only when ReadString returns non-null. A null
         // result leaves the previous name untouched, so merging into an existing obj keeps its old
         // value.
         string s = source.ReadString();
         if (s != null)
-          signup.name = s;
+          obj.name = s;
       }
       else if (num == 2)
       {
@@ -38,10 +37,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject(Signup, source);
           obj = Signup;
         }
-        network.Signup signup = obj;
         string s = source.ReadString();
         if (s != null)
-          signup.farmName = s;
+          obj.farmName = s;
       }
       else if (num == 3)
       {
@@ -210,10 +208,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject(signupResult, source);
           obj = signupResult;
         }
-        network.SignupResult signupResult1 = obj;
         string s = source.ReadString();
         if (s != null)
-          signupResult1.message = s;
+          obj.message = s;
       }
       else if (field == 3)
       {
@@ -223,7 +220,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject(signupResult, source);
           obj = signupResult;
         }
-        network.SignupResult signupResult1 = obj;
         // The existing player, which may be null, is passed into the nested Read. This lets a
         // repeated field 3 merge into the same TPlayer instead of replacing it, as protobuf
         // merging requires for message fields.
@@ -236,7 +232,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         // The merged player is stored only when it is non-null, so an existing player is never
         // cleared by this branch.
         if (self != null)
-          signupResult1.player = self;
+          obj.player = self;
       }
       else
       {
@@ -375,10 +371,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject(Result, source);
           obj = Result;
         }
-        network.SleepUnit.Result result = obj;
         string s = source.ReadString();
         if (s != null)
-          result.message = s;
+          obj.message = s;
       }
       else
       {
@@ -432,7 +427,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject(SpawnCollectingObject, source);
           obj = SpawnCollectingObject;
         }
-        network.SpawnCollectingObject collectingObject = obj;
         // The existing unit is passed in so that repeated field 1 occurrences merge into one
         // TUnit.
         network.TUnit unit = obj.unit;
@@ -440,7 +434,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         network.TUnit self = NetworkSerializer.Read(unit, source);
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         if (self != null)
-          collectingObject.unit = self;
+          obj.unit = self;
       }
       else
       {
@@ -535,10 +529,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject(Result, source);
           obj = Result;
         }
-        network.StartBattleField.Result result = obj;
         string s = source.ReadString();
         if (s != null)
-          result.message = s;
+          obj.message = s;
       }
       else
       {
@@ -607,10 +600,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject(StartChat, source);
           obj = StartChat;
         }
-        network.StartChat startChat = obj;
         string s = source.ReadString();
         if (s != null)
-          startChat.text = s;
+          obj.text = s;
       }
       else
       {
@@ -682,10 +674,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject(result, source);
           obj = result;
         }
-        network.StartChat.Result result1 = obj;
         string s = source.ReadString();
         if (s != null)
-          result1.message = s;
+          obj.message = s;
       }
       else if (field == 3)
       {
@@ -695,7 +686,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject(result, source);
           obj = result;
         }
-        network.StartChat.Result result1 = obj;
         // The existing chat is handed to the nested Read so that repeated field 3 occurrences
         // merge instead of replacing it.
         network.TChat chat = obj.chat;
@@ -703,7 +693,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         network.TChat self = NetworkSerializer.Read(chat, source);
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         if (self != null)
-          result1.chat = self;
+          obj.chat = self;
       }
       else
       {

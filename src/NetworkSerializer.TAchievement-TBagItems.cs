@@ -61,10 +61,9 @@ public sealed partial class NetworkSerializer : TypeModel {
           obj = new network.SwapGameItem.Result();
           ProtoReader.NoteObject(obj, reader);
         }
-        var target = obj;
         var value = reader.ReadString();
         // The guard keeps the current message if the reader yields null.
-        if (value != null) target.message = value;
+        if (value != null) obj.message = value;
         break;
       }
       case 3: {
@@ -158,9 +157,8 @@ public sealed partial class NetworkSerializer : TypeModel {
           obj = new network.TAchievement();
           ProtoReader.NoteObject(obj, reader);
         }
-        var target = obj;
         var value = reader.ReadString();
-        if (value != null) target.type = value;
+        if (value != null) obj.type = value;
         break;
       }
       case 3: {
@@ -286,7 +284,6 @@ public sealed partial class NetworkSerializer : TypeModel {
           obj = new network.TakeRewardTile();
           ProtoReader.NoteObject(obj, reader);
         }
-        var target = obj;
         var current = obj.tile;
         var token = ProtoReader.StartSubItem(reader);
         // The existing tile is passed in, so a repeated field 4 merges into the same instance
@@ -294,7 +291,7 @@ public sealed partial class NetworkSerializer : TypeModel {
         // nothing.
         var value = Read(current, reader);
         ProtoReader.EndSubItem(token, reader);
-        if (value != null) target.tile = value;
+        if (value != null) obj.tile = value;
         break;
       }
       default: {
@@ -351,9 +348,8 @@ public sealed partial class NetworkSerializer : TypeModel {
           obj = new network.TakeRewardTile.Result();
           ProtoReader.NoteObject(obj, reader);
         }
-        var target = obj;
         var value = reader.ReadString();
-        if (value != null) target.message = value;
+        if (value != null) obj.message = value;
         break;
       }
       case 3: {
@@ -362,12 +358,11 @@ public sealed partial class NetworkSerializer : TypeModel {
           ProtoReader.NoteObject(obj, reader);
         }
         // Reusing the current tile lets a later field 3 merge into the earlier one.
-        var target = obj;
         var current = obj.tile;
         var token = ProtoReader.StartSubItem(reader);
         var value = Read(current, reader);
         ProtoReader.EndSubItem(token, reader);
-        if (value != null) target.tile = value;
+        if (value != null) obj.tile = value;
         break;
       }
       default: {
@@ -478,12 +473,11 @@ public sealed partial class NetworkSerializer : TypeModel {
           obj = new network.TBagItems();
           ProtoReader.NoteObject(obj, reader);
         }
-        var target = obj;
         var current = obj.hair;
         var token = ProtoReader.StartSubItem(reader);
         var value = Read(current, reader);
         ProtoReader.EndSubItem(token, reader);
-        if (value != null) target.hair = value;
+        if (value != null) obj.hair = value;
         break;
       }
       case 12: {
@@ -491,12 +485,11 @@ public sealed partial class NetworkSerializer : TypeModel {
           obj = new network.TBagItems();
           ProtoReader.NoteObject(obj, reader);
         }
-        var target = obj;
         var current = obj.head;
         var token = ProtoReader.StartSubItem(reader);
         var value = Read(current, reader);
         ProtoReader.EndSubItem(token, reader);
-        if (value != null) target.head = value;
+        if (value != null) obj.head = value;
         break;
       }
       case 13: {
@@ -504,12 +497,11 @@ public sealed partial class NetworkSerializer : TypeModel {
           obj = new network.TBagItems();
           ProtoReader.NoteObject(obj, reader);
         }
-        var target = obj;
         var current = obj.shirt;
         var token = ProtoReader.StartSubItem(reader);
         var value = Read(current, reader);
         ProtoReader.EndSubItem(token, reader);
-        if (value != null) target.shirt = value;
+        if (value != null) obj.shirt = value;
         break;
       }
       case 14: {
@@ -517,12 +509,11 @@ public sealed partial class NetworkSerializer : TypeModel {
           obj = new network.TBagItems();
           ProtoReader.NoteObject(obj, reader);
         }
-        var target = obj;
         var current = obj.body;
         var token = ProtoReader.StartSubItem(reader);
         var value = Read(current, reader);
         ProtoReader.EndSubItem(token, reader);
-        if (value != null) target.body = value;
+        if (value != null) obj.body = value;
         break;
       }
       case 15: {
@@ -530,12 +521,11 @@ public sealed partial class NetworkSerializer : TypeModel {
           obj = new network.TBagItems();
           ProtoReader.NoteObject(obj, reader);
         }
-        var target = obj;
         var current = obj.pants;
         var token = ProtoReader.StartSubItem(reader);
         var value = Read(current, reader);
         ProtoReader.EndSubItem(token, reader);
-        if (value != null) target.pants = value;
+        if (value != null) obj.pants = value;
         break;
       }
       case 16: {
@@ -543,12 +533,11 @@ public sealed partial class NetworkSerializer : TypeModel {
           obj = new network.TBagItems();
           ProtoReader.NoteObject(obj, reader);
         }
-        var target = obj;
         var current = obj.shoes;
         var token = ProtoReader.StartSubItem(reader);
         var value = Read(current, reader);
         ProtoReader.EndSubItem(token, reader);
-        if (value != null) target.shoes = value;
+        if (value != null) obj.shoes = value;
         break;
       }
       default: {

@@ -619,7 +619,6 @@ public sealed partial class NetworkSerializer : TypeModel
                 }
                 // The holder is captured before the nested read, so the assignment goes to the
                 // same message the sub-read belonged to.
-                global::network.TCastleOccupiedInfo townHolder = message;
                 global::network.TRoomStub existingTown = message.town;
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::network.TRoomStub town = Read(existingTown, reader);
@@ -628,7 +627,7 @@ public sealed partial class NetworkSerializer : TypeModel
                 // cleared by this path.
                 if (town != null)
                 {
-                    townHolder.town = town;
+                    message.town = town;
                 }
             }
             else if (field == 2)
@@ -639,14 +638,13 @@ public sealed partial class NetworkSerializer : TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                global::network.TCastleOccupiedInfo ownerClanHolder = message;
                 global::network.TClan existingOwnerClan = message.ownerClan;
                 global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::network.TClan ownerClan = Read(existingOwnerClan, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
                 if (ownerClan != null)
                 {
-                    ownerClanHolder.ownerClan = ownerClan;
+                    message.ownerClan = ownerClan;
                 }
             }
             else if (field == 3)
@@ -687,13 +685,12 @@ public sealed partial class NetworkSerializer : TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                global::network.TCastleOccupiedInfo occupyRewardHolder = message;
                 string occupyReward = reader.ReadString();
                 // A null result leaves the previous string untouched. A later occurrence of field
                 // 6 with a value overwrites an earlier one (last wins).
                 if (occupyReward != null)
                 {
-                    occupyRewardHolder.occupyReward = occupyReward;
+                    message.occupyReward = occupyReward;
                 }
             }
             else if (field == 7)
@@ -726,11 +723,10 @@ public sealed partial class NetworkSerializer : TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                global::network.TCastleOccupiedInfo myBiddingInfoHolder = message;
                 string myBiddingInfo = reader.ReadString();
                 if (myBiddingInfo != null)
                 {
-                    myBiddingInfoHolder.myBiddingInfo = myBiddingInfo;
+                    message.myBiddingInfo = myBiddingInfo;
                 }
             }
             else if (field == 9)
@@ -781,14 +777,13 @@ public sealed partial class NetworkSerializer : TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                global::network.TCastleOccupiedInfo myClanHolder = message;
                 global::network.TClan existingMyClan = message.myClan;
                 global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::network.TClan myClan = Read(existingMyClan, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token3, reader);
                 if (myClan != null)
                 {
-                    myClanHolder.myClan = myClan;
+                    message.myClan = myClan;
                 }
             }
             else if (field == 14)
@@ -1023,12 +1018,11 @@ public sealed partial class NetworkSerializer : TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     message = created;
                 }
-                global::network.TChat lastMessageHolder = message;
                 string lastMessage = reader.ReadString();
                 // As with the castle strings, a null read keeps the earlier value.
                 if (lastMessage != null)
                 {
-                    lastMessageHolder.lastMessage = lastMessage;
+                    message.lastMessage = lastMessage;
                 }
             }
             else if (field == 10)

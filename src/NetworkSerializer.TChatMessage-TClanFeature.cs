@@ -106,10 +106,9 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 4)
             {
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new network.TChatMessage(), reader);
-                network.TChatMessage message = value;
                 string text = reader.ReadString();
                 // A null result leaves the current text in place instead of clearing it.
-                if (text != null) message.text = text;
+                if (text != null) value.text = text;
             }
             else if (field == 5)
             {
@@ -119,9 +118,8 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 6)
             {
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new network.TChatMessage(), reader);
-                network.TChatMessage message = value;
                 string text = reader.ReadString();
-                if (text != null) message.imageURL = text;
+                if (text != null) value.imageURL = text;
             }
             else if (field == 7)
             {
@@ -131,9 +129,8 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 8)
             {
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new network.TChatMessage(), reader);
-                network.TChatMessage message = value;
                 string text = reader.ReadString();
-                if (text != null) message.senderName = text;
+                if (text != null) value.senderName = text;
             }
             else
             {
@@ -198,9 +195,8 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 2)
             {
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new network.TChatUser(), reader);
-                network.TChatUser user = value;
                 string text = reader.ReadString();
-                if (text != null) user.name = text;
+                if (text != null) value.name = text;
             }
             else if (field == 7)
             {
@@ -409,9 +405,8 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 2)
             {
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new network.TClan(), reader);
-                network.TClan clan = value;
                 string text = reader.ReadString();
-                if (text != null) clan.name = text;
+                if (text != null) value.name = text;
             }
             else if (field == 3)
             {
@@ -421,9 +416,8 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 4)
             {
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new network.TClan(), reader);
-                network.TClan clan = value;
                 string text = reader.ReadString();
-                if (text != null) clan.desc = text;
+                if (text != null) value.desc = text;
             }
             else if (field == 5)
             {
@@ -502,16 +496,14 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 14)
             {
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new network.TClan(), reader);
-                network.TClan clan = value;
                 string text = reader.ReadString();
-                if (text != null) clan.notice = text;
+                if (text != null) value.notice = text;
             }
             else if (field == 15)
             {
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new network.TClan(), reader);
-                network.TClan clan = value;
                 string text = reader.ReadString();
-                if (text != null) clan.imageURL = text;
+                if (text != null) value.imageURL = text;
             }
             else if (field == 16)
             {
@@ -531,21 +523,19 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 19)
             {
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new network.TClan(), reader);
-                network.TClan clan = value;
                 string text = reader.ReadString();
-                if (text != null) clan.master = text;
+                if (text != null) value.master = text;
             }
             else if (field == 22)
             {
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new network.TClan(), reader);
-                network.TClan clan = value;
                 SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 // The current @private, which may be null, is handed to the nested Read as its
                 // target.
                 network.TClanPrivate clanPrivate = Read(value.@private, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 // Only a non-null result replaces @private.
-                if (clanPrivate != null) clan.@private = clanPrivate;
+                if (clanPrivate != null) value.@private = clanPrivate;
             }
             else if (field == 23)
             {
@@ -555,9 +545,8 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 24)
             {
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new network.TClan(), reader);
-                network.TClan clan = value;
                 string text = reader.ReadString();
-                if (text != null) clan.castleNotice = text;
+                if (text != null) value.castleNotice = text;
             }
             else if (field == 25)
             {
@@ -613,9 +602,8 @@ public sealed partial class NetworkSerializer : TypeModel
             if (field == 1)
             {
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new network.TClanAttendanceListCell(), reader);
-                network.TClanAttendanceListCell cell = value;
                 string text = reader.ReadString();
-                if (text != null) cell.name = text;
+                if (text != null) value.name = text;
             }
             else if (field == 2)
             {
@@ -693,9 +681,8 @@ public sealed partial class NetworkSerializer : TypeModel
             else if (field == 3)
             {
                 if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new network.TClanFeature(), reader);
-                network.TClanFeature feature = value;
                 string text = reader.ReadString();
-                if (text != null) feature.name = text;
+                if (text != null) value.name = text;
             }
             else if (field == 4)
             {

@@ -363,7 +363,6 @@ public sealed partial class NetworkSerializer : TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
-                        network.TGuestbook target = obj;
                         network.TPlayer existing = obj.player;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The current player is passed in, so incoming fields merge into it rather
@@ -372,7 +371,7 @@ public sealed partial class NetworkSerializer : TypeModel {
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // The assignment happens only when Read returns a value. Read never
                         // returns null, so the player is always set once field 2 is seen.
-                        if (value != null) target.player = value;
+                        if (value != null) obj.player = value;
                     }
                     break;
                 }
@@ -382,9 +381,8 @@ public sealed partial class NetworkSerializer : TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
-                        network.TGuestbook target = obj;
                         string value = reader.ReadString();
-                        if (value != null) target.text = value;
+                        if (value != null) obj.text = value;
                     }
                     break;
                 }
@@ -458,9 +456,8 @@ public sealed partial class NetworkSerializer : TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
-                        network.TIceServer target = obj;
                         string value = reader.ReadString();
-                        if (value != null) target.url = value;
+                        if (value != null) obj.url = value;
                     }
                     break;
                 }
@@ -470,9 +467,8 @@ public sealed partial class NetworkSerializer : TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
-                        network.TIceServer target = obj;
                         string value = reader.ReadString();
-                        if (value != null) target.username = value;
+                        if (value != null) obj.username = value;
                     }
                     break;
                 }
@@ -482,9 +478,8 @@ public sealed partial class NetworkSerializer : TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     {
-                        network.TIceServer target = obj;
                         string value = reader.ReadString();
-                        if (value != null) target.password = value;
+                        if (value != null) obj.password = value;
                     }
                     break;
                 }

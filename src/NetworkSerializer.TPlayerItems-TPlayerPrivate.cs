@@ -49,11 +49,10 @@ using network;
 						obj = new network.TPlayerGameBag();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					network.TPlayerGameBag network_TPlayerGameBag_prop = obj;
 					// Read as a varint into a 32-bit int. Field 2 must stay an int32 on both ends
 					// for the wire format to match.
 					int prop_int = protoReader.ReadInt32();
-					network_TPlayerGameBag_prop.itemCapacity = prop_int;
+					obj.itemCapacity = prop_int;
 					continue;
 				}
 				// Any other field number is kept as extension data rather than dropped, so writing
@@ -69,8 +68,7 @@ using network;
 				obj = new network.TPlayerGameBag();
 				ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 			}
-			network.TPlayerGameBag recycledInstance_network_TPlayerGameBag = obj;
-			return recycledInstance_network_TPlayerGameBag;
+			return obj;
 		}
 		
 		/// <summary>
@@ -139,8 +137,7 @@ using network;
 				obj = new network.TPlayerItems();
 				ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 			}
-			network.TPlayerItems recycledInstance_network_TPlayerItems = obj;
-			return recycledInstance_network_TPlayerItems;
+			return obj;
 		}
 		
 		/// <summary>
@@ -422,12 +419,11 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					network.TPlayerPrivate network_TPlayerPrivate_prop = obj;
 					string prop_string = protoReader.ReadString();
 					// The member is assigned only when the reader returns a string, so an existing
 					// petName is not overwritten with null.
 					if ((prop_string != null)) {
-						network_TPlayerPrivate_prop.petName = prop_string;
+						obj.petName = prop_string;
 					}
 					continue;
 				}
@@ -659,7 +655,6 @@ using network;
 				obj = new network.TPlayerPrivate();
 				ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 			}
-			network.TPlayerPrivate recycledInstance_network_TPlayerPrivate = obj;
-			return recycledInstance_network_TPlayerPrivate;
+			return obj;
 		}
 	}

@@ -111,13 +111,12 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 												ProtoBuf.ProtoReader.NoteObject(roomStub, reader);
 												obj = roomStub;
 											}
-											network.TRoomStub target = obj;
 											string text = reader.ReadString();
 											// If ReadString gives null, the existing value is left
 											// as it was rather than being replaced with null.
 											if (text != null)
 											{
-												target.details = text;
+												obj.details = text;
 											}
 										}
 									}
@@ -184,11 +183,10 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(roomStub, reader);
 						obj = roomStub;
 					}
-					network.TRoomStub target = obj;
 					string text2 = reader.ReadString();
 					if (text2 != null)
 					{
-						target.name = text2;
+						obj.name = text2;
 					}
 				}
 			}
@@ -322,11 +320,10 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 								ProtoBuf.ProtoReader.NoteObject(server, reader);
 								obj = server;
 							}
-							network.TServer target = obj;
 							string text = reader.ReadString();
 							if (text != null)
 							{
-								target.host = text;
+								obj.host = text;
 							}
 						}
 					}
@@ -338,11 +335,10 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 							ProtoBuf.ProtoReader.NoteObject(server, reader);
 							obj = server;
 						}
-						network.TServer target = obj;
 						string text2 = reader.ReadString();
 						if (text2 != null)
 						{
-							target.name = text2;
+							obj.name = text2;
 						}
 					}
 				}
@@ -354,11 +350,10 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(server, reader);
 						obj = server;
 					}
-					network.TServer target = obj;
 					string text3 = reader.ReadString();
 					if (text3 != null)
 					{
-						target.country = text3;
+						obj.country = text3;
 					}
 				}
 			}
@@ -695,11 +690,10 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(tile, reader);
 					obj = tile;
 				}
-				network.TTile target = obj;
 				string text = reader.ReadString();
 				if (text != null)
 				{
-					target.id = text;
+					obj.id = text;
 				}
 			}
 		}
@@ -964,11 +958,10 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 									ProtoBuf.ProtoReader.NoteObject(trade, reader);
 									obj = trade;
 								}
-								network.TTrade target = obj;
 								string text = reader.ReadString();
 								if (text != null)
 								{
-									target.receiverName = text;
+									obj.receiverName = text;
 								}
 							}
 						}
@@ -980,11 +973,10 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 								ProtoBuf.ProtoReader.NoteObject(trade, reader);
 								obj = trade;
 							}
-							network.TTrade target = obj;
 							string text2 = reader.ReadString();
 							if (text2 != null)
 							{
-								target.senderName = text2;
+								obj.senderName = text2;
 							}
 						}
 					}

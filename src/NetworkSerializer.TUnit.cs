@@ -395,11 +395,10 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                         }
                         // A null result leaves the existing name untouched. An explicit empty
                         // string on the wire does replace it.
-                        global::network.TUnit target = obj;
                         global::System.String value = reader.ReadString();
 
                         if (value != null)
-                            target.name = value;
+                            obj.name = value;
                         break;
                     }
                 case 5:
@@ -621,11 +620,10 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                             ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        global::network.TUnit target = obj;
                         global::System.String value = reader.ReadString();
 
                         if (value != null)
-                            target.clanName = value;
+                            obj.clanName = value;
                         break;
                     }
                 case 34:
@@ -737,7 +735,6 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                             ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        global::network.TUnit target = obj;
                         global::network.TUnitClothes existing = obj.clothes;
                         // The sub-item token limits the nested Read to the length-prefixed bytes.
                         // EndSubItem must run before the next header is read at this level.
@@ -747,7 +744,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                         ProtoReader.EndSubItem(token, reader);
 
                         if (value != null)
-                            target.clothes = value;
+                            obj.clothes = value;
                         break;
                     }
                 case 45:
@@ -851,11 +848,10 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                             ProtoReader.NoteObject(created, reader);
                             obj = created;
                         }
-                        global::network.TUnit target = obj;
                         global::System.String value = reader.ReadString();
 
                         if (value != null)
-                            target.vendingMachineName = value;
+                            obj.vendingMachineName = value;
                         break;
                     }
                 case 51:

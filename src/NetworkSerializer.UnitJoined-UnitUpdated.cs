@@ -28,7 +28,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                     obj = instance;
                 }
-                network.UnitJoined localobj = obj;
                 // The existing unit is passed in so that its fields are merged rather than
                 // replaced. If the same field appears twice in one message, the second occurrence
                 // adds to the first instead of discarding it.
@@ -41,7 +40,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.EndSubItem(stoken, source);
                 // The unit is replaced only when the nested read returns a value, so an existing
                 // unit on obj is never cleared here.
-                if(local_!= null) localobj.unit = local_;
+                if(local_!= null) obj.unit = local_;
                 break;
                 default:
                 if (obj == null) {
@@ -275,14 +274,13 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                     obj = instance;
                 }
-                network.UnitMove localobj = obj;
                 network.TUnit local = obj.unit;
                 ProtoBuf.SubItemToken stoken = ProtoBuf.ProtoReader.StartSubItem(source);
                 // A nested unit is read into the existing obj.unit, if any, in the same way as for
                 // UnitJoined.
                 network.TUnit local_ = Read(local, source);
                 ProtoBuf.ProtoReader.EndSubItem(stoken, source);
-                if(local_!= null) localobj.unit = local_;
+                if(local_!= null) obj.unit = local_;
                 break;
                 case 3:
                 if (obj == null) {
@@ -1159,14 +1157,13 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                     obj = instance;
                 }
-                network.UnitUpdated localobj = obj;
                 network.TUnit local = obj.unit;
                 ProtoBuf.SubItemToken stoken = ProtoBuf.ProtoReader.StartSubItem(source);
                 network.TUnit local_ = Read(local, source);
                 ProtoBuf.ProtoReader.EndSubItem(stoken, source);
                 // A unit already present on a reused UnitUpdated is kept when the nested read
                 // returns null.
-                if(local_!= null) localobj.unit = local_;
+                if(local_!= null) obj.unit = local_;
                 break;
                 case 2:
                 if (obj == null) {

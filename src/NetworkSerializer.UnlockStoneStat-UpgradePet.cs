@@ -131,12 +131,11 @@ public sealed partial class NetworkSerializer : TypeModel
 					ProtoReader.NoteObject(result2, reader);
 					instance = result2;
 				}
-				UnlockStoneStat.Result target = instance;
 				string @string = reader.ReadString();
 				// A null read keeps the existing message instead of clearing it.
 				if (@string != null)
 				{
-					target.message = @string;
+					instance.message = @string;
 				}
 				continue;
 			}
@@ -195,7 +194,6 @@ public sealed partial class NetworkSerializer : TypeModel
 					ProtoReader.NoteObject(updateBagItem, reader);
 					instance = updateBagItem;
 				}
-				UpdateBagItem target = instance;
 				// The current item is passed in so that a repeated field 1 merges into the object
 				// already present rather than replacing it.
 				TItem existing = instance.item;
@@ -206,7 +204,7 @@ public sealed partial class NetworkSerializer : TypeModel
 				// item in place.
 				if (item != null)
 				{
-					target.item = item;
+					instance.item = item;
 				}
 				continue;
 			}
@@ -263,14 +261,13 @@ public sealed partial class NetworkSerializer : TypeModel
 					ProtoReader.NoteObject(updateCashItem, reader);
 					instance = updateCashItem;
 				}
-				UpdateCashItem target = instance;
 				TItem existing = instance.item;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				TItem item = NetworkSerializer.Read(existing, reader);
 				ProtoReader.EndSubItem(token, reader);
 				if (item != null)
 				{
-					target.item = item;
+					instance.item = item;
 				}
 				continue;
 			}
@@ -341,11 +338,10 @@ public sealed partial class NetworkSerializer : TypeModel
 					ProtoReader.NoteObject(updateFarmGuestbook2, reader);
 					instance = updateFarmGuestbook2;
 				}
-				UpdateFarmGuestbook target = instance;
 				string @string = reader.ReadString();
 				if (@string != null)
 				{
-					target.text = @string;
+					instance.text = @string;
 				}
 				continue;
 			}
@@ -421,11 +417,10 @@ public sealed partial class NetworkSerializer : TypeModel
 					ProtoReader.NoteObject(result2, reader);
 					instance = result2;
 				}
-				UpdateFarmGuestbook.Result target = instance;
 				string @string = reader.ReadString();
 				if (@string != null)
 				{
-					target.message = @string;
+					instance.message = @string;
 				}
 				continue;
 			}
@@ -437,7 +432,6 @@ public sealed partial class NetworkSerializer : TypeModel
 					ProtoReader.NoteObject(result3, reader);
 					instance = result3;
 				}
-				UpdateFarmGuestbook.Result result4 = instance;
 				// Passing the existing guestbook merges a second occurrence of field 3 into the
 				// first.
 				TGuestbook existing = instance.guestbook;
@@ -446,7 +440,7 @@ public sealed partial class NetworkSerializer : TypeModel
 				ProtoReader.EndSubItem(token, reader);
 				if (guestbook != null)
 				{
-					result4.guestbook = guestbook;
+					instance.guestbook = guestbook;
 				}
 				continue;
 			}
@@ -537,11 +531,10 @@ public sealed partial class NetworkSerializer : TypeModel
 					ProtoReader.NoteObject(updatePushToken, reader);
 					instance = updatePushToken;
 				}
-				UpdatePushToken target = instance;
 				string @string = reader.ReadString();
 				if (@string != null)
 				{
-					target.pushToken = @string;
+					instance.pushToken = @string;
 				}
 				continue;
 			}
@@ -705,11 +698,10 @@ public sealed partial class NetworkSerializer : TypeModel
 					ProtoReader.NoteObject(result2, reader);
 					instance = result2;
 				}
-				UpgradeBagItem.Result target = instance;
 				string @string = reader.ReadString();
 				if (@string != null)
 				{
-					target.message = @string;
+					instance.message = @string;
 				}
 				continue;
 			}
@@ -845,11 +837,10 @@ public sealed partial class NetworkSerializer : TypeModel
 					ProtoReader.NoteObject(result2, reader);
 					instance = result2;
 				}
-				UpgradeClanShopItem.Result target = instance;
 				string @string = reader.ReadString();
 				if (@string != null)
 				{
-					target.message = @string;
+					instance.message = @string;
 				}
 				continue;
 			}

@@ -127,13 +127,12 @@
 						{
 						}
 
-						global::network.UpgradePet.Result result4 = obj;
 						string text = reader.ReadString();
 						// A string that is read replaces the current message. The null check
 						// leaves the old value in place if no string comes back.
 						if (text != null)
 						{
-							result4.message = text;
+							obj.message = text;
 						}
 						else
 						{
@@ -325,11 +324,10 @@
 						{
 						}
 
-						global::network.UpgradeUnitCore.Result result3 = obj;
 						string text = reader.ReadString();
 						if (text != null)
 						{
-							result3.message = text;
+							obj.message = text;
 						}
 						else
 						{
@@ -548,11 +546,10 @@
 						{
 						}
 
-						global::network.UseCashItem.Result result3 = obj;
 						string text = reader.ReadString();
 						if (text != null)
 						{
-							result3.message = text;
+							obj.message = text;
 						}
 						else
 						{
@@ -653,11 +650,10 @@
 					{
 					}
 
-					global::network.UseCoupon result3 = obj;
 					string text = reader.ReadString();
 					if (text != null)
 					{
-						result3.code = text;
+						obj.code = text;
 					}
 					else
 					{
@@ -754,11 +750,10 @@
 						{
 						}
 
-						global::network.UseCoupon.Result result3 = obj;
 						string text = reader.ReadString();
 						if (text != null)
 						{
-							result3.message = text;
+							obj.message = text;
 						}
 						else
 						{
@@ -1036,11 +1031,10 @@
 						{
 						}
 
-						global::network.UseGameItem.Result result3 = obj;
 						string text = reader.ReadString();
 						if (text != null)
 						{
-							result3.message = text;
+							obj.message = text;
 						}
 						else
 						{
@@ -1302,7 +1296,6 @@
 																	{
 																	}
 
-																	global::network.UseSkill result3 = obj;
 																	// AppendBytes adds the incoming bytes to whatever
 																	// patternData already holds. So a repeated field 13,
 																	// or a Read into an existing object, concatenates
@@ -1310,7 +1303,7 @@
 																	byte[] bytes = ProtoReader.AppendBytes(obj.patternData, reader);
 																	if (bytes != null)
 																	{
-																		result3.patternData = bytes;
+																		obj.patternData = bytes;
 																	}
 																	else
 																	{
