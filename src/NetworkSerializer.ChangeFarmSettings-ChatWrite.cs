@@ -51,8 +51,8 @@ return obj;
 static void Write(ChangeFarmSettings.Result obj, ProtoWriter writer) {
 // Only the exact type is accepted; a derived instance throws instead of being written with just
 // the base fields.
-if(((object)obj).GetType() != typeof(ChangeFarmSettings.Result))
-	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeFarmSettings.Result), ((object)obj).GetType());
+if(obj.GetType() != typeof(ChangeFarmSettings.Result))
+	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeFarmSettings.Result), obj.GetType());
 var status = obj.status;
 // Zero is never written, so an existing object being merged into keeps its old status. Status 1
 // encodes as bytes 08 01, while -1 takes the header plus 10 bytes because a negative int32 is
@@ -118,8 +118,8 @@ return obj;
 }
 // Write
 static void Write(ChangeIntroduction obj, ProtoWriter writer) {
-if(((object)obj).GetType() != typeof(ChangeIntroduction))
-	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeIntroduction), ((object)obj).GetType());
+if(obj.GetType() != typeof(ChangeIntroduction))
+	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeIntroduction), obj.GetType());
 var text = obj.text;
 if(text != null && text != "") {
 	ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -167,8 +167,8 @@ return obj;
 }
 // Write
 static void Write(ChangeIntroduction.Result obj, ProtoWriter writer) {
-if(((object)obj).GetType() != typeof(ChangeIntroduction.Result))
-	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeIntroduction.Result), ((object)obj).GetType());
+if(obj.GetType() != typeof(ChangeIntroduction.Result))
+	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeIntroduction.Result), obj.GetType());
 var status = obj.status;
 if(status != 0) {
 	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -247,8 +247,8 @@ return obj;
 }
 // Write
 static void Write(ChangeOccupiedCastleNotice obj, ProtoWriter writer) {
-if(((object)obj).GetType() != typeof(ChangeOccupiedCastleNotice))
-	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeOccupiedCastleNotice), ((object)obj).GetType());
+if(obj.GetType() != typeof(ChangeOccupiedCastleNotice))
+	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeOccupiedCastleNotice), obj.GetType());
 var text = obj.text;
 if(text != null && text != "") {
 	ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -296,8 +296,8 @@ return obj;
 }
 // Write
 static void Write(ChangeOccupiedCastleNotice.Result obj, ProtoWriter writer) {
-if(((object)obj).GetType() != typeof(ChangeOccupiedCastleNotice.Result))
-	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeOccupiedCastleNotice.Result), ((object)obj).GetType());
+if(obj.GetType() != typeof(ChangeOccupiedCastleNotice.Result))
+	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeOccupiedCastleNotice.Result), obj.GetType());
 var status = obj.status;
 if(status != 0) {
 	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -358,8 +358,8 @@ return obj;
 }
 // Write
 static void Write(ChangeOccupiedCastleVendingMachineFee obj, ProtoWriter writer) {
-if(((object)obj).GetType() != typeof(ChangeOccupiedCastleVendingMachineFee))
-	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeOccupiedCastleVendingMachineFee), ((object)obj).GetType());
+if(obj.GetType() != typeof(ChangeOccupiedCastleVendingMachineFee))
+	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeOccupiedCastleVendingMachineFee), obj.GetType());
 var fee = obj.fee;
 // A fee of 0 is not sent and reads back as whatever the target already holds.
 if(fee != 0) {
@@ -404,8 +404,8 @@ return obj;
 }
 // Write
 static void Write(ChangeOccupiedCastleVendingMachineFee.Result obj, ProtoWriter writer) {
-if(((object)obj).GetType() != typeof(ChangeOccupiedCastleVendingMachineFee.Result))
-	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeOccupiedCastleVendingMachineFee.Result), ((object)obj).GetType());
+if(obj.GetType() != typeof(ChangeOccupiedCastleVendingMachineFee.Result))
+	TypeModel.ThrowUnexpectedSubtype(typeof(ChangeOccupiedCastleVendingMachineFee.Result), obj.GetType());
 var status = obj.status;
 if(status != 0) {
 	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -466,8 +466,8 @@ return obj;
 }
 // Write
 static void Write(ChatActive obj, ProtoWriter writer) {
-if(((object)obj).GetType() != typeof(ChatActive))
-	TypeModel.ThrowUnexpectedSubtype(typeof(ChatActive), ((object)obj).GetType());
+if(obj.GetType() != typeof(ChatActive))
+	TypeModel.ThrowUnexpectedSubtype(typeof(ChatActive), obj.GetType());
 var chatID = obj.chatID;
 if(chatID != 0) {
 	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -529,8 +529,8 @@ return obj;
 // Write
 static void Write(Chats obj, ProtoWriter writer) {
 // Chats declares no fields of its own.
-if(((object)obj).GetType() != typeof(Chats))
-	TypeModel.ThrowUnexpectedSubtype(typeof(Chats), ((object)obj).GetType());
+if(obj.GetType() != typeof(Chats))
+	TypeModel.ThrowUnexpectedSubtype(typeof(Chats), obj.GetType());
 
 // Only retained extension data is written, so a fresh Chats encodes to zero bytes.
 ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -562,8 +562,8 @@ return obj;
 }
 // Write
 static void Write(Chats.Result obj, ProtoWriter writer) {
-if(((object)obj).GetType() != typeof(Chats.Result))
-	TypeModel.ThrowUnexpectedSubtype(typeof(Chats.Result), ((object)obj).GetType());
+if(obj.GetType() != typeof(Chats.Result))
+	TypeModel.ThrowUnexpectedSubtype(typeof(Chats.Result), obj.GetType());
 var status = obj.status;
 if(status != 0) {
 	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -661,8 +661,8 @@ return obj;
 }
 // Write
 static void Write(ChatSeen obj, ProtoWriter writer) {
-if(((object)obj).GetType() != typeof(ChatSeen))
-	TypeModel.ThrowUnexpectedSubtype(typeof(ChatSeen), ((object)obj).GetType());
+if(obj.GetType() != typeof(ChatSeen))
+	TypeModel.ThrowUnexpectedSubtype(typeof(ChatSeen), obj.GetType());
 var chatID = obj.chatID;
 if(chatID != 0) {
 	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -719,8 +719,8 @@ return obj;
 }
 // Write
 static void Write(ChatWrite obj, ProtoWriter writer) {
-if(((object)obj).GetType() != typeof(ChatWrite))
-	TypeModel.ThrowUnexpectedSubtype(typeof(ChatWrite), ((object)obj).GetType());
+if(obj.GetType() != typeof(ChatWrite))
+	TypeModel.ThrowUnexpectedSubtype(typeof(ChatWrite), obj.GetType());
 var chatID = obj.chatID;
 if(chatID != 0) {
 	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -826,8 +826,8 @@ return obj;
 // Write
 static void Write(ChatWrite.Result obj, ProtoWriter writer) {
 // Same layout as ChangeFarmSettings.Result, plus an embedded chat as field 3.
-if(((object)obj).GetType() != typeof(ChatWrite.Result))
-	TypeModel.ThrowUnexpectedSubtype(typeof(ChatWrite.Result), ((object)obj).GetType());
+if(obj.GetType() != typeof(ChatWrite.Result))
+	TypeModel.ThrowUnexpectedSubtype(typeof(ChatWrite.Result), obj.GetType());
 var status = obj.status;
 if(status != 0) {
 	ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

@@ -70,7 +70,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     string __fieldValue = source.ReadString();
                     // ReadString is not expected to return null, but the check keeps any existing
                     // message value if it ever does.
-                    if((object)__fieldValue != null) instance.message = __fieldValue;
+                    if(__fieldValue != null) instance.message = __fieldValue;
                     break;
                 case 3:
                     if (instance == null) {object __newref = new network.ClanDonationReset.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClanDonationReset.Result)__newref;}
@@ -118,7 +118,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (instance == null) {object __newref = new network.ClanSay(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClanSay)__newref;}
                     string __fieldValue = source.ReadString();
-                    if((object)__fieldValue != null) instance.text = __fieldValue;
+                    if(__fieldValue != null) instance.text = __fieldValue;
                     break;
                 case 3:
                     if (instance == null) {object __newref = new network.ClanSay(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClanSay)__newref;}
@@ -232,7 +232,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         int num2; if((num2 = ((int)instance.bingoPoints))!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest); } else {}
         // A null tbingo writes nothing, so the reader leaves tbingo unset; a non-null but empty
         // TBingo still writes field 4 with a zero-length body.
-        network.TBingo tmp; if((object)(tmp = instance.tbingo)==null) {} else {global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest); Write(tmp, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);}
+        network.TBingo tmp; if((tmp = instance.tbingo)==null) {} else {global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest); Write(tmp, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);}
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static network.ClearNextInitializationTime.Result Read(network.ClearNextInitializationTime.Result instance, global::ProtoBuf.ProtoReader source)
@@ -249,7 +249,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (instance == null) {object __newref = new network.ClearNextInitializationTime.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClearNextInitializationTime.Result)__newref;}
                     string __fieldValue = source.ReadString();
-                    if((object)__fieldValue != null) instance.message = __fieldValue;
+                    if(__fieldValue != null) instance.message = __fieldValue;
                     break;
                 case 3:
                     if (instance == null) {object __newref = new network.ClearNextInitializationTime.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClearNextInitializationTime.Result)__newref;}
@@ -269,7 +269,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                     // The nested Read only yields null if it was handed null and also created
                     // nothing, so an already set tbingo is never cleared by a null result.
-                    if((object)__fieldValue4 != null) instance.tbingo = __fieldValue4;
+                    if(__fieldValue4 != null) instance.tbingo = __fieldValue4;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.ClearNextInitializationTime.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClearNextInitializationTime.Result)__newref;}
@@ -427,7 +427,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 case 1:
                     if (instance == null) {object __newref = new network.CompleteGooglePlayAchievement(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.CompleteGooglePlayAchievement)__newref;}
                     string __fieldValue = source.ReadString();
-                    if((object)__fieldValue != null) instance.googleAchievementID = __fieldValue;
+                    if(__fieldValue != null) instance.googleAchievementID = __fieldValue;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.CompleteGooglePlayAchievement(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.CompleteGooglePlayAchievement)__newref;}
@@ -496,7 +496,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (instance == null) {object __newref = new network.CompleteStage.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.CompleteStage.Result)__newref;}
                     string __fieldValue = source.ReadString();
-                    if((object)__fieldValue != null) instance.message = __fieldValue;
+                    if(__fieldValue != null) instance.message = __fieldValue;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.CompleteStage.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.CompleteStage.Result)__newref;}
@@ -517,7 +517,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
         // The item is written as a length-prefixed nested message; StartSubItem and EndSubItem
         // must pair around Write so the length prefix matches the bytes written.
-        network.TItem tmp; if((object)(tmp = instance.item)==null) {} else {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest); Write(tmp, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);}
+        network.TItem tmp; if((tmp = instance.item)==null) {} else {global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest); Write(tmp, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);}
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static network.ComposeMusic Read(network.ComposeMusic instance, global::ProtoBuf.ProtoReader source)
@@ -535,7 +535,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     network.TItem __fieldValue = Read(oldValue, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                    if((object)__fieldValue != null) instance.item = __fieldValue;
+                    if(__fieldValue != null) instance.item = __fieldValue;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.ComposeMusic(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ComposeMusic)__newref;}
@@ -558,7 +558,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         string str; if((str = ((string)instance.message))!=default(string) && str != string.Empty) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(str, dest); } else {}
         // Field 3 is omitted when item is null, so a reply without an item decodes with item left
         // at its constructor value.
-        network.TItem tmp; if((object)(tmp = instance.item)==null) {} else {global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest); Write(tmp, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);}
+        network.TItem tmp; if((tmp = instance.item)==null) {} else {global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest); Write(tmp, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);}
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static network.ComposeMusic.Result Read(network.ComposeMusic.Result instance, global::ProtoBuf.ProtoReader source)
@@ -575,7 +575,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (instance == null) {object __newref = new network.ComposeMusic.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ComposeMusic.Result)__newref;}
                     string __fieldValue = source.ReadString();
-                    if((object)__fieldValue != null) instance.message = __fieldValue;
+                    if(__fieldValue != null) instance.message = __fieldValue;
                     break;
                 case 3:
                     if (instance == null) {object __newref = new network.ComposeMusic.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ComposeMusic.Result)__newref;}
@@ -585,7 +585,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     network.TItem __fieldValue3 = Read(oldValue, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                    if((object)__fieldValue3 != null) instance.item = __fieldValue3;
+                    if(__fieldValue3 != null) instance.item = __fieldValue3;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.ComposeMusic.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ComposeMusic.Result)__newref;}

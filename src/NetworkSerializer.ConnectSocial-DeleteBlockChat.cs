@@ -46,26 +46,26 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 			// The object is created lazily on the first field and registered with NoteObject
 			// before it is filled. This registration keeps the reader's object tracking consistent
 			// for reference handling.
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.ConnectSocial()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.ConnectSocial()), source);
 			string __snsID = source.ReadString();
 			// A null string leaves the existing value in place instead of clearing it.
 			if (__snsID != null) { obj.snsID = __snsID; }
 			continue; }
 		case (int)2:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.ConnectSocial()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.ConnectSocial()), source);
 			obj.swap = source.ReadBoolean();
 			continue; }
 		default:
 		{
 			// Field numbers not known here are kept in the object's extension data rather than
 			// skipped. Write then sends them again unchanged.
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.ConnectSocial()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.ConnectSocial()), source);
 			source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			continue; }
 		}
 		// A message with no fields still yields a new instance rather than null.
-		if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.ConnectSocial()), source);
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.ConnectSocial()), source);
 		return obj;
 	}
 	/// <summary>
@@ -100,28 +100,28 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		switch (num) {
 		case (int)1:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.ConnectSocial.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.ConnectSocial.Result()), source);
 			obj.status = source.ReadInt32();
 			continue; }
 		case (int)2:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.ConnectSocial.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.ConnectSocial.Result()), source);
 			string __message = source.ReadString();
 			if (__message != null) { obj.message = __message; }
 			continue; }
 		case (int)3:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.ConnectSocial.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.ConnectSocial.Result()), source);
 			string __targetName = source.ReadString();
 			if (__targetName != null) { obj.targetName = __targetName; }
 			continue; }
 		default:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.ConnectSocial.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.ConnectSocial.Result()), source);
 			source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			continue; }
 		}
-		if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.ConnectSocial.Result()), source);
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.ConnectSocial.Result()), source);
 		return obj;
 	}
 	/// <summary>
@@ -166,7 +166,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		switch (num) {
 		case (int)1:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CraftItem()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CraftItem()), source);
 			List<network.TItem> __materials = obj.materials;
 			if (__materials == null) __materials = new List<network.TItem>();
 			// Consecutive field-1 records are consumed in one pass. TryReadFieldHeader only
@@ -177,21 +177,21 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 			continue; }
 		case (int)2:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CraftItem()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CraftItem()), source);
 			obj.bagIdx = source.ReadInt32();
 			continue; }
 		case (int)3:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CraftItem()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CraftItem()), source);
 			obj.count = source.ReadInt32();
 			continue; }
 		default:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CraftItem()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CraftItem()), source);
 			source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			continue; }
 		}
-		if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CraftItem()), source);
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CraftItem()), source);
 		return obj;
 	}
 	static void Write(network.CraftItem.Result obj, ProtoBuf.ProtoWriter dest) {
@@ -224,18 +224,18 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		switch (num) {
 		case (int)1:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CraftItem.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CraftItem.Result()), source);
 			obj.status = source.ReadInt32();
 			continue; }
 		case (int)2:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CraftItem.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CraftItem.Result()), source);
 			string __message = source.ReadString();
 			if (__message != null) { obj.message = __message; }
 			continue; }
 		case (int)3:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CraftItem.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CraftItem.Result()), source);
 			// The existing item is passed to Read, so a second field-3 record merges into the
 			// first instead of replacing it. The member is only assigned when Read returns
 			// non-null.
@@ -243,11 +243,11 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 			continue; }
 		default:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CraftItem.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CraftItem.Result()), source);
 			source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			continue; }
 		}
-		if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CraftItem.Result()), source);
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CraftItem.Result()), source);
 		return obj;
 	}
 	static void Write(network.CreateClan obj, ProtoBuf.ProtoWriter dest) {
@@ -266,17 +266,17 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		switch (num) {
 		case (int)1:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateClan()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateClan()), source);
 			string __name = source.ReadString();
 			if (__name != null) { obj.name = __name; }
 			continue; }
 		default:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateClan()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateClan()), source);
 			source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			continue; }
 		}
-		if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateClan()), source);
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateClan()), source);
 		return obj;
 	}
 	static void Write(network.CreateClanResult obj, ProtoBuf.ProtoWriter dest) {
@@ -300,22 +300,22 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		switch (num) {
 		case (int)1:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateClanResult()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateClanResult()), source);
 			obj.status = source.ReadInt32();
 			continue; }
 		case (int)2:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateClanResult()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateClanResult()), source);
 			string __message = source.ReadString();
 			if (__message != null) { obj.message = __message; }
 			continue; }
 		default:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateClanResult()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateClanResult()), source);
 			source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			continue; }
 		}
-		if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateClanResult()), source);
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateClanResult()), source);
 		return obj;
 	}
 	static void Write(network.CreateParty obj, ProtoBuf.ProtoWriter dest) {
@@ -342,23 +342,23 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		switch (num) {
 		case (int)1:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateParty()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateParty()), source);
 			obj.edit = source.ReadBoolean();
 			continue; }
 		case (int)2:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateParty()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateParty()), source);
 			// As with item, an existing party is merged into. The sub-item token must be ended
 			// even if the nested message is empty.
 			network.TParty __party = obj.party; ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source); network.TParty __party2 = (Read(__party, source)); ProtoBuf.ProtoReader.EndSubItem(tok, source); if (__party2 != null) { obj.party = __party2; }
 			continue; }
 		default:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateParty()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateParty()), source);
 			source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			continue; }
 		}
-		if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateParty()), source);
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateParty()), source);
 		return obj;
 	}
 	static void Write(network.CreateParty.Result obj, ProtoBuf.ProtoWriter dest) {
@@ -389,28 +389,28 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		switch (num) {
 		case (int)1:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateParty.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateParty.Result()), source);
 			obj.status = source.ReadInt32();
 			continue; }
 		case (int)2:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateParty.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateParty.Result()), source);
 			string __message = source.ReadString();
 			if (__message != null) { obj.message = __message; }
 			continue; }
 		case (int)3:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateParty.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateParty.Result()), source);
 			// The returned party is merged into any party already on the result.
 			network.TParty __party = obj.party; ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source); network.TParty __party2 = (Read(__party, source)); ProtoBuf.ProtoReader.EndSubItem(tok, source); if (__party2 != null) { obj.party = __party2; }
 			continue; }
 		default:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateParty.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateParty.Result()), source);
 			source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			continue; }
 		}
-		if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateParty.Result()), source);
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateParty.Result()), source);
 		return obj;
 	}
 	static void Write(network.CreateRoom obj, ProtoBuf.ProtoWriter dest) {
@@ -441,28 +441,28 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		switch (num) {
 		case (int)1:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateRoom()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateRoom()), source);
 			string __name = source.ReadString();
 			if (__name != null) { obj.name = __name; }
 			continue; }
 		case (int)2:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateRoom()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateRoom()), source);
 			obj.mode = source.ReadInt32();
 			continue; }
 		case (int)3:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateRoom()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateRoom()), source);
 			string __secret = source.ReadString();
 			if (__secret != null) { obj.secret = __secret; }
 			continue; }
 		default:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateRoom()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateRoom()), source);
 			source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			continue; }
 		}
-		if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.CreateRoom()), source);
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.CreateRoom()), source);
 		return obj;
 	}
 	static void Write(network.DecomposeGameItem obj, ProtoBuf.ProtoWriter dest) {
@@ -483,17 +483,17 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		switch (num) {
 		case (int)1:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.DecomposeGameItem()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.DecomposeGameItem()), source);
 			// ReadInt64 accepts the full signed 64-bit range written by WriteInt64.
 			obj.itemID = source.ReadInt64();
 			continue; }
 		default:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.DecomposeGameItem()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.DecomposeGameItem()), source);
 			source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			continue; }
 		}
-		if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.DecomposeGameItem()), source);
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.DecomposeGameItem()), source);
 		return obj;
 	}
 	static void Write(network.DecomposeGameItem.Result obj, ProtoBuf.ProtoWriter dest) {
@@ -517,22 +517,22 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		switch (num) {
 		case (int)1:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.DecomposeGameItem.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.DecomposeGameItem.Result()), source);
 			obj.status = source.ReadInt32();
 			continue; }
 		case (int)2:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.DecomposeGameItem.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.DecomposeGameItem.Result()), source);
 			string __message = source.ReadString();
 			if (__message != null) { obj.message = __message; }
 			continue; }
 		default:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.DecomposeGameItem.Result()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.DecomposeGameItem.Result()), source);
 			source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			continue; }
 		}
-		if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.DecomposeGameItem.Result()), source);
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.DecomposeGameItem.Result()), source);
 		return obj;
 	}
 	static void Write(network.DeleteBlockChat obj, ProtoBuf.ProtoWriter dest) {
@@ -553,16 +553,16 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 		switch (num) {
 		case (int)1:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.DeleteBlockChat()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.DeleteBlockChat()), source);
 			obj.targetID = source.ReadInt64();
 			continue; }
 		default:
 		{
-			if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.DeleteBlockChat()), source);
+			if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.DeleteBlockChat()), source);
 			source.AppendExtensionData((ProtoBuf.IExtensible)(obj));
 			continue; }
 		}
-		if (obj == null) ProtoBuf.ProtoReader.NoteObject((object)(obj = new network.DeleteBlockChat()), source);
+		if (obj == null) ProtoBuf.ProtoReader.NoteObject((obj = new network.DeleteBlockChat()), source);
 		return obj;
 	}
 	/// <summary>

@@ -93,9 +93,9 @@ public sealed partial class NetworkSerializer : TypeModel {
 	private static void Write(network.GetFarmRooms a, ProtoWriter b) {
 		// Only the exact type is written. A subclass could carry members this writer does not know
 		// about, so it is rejected rather than written in part.
-		if (((object) a).GetType() != typeof (network.GetFarmRooms))
+		if (a.GetType() != typeof (network.GetFarmRooms))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFarmRooms), ((object) a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFarmRooms), a.GetType());
 		}
 		// GetFarmRooms has no fields of its own. Only extension data captured while reading is
 		// written back.
@@ -119,9 +119,9 @@ public sealed partial class NetworkSerializer : TypeModel {
 		return a;
 	}
 	private static void Write(network.GetFarmRooms.Result a, ProtoWriter b) {
-		if (((object) a).GetType() != typeof (network.GetFarmRooms.Result))
+		if (a.GetType() != typeof (network.GetFarmRooms.Result))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFarmRooms.Result), ((object) a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFarmRooms.Result), a.GetType());
 		}
 		int val;
 		// Zero is not written. On the wire a status of 0 therefore looks the same as an absent
@@ -302,9 +302,9 @@ public sealed partial class NetworkSerializer : TypeModel {
 		return a;
 	}
 	private static void Write(network.GetFriendRecommendation a, ProtoWriter b) {
-		if (((object) a).GetType() != typeof (network.GetFriendRecommendation))
+		if (a.GetType() != typeof (network.GetFriendRecommendation))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFriendRecommendation), ((object) a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFriendRecommendation), a.GetType());
 		}
 		ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -322,9 +322,9 @@ public sealed partial class NetworkSerializer : TypeModel {
 		return a;
 	}
 	private static void Write(network.GetFriendRecommendation.Result a, ProtoWriter b) {
-		if (((object) a).GetType() != typeof (network.GetFriendRecommendation.Result))
+		if (a.GetType() != typeof (network.GetFriendRecommendation.Result))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFriendRecommendation.Result), ((object) a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFriendRecommendation.Result), a.GetType());
 		}
 		bool val;
 		// Only true is written. False produces no bytes and reads back as the field's prior value.
@@ -372,9 +372,9 @@ public sealed partial class NetworkSerializer : TypeModel {
 		return a;
 	}
 	private static void Write(network.GetFriends a, ProtoWriter b) {
-		if (((object) a).GetType() != typeof (network.GetFriends))
+		if (a.GetType() != typeof (network.GetFriends))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFriends), ((object) a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFriends), a.GetType());
 		}
 		ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -396,9 +396,9 @@ public sealed partial class NetworkSerializer : TypeModel {
 	/// skipped.
 	/// </summary>
 	private static void Write(network.GetFriendsResult a, ProtoWriter b) {
-		if (((object) a).GetType() != typeof (network.GetFriendsResult))
+		if (a.GetType() != typeof (network.GetFriendsResult))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFriendsResult), ((object) a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFriendsResult), a.GetType());
 		}
 		int val;
 		if ((val = a.status) != 0) {
@@ -518,9 +518,9 @@ public sealed partial class NetworkSerializer : TypeModel {
 	/// GetFurnitureReward carries one 64-bit varint, unitID, as field 1.
 	/// </summary>
 	private static void Write(network.GetFurnitureReward a, ProtoWriter b) {
-		if (((object) a).GetType() != typeof (network.GetFurnitureReward))
+		if (a.GetType() != typeof (network.GetFurnitureReward))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFurnitureReward), ((object) a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFurnitureReward), a.GetType());
 		}
 		long val;
 		// A unitID of 300 is written as 08 AC 02. That is the header 0x08, then 300 in 7-bit
@@ -550,9 +550,9 @@ public sealed partial class NetworkSerializer : TypeModel {
 		return a;
 	}
 	private static void Write(network.GetFurnitureReward.Result a, ProtoWriter b) {
-		if (((object) a).GetType() != typeof (network.GetFurnitureReward.Result))
+		if (a.GetType() != typeof (network.GetFurnitureReward.Result))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFurnitureReward.Result), ((object) a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetFurnitureReward.Result), a.GetType());
 		}
 		int val;
 		if ((val = a.status) != 0) {
@@ -590,9 +590,9 @@ public sealed partial class NetworkSerializer : TypeModel {
 		return a;
 	}
 	private static void Write(network.GetMailbox a, ProtoWriter b) {
-		if (((object) a).GetType() != typeof (network.GetMailbox))
+		if (a.GetType() != typeof (network.GetMailbox))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetMailbox), ((object) a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetMailbox), a.GetType());
 		}
 		ProtoWriter.AppendExtensionData(a, b);
 	}
@@ -614,9 +614,9 @@ public sealed partial class NetworkSerializer : TypeModel {
 	/// data.
 	/// </summary>
 	private static void Write(network.GetMailbox.Result a, ProtoWriter b) {
-		if (((object) a).GetType() != typeof (network.GetMailbox.Result))
+		if (a.GetType() != typeof (network.GetMailbox.Result))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetMailbox.Result), ((object) a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof (network.GetMailbox.Result), a.GetType());
 		}
 		int val;
 		if ((val = a.status) != 0) {

@@ -126,8 +126,8 @@ public sealed partial class NetworkSerializer : TypeModel
   /// </summary>
   private static void Write(network.GetStages source, ProtoWriter dest)
   {
-    if (((object) source).GetType() != typeof (network.GetStages))
-        ThrowUnexpectedSubtype(typeof (network.GetStages), ((object) source).GetType());
+    if (source.GetType() != typeof (network.GetStages))
+        ThrowUnexpectedSubtype(typeof (network.GetStages), source.GetType());
 
     int num1 = source.type;
     // Zero is the default and is not written. The reader leaves the member at its default when the
@@ -194,8 +194,8 @@ public sealed partial class NetworkSerializer : TypeModel
   /// </summary>
   private static void Write(network.GetStages.Result source, ProtoWriter dest)
   {
-    if (((object) source).GetType() != typeof (network.GetStages.Result))
-        ThrowUnexpectedSubtype(typeof (network.GetStages.Result), ((object) source).GetType());
+    if (source.GetType() != typeof (network.GetStages.Result))
+        ThrowUnexpectedSubtype(typeof (network.GetStages.Result), source.GetType());
 
     int num1 = source.status;
     if (num1 != 0)
@@ -350,8 +350,8 @@ public sealed partial class NetworkSerializer : TypeModel
   /// </summary>
   private static void Write(network.GetStats source, ProtoWriter dest)
   {
-    if (((object) source).GetType() != typeof (network.GetStats))
-        ThrowUnexpectedSubtype(typeof (network.GetStats), ((object) source).GetType());
+    if (source.GetType() != typeof (network.GetStats))
+        ThrowUnexpectedSubtype(typeof (network.GetStats), source.GetType());
 
     long num1 = source.playerID;
     // A playerID of 0 is not sent and reads back as 0.
@@ -431,8 +431,8 @@ public sealed partial class NetworkSerializer : TypeModel
   /// </summary>
   private static void Write(network.GetStatsResult source, ProtoWriter dest)
   {
-    if (((object) source).GetType() != typeof (network.GetStatsResult))
-        ThrowUnexpectedSubtype(typeof (network.GetStatsResult), ((object) source).GetType());
+    if (source.GetType() != typeof (network.GetStatsResult))
+        ThrowUnexpectedSubtype(typeof (network.GetStatsResult), source.GetType());
 
     int num = source.status;
     if (num != 0)
@@ -548,8 +548,8 @@ public sealed partial class NetworkSerializer : TypeModel
   /// </summary>
   private static void Write(network.GetTutorialReward source, ProtoWriter dest)
   {
-    if (((object) source).GetType() != typeof (network.GetTutorialReward))
-        ThrowUnexpectedSubtype(typeof (network.GetTutorialReward), ((object) source).GetType());
+    if (source.GetType() != typeof (network.GetTutorialReward))
+        ThrowUnexpectedSubtype(typeof (network.GetTutorialReward), source.GetType());
 
     int num = source.tutorialRewardType;
     if (num != 0)
@@ -607,8 +607,8 @@ public sealed partial class NetworkSerializer : TypeModel
   /// </summary>
   private static void Write(network.GetTutorialReward.Result source, ProtoWriter dest)
   {
-    if (((object) source).GetType() != typeof (network.GetTutorialReward.Result))
-        ThrowUnexpectedSubtype(typeof (network.GetTutorialReward.Result), ((object) source).GetType());
+    if (source.GetType() != typeof (network.GetTutorialReward.Result))
+        ThrowUnexpectedSubtype(typeof (network.GetTutorialReward.Result), source.GetType());
 
     int num1 = source.status;
     if (num1 != 0)
@@ -687,8 +687,8 @@ public sealed partial class NetworkSerializer : TypeModel
   /// </summary>
   private static void Write(network.GetVendingMachine source, ProtoWriter dest)
   {
-    if (((object) source).GetType() != typeof (network.GetVendingMachine))
-        ThrowUnexpectedSubtype(typeof (network.GetVendingMachine), ((object) source).GetType());
+    if (source.GetType() != typeof (network.GetVendingMachine))
+        ThrowUnexpectedSubtype(typeof (network.GetVendingMachine), source.GetType());
 
     long num = source.vendingMachineID;
     if (num != 0L)
@@ -746,8 +746,8 @@ public sealed partial class NetworkSerializer : TypeModel
   /// </summary>
   private static void Write(network.GetVendingMachine.Result source, ProtoWriter dest)
   {
-    if (((object) source).GetType() != typeof (network.GetVendingMachine.Result))
-        ThrowUnexpectedSubtype(typeof (network.GetVendingMachine.Result), ((object) source).GetType());
+    if (source.GetType() != typeof (network.GetVendingMachine.Result))
+        ThrowUnexpectedSubtype(typeof (network.GetVendingMachine.Result), source.GetType());
 
     int num1 = source.status;
     if (num1 != 0)
@@ -881,8 +881,8 @@ public sealed partial class NetworkSerializer : TypeModel
   /// </summary>
   private static void Write(network.GetVIPStatus source, ProtoWriter dest)
   {
-    if (((object) source).GetType() != typeof (network.GetVIPStatus))
-        ThrowUnexpectedSubtype(typeof (network.GetVIPStatus), ((object) source).GetType());
+    if (source.GetType() != typeof (network.GetVIPStatus))
+        ThrowUnexpectedSubtype(typeof (network.GetVIPStatus), source.GetType());
 
     ProtoWriter.AppendExtensionData(source, dest);
   }
@@ -923,8 +923,8 @@ public sealed partial class NetworkSerializer : TypeModel
 
   private static void Write(network.GetVIPStatus.Result source, ProtoWriter dest)
   {
-    if (((object) source).GetType() != typeof (network.GetVIPStatus.Result))
-        ThrowUnexpectedSubtype(typeof (network.GetVIPStatus.Result), ((object) source).GetType());
+    if (source.GetType() != typeof (network.GetVIPStatus.Result))
+        ThrowUnexpectedSubtype(typeof (network.GetVIPStatus.Result), source.GetType());
 
     int num = source.status;
     if (num != 0)
@@ -1004,8 +1004,8 @@ public sealed partial class NetworkSerializer : TypeModel
   /// </summary>
   private static void Write(network.GiveClan source, ProtoWriter dest)
   {
-    if (((object) source).GetType() != typeof (network.GiveClan))
-        ThrowUnexpectedSubtype(typeof (network.GiveClan), ((object) source).GetType());
+    if (source.GetType() != typeof (network.GiveClan))
+        ThrowUnexpectedSubtype(typeof (network.GiveClan), source.GetType());
 
     ProtoWriter.AppendExtensionData(source, dest);
   }
@@ -1049,8 +1049,8 @@ public sealed partial class NetworkSerializer : TypeModel
   /// </summary>
   private static void Write(network.GiveClan.Result source, ProtoWriter dest)
   {
-    if (((object) source).GetType() != typeof (network.GiveClan.Result))
-        ThrowUnexpectedSubtype(typeof (network.GiveClan.Result), ((object) source).GetType());
+    if (source.GetType() != typeof (network.GiveClan.Result))
+        ThrowUnexpectedSubtype(typeof (network.GiveClan.Result), source.GetType());
 
     int num = source.status;
     if (num != 0)
@@ -1130,8 +1130,8 @@ public sealed partial class NetworkSerializer : TypeModel
   /// </summary>
   private static void Write(network.GotCoin source, ProtoWriter dest)
   {
-    if (((object) source).GetType() != typeof (network.GotCoin))
-        ThrowUnexpectedSubtype(typeof (network.GotCoin), ((object) source).GetType());
+    if (source.GetType() != typeof (network.GotCoin))
+        ThrowUnexpectedSubtype(typeof (network.GotCoin), source.GetType());
 
     float num1 = source.posX;
     // Both 0.0 and -0.0 compare equal to zero, so neither is written, and a negative zero reads

@@ -9,12 +9,12 @@ public sealed partial class NetworkSerializer : TypeModel
 	{
 		// Only the exact type is accepted; a subclass would be written with this type's field
 		// layout and lose its own fields, so any subtype is rejected before anything is written.
-		if (((object)(obj).GetType() != (object)typeof(PartyUpdated)))
-			ThrowUnexpectedSubtype(typeof(PartyUpdated), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(PartyUpdated)))
+			ThrowUnexpectedSubtype(typeof(PartyUpdated), obj.GetType());
 		TParty value = obj.party;
 		// A null party writes no field at all, so a reader sees the same bytes as for a message
 		// that never had a party.
-		if ((object)value != null)
+		if (value != null)
 		{
 			// Nested messages are length-prefixed, so the header uses the String wire type even
 			// though the payload is a message.
@@ -41,7 +41,7 @@ public sealed partial class NetworkSerializer : TypeModel
 			{
 				// The object is created lazily on the first field and registered with NoteObject,
 				// so the reader can track the instance it is building.
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PartyUpdated(), reader);
 				TParty current = obj.party;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -50,25 +50,25 @@ public sealed partial class NetworkSerializer : TypeModel
 				TParty party = Read(current, reader);
 				ProtoReader.EndSubItem(token, reader);
 				// A null result leaves the current party in place rather than clearing it.
-				if((object)party != null)
+				if(party != null)
 					obj.party = party;
 				continue;
 			}
 			// Any field number not handled above is kept as extension data, so newer senders do
 			// not break older readers.
-			if((object)obj == null)
+			if(obj == null)
 				ProtoReader.NoteObject(obj = new PartyUpdated(), reader);
 			reader.AppendExtensionData((IExtensible)obj);
 		}  
 		// An empty message still yields an instance, so callers never get null back.
-		if((object)obj == null)
+		if(obj == null)
 			ProtoReader.NoteObject(obj = new PartyUpdated(), reader);
 		return obj;
 	}
 	private static void Write(Ping obj, ProtoWriter writer)
 	{
-		if (((object)(obj).GetType() != (object)typeof(Ping)))
-			ThrowUnexpectedSubtype(typeof(Ping), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(Ping)))
+			ThrowUnexpectedSubtype(typeof(Ping), obj.GetType());
 		double value = obj.time;
 		// Zero values are omitted on the wire; a reader leaves the field at its default, so 0 and
 		// "absent" cannot be told apart.
@@ -106,42 +106,42 @@ public sealed partial class NetworkSerializer : TypeModel
 			// repeated field overwrites the earlier value.
 			if(fieldNumber == 2)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new Ping(), reader);
 				obj.time = reader.ReadDouble();
 				continue;
 			}
 			if(fieldNumber == 3)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new Ping(), reader);
 				obj.gameTime = reader.ReadInt64();
 				continue;
 			}
 			if(fieldNumber == 4)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new Ping(), reader);
 				obj.latency = reader.ReadInt32();
 				continue;
 			}
-			if((object)obj == null)
+			if(obj == null)
 				ProtoReader.NoteObject(obj = new Ping(), reader);
 			reader.AppendExtensionData((IExtensible)obj);
 		}  
-		if((object)obj == null)
+		if(obj == null)
 			ProtoReader.NoteObject(obj = new Ping(), reader);
 		return obj;
 	}
 	private static void Write(PlayerJoined obj, ProtoWriter writer)
 	{
-		if (((object)(obj).GetType() != (object)typeof(PlayerJoined)))
-			ThrowUnexpectedSubtype(typeof(PlayerJoined), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(PlayerJoined)))
+			ThrowUnexpectedSubtype(typeof(PlayerJoined), obj.GetType());
 		TPlayer value = obj.player;
 		// One token variable serves both sub-items; each pair is closed before the next one
 		// starts.
 		SubItemToken token;
-		if((object)value != null)
+		if(value != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			token = ProtoWriter.StartSubItem(value, writer);
@@ -149,7 +149,7 @@ public sealed partial class NetworkSerializer : TypeModel
 			ProtoWriter.EndSubItem(token, writer);
 		}
 		TRoom room = obj.room;
-		if((object)room != null)
+		if(room != null)
 		{
 			// The room is written as field 2 after the player; readers accept either order.
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -170,40 +170,40 @@ public sealed partial class NetworkSerializer : TypeModel
 			// for player, 2 for room.
 			if(fieldNumber == 1)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PlayerJoined(), reader);
 				TPlayer current = obj.player;
 				token = ProtoReader.StartSubItem(reader);
 				TPlayer player = Read(current, reader);
 				ProtoReader.EndSubItem(token, reader);
-				if((object)player != null)
+				if(player != null)
 					obj.player = player;
 				continue;
 			}
 			if(fieldNumber == 2)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PlayerJoined(), reader);
 				TRoom current = obj.room;
 				token = ProtoReader.StartSubItem(reader);
 				TRoom room = Read(current, reader);
 				ProtoReader.EndSubItem(token, reader);
-				if((object)room != null)
+				if(room != null)
 					obj.room = room;
 				continue;
 			}
-			if((object)obj == null)
+			if(obj == null)
 				ProtoReader.NoteObject(obj = new PlayerJoined(), reader);
 			reader.AppendExtensionData((IExtensible)obj);
 		}  
-		if((object)obj == null)
+		if(obj == null)
 			ProtoReader.NoteObject(obj = new PlayerJoined(), reader);
 		return obj;
 	}
 	private static void Write(PlayerLeft obj, ProtoWriter writer)
 	{
-		if (((object)(obj).GetType() != (object)typeof(PlayerLeft)))
-			ThrowUnexpectedSubtype(typeof(PlayerLeft), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(PlayerLeft)))
+			ThrowUnexpectedSubtype(typeof(PlayerLeft), obj.GetType());
 		long value = obj.playerID;
 		// A playerID of 0 is never sent, so 0 cannot be used as a real ID on the wire.
 		if(value != (long)0)
@@ -221,25 +221,25 @@ public sealed partial class NetworkSerializer : TypeModel
 		{
 			if(fieldNumber == 1)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PlayerLeft(), reader);
 				obj.playerID = reader.ReadInt64();
 				continue;
 			}
-			if((object)obj == null)
+			if(obj == null)
 				ProtoReader.NoteObject(obj = new PlayerLeft(), reader);
 			reader.AppendExtensionData((IExtensible)obj);
 		}  
-		if((object)obj == null)
+		if(obj == null)
 			ProtoReader.NoteObject(obj = new PlayerLeft(), reader);
 		return obj;
 	}
 	private static void Write(PlayerUpdated obj, ProtoWriter writer)
 	{
-		if (((object)(obj).GetType() != (object)typeof(PlayerUpdated)))
-			ThrowUnexpectedSubtype(typeof(PlayerUpdated), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(PlayerUpdated)))
+			ThrowUnexpectedSubtype(typeof(PlayerUpdated), obj.GetType());
 		TPlayer value = obj.player;
-		if ((object)value != null)
+		if (value != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			SubItemToken token = ProtoWriter.StartSubItem(value, writer);
@@ -256,28 +256,28 @@ public sealed partial class NetworkSerializer : TypeModel
 		{
 			if(fieldNumber == 1)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PlayerUpdated(), reader);
 				TPlayer current = obj.player;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				TPlayer player = Read(current, reader);
 				ProtoReader.EndSubItem(token, reader);
-				if((object)player != null)
+				if(player != null)
 					obj.player = player;
 				continue;
 			}
-			if((object)obj == null)
+			if(obj == null)
 				ProtoReader.NoteObject(obj = new PlayerUpdated(), reader);
 			reader.AppendExtensionData((IExtensible)obj);
 		}  
-		if((object)obj == null)
+		if(obj == null)
 			ProtoReader.NoteObject(obj = new PlayerUpdated(), reader);
 		return obj;
 	}
 	private static void Write(PlayInstrument obj, ProtoWriter writer)
 	{
-		if (((object)(obj).GetType() != (object)typeof(PlayInstrument)))
-			ThrowUnexpectedSubtype(typeof(PlayInstrument), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(PlayInstrument)))
+			ThrowUnexpectedSubtype(typeof(PlayInstrument), obj.GetType());
 		long num = obj.unitID;
 		if(num != (long)0)
 		{
@@ -316,14 +316,14 @@ public sealed partial class NetworkSerializer : TypeModel
 		{
 			if(fieldNumber == 1)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PlayInstrument(), reader);
 				obj.unitID = reader.ReadInt64();
 				continue;
 			}
 			if(fieldNumber == 2)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PlayInstrument(), reader);
 				string mml = reader.ReadString();
 				// The null check keeps an existing value if the reader returns null; an empty
@@ -334,30 +334,30 @@ public sealed partial class NetworkSerializer : TypeModel
 			}
 			if(fieldNumber == 3)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PlayInstrument(), reader);
 				obj.time = reader.ReadSingle();
 				continue;
 			}
 			if(fieldNumber == 4)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PlayInstrument(), reader);
 				obj.stopOthers = reader.ReadBoolean();
 				continue;
 			}
-			if((object)obj == null)
+			if(obj == null)
 				ProtoReader.NoteObject(obj = new PlayInstrument(), reader);
 			reader.AppendExtensionData((IExtensible)obj);
 		}  
-		if((object)obj == null)
+		if(obj == null)
 			ProtoReader.NoteObject(obj = new PlayInstrument(), reader);
 		return obj;
 	}
 	private static void Write(PlayMoralEducation obj, ProtoWriter writer)
 	{
-		if (((object)(obj).GetType() != (object)typeof(PlayMoralEducation)))
-			ThrowUnexpectedSubtype(typeof(PlayMoralEducation), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(PlayMoralEducation)))
+			ThrowUnexpectedSubtype(typeof(PlayMoralEducation), obj.GetType());
 		// This message has no fields of its own; only stored extension data is written, so a fresh
 		// instance encodes to zero bytes.
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -370,18 +370,18 @@ public sealed partial class NetworkSerializer : TypeModel
 		{
 			// Every field is unknown to this type and is kept as extension data, which is still
 			// written back as it came.
-			if((object)obj == null) ProtoReader.NoteObject(obj = new PlayMoralEducation(), reader);
+			if(obj == null) ProtoReader.NoteObject(obj = new PlayMoralEducation(), reader);
 			reader.AppendExtensionData((IExtensible)obj);
 		}  
 		// Zero bytes on the wire still produce an instance, so an empty message reads back as
 		// non-null.
-		if((object)obj == null) ProtoReader.NoteObject(obj = new PlayMoralEducation(), reader);
+		if(obj == null) ProtoReader.NoteObject(obj = new PlayMoralEducation(), reader);
 		return obj;
 	}
 	private static void Write(PlaySynopsys obj, ProtoWriter writer)
 	{
-		if (((object)(obj).GetType() != (object)typeof(PlaySynopsys)))
-			ThrowUnexpectedSubtype(typeof(PlaySynopsys), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(PlaySynopsys)))
+			ThrowUnexpectedSubtype(typeof(PlaySynopsys), obj.GetType());
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 	}
 
@@ -390,19 +390,19 @@ public sealed partial class NetworkSerializer : TypeModel
 		int fieldNumber;
 		while((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if((object)obj == null)
+			if(obj == null)
 				ProtoReader.NoteObject(obj = new PlaySynopsys(), reader);
 
 			reader.AppendExtensionData((IExtensible)obj);
 		}  
-		if((object)obj == null)
+		if(obj == null)
 			ProtoReader.NoteObject(obj = new PlaySynopsys(), reader);
 		return obj;
 	}
 	private static void Write(PlaySynopsysDone obj, ProtoWriter writer)
 	{
-		if (((object)(obj).GetType() != (object)typeof(PlaySynopsysDone)))
-			ThrowUnexpectedSubtype(typeof(PlaySynopsysDone), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(PlaySynopsysDone)))
+			ThrowUnexpectedSubtype(typeof(PlaySynopsysDone), obj.GetType());
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 	}
 
@@ -411,19 +411,19 @@ public sealed partial class NetworkSerializer : TypeModel
 		int fieldNumber;
 		while((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if((object)obj == null)
+			if(obj == null)
 				ProtoReader.NoteObject(obj = new PlaySynopsysDone(), reader);
 
 			reader.AppendExtensionData((IExtensible)obj);
 		}  
-		if((object)obj == null)
+		if(obj == null)
 			ProtoReader.NoteObject(obj = new PlaySynopsysDone(), reader);
 		return obj;
 	}
 	private static void Write(PostFarmGuestbook obj, ProtoWriter writer)
 	{
-		if (((object)(obj).GetType() != (object)typeof(PostFarmGuestbook)))
-			ThrowUnexpectedSubtype(typeof(PostFarmGuestbook), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(PostFarmGuestbook)))
+			ThrowUnexpectedSubtype(typeof(PostFarmGuestbook), obj.GetType());
 		// The playerID and text are written in field order 1 then 2; an empty text is dropped
 		// entirely.
 		long num = obj.playerID;
@@ -448,32 +448,32 @@ public sealed partial class NetworkSerializer : TypeModel
 		{
 			if(fieldNumber == 1)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PostFarmGuestbook(), reader);
 				obj.playerID = reader.ReadInt64();
 				continue;
 			}
 			if(fieldNumber == 2)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PostFarmGuestbook(), reader);
 				string text = reader.ReadString();
 				if(text != default(string))
 					obj.text = text;
 				continue;
 			}
-			if((object)obj == null)
+			if(obj == null)
 				ProtoReader.NoteObject(obj = new PostFarmGuestbook(), reader);
 			reader.AppendExtensionData((IExtensible)obj);
 		}  
-		if((object)obj == null)
+		if(obj == null)
 			ProtoReader.NoteObject(obj = new PostFarmGuestbook(), reader);
 		return obj;
 	}
 	private static void Write(PostFarmGuestbook.Result obj, ProtoWriter writer)
 	{
-		if (((object)(obj).GetType() != (object)typeof(PostFarmGuestbook.Result)))
-			ThrowUnexpectedSubtype(typeof(PostFarmGuestbook.Result), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(PostFarmGuestbook.Result)))
+			ThrowUnexpectedSubtype(typeof(PostFarmGuestbook.Result), obj.GetType());
 		// A status of 0 is not sent, so a reader cannot tell a zero status from a missing one.
 		int num = obj.status;
 		if(num != (int)0)
@@ -489,7 +489,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		}
 		TGuestbook guestbook = obj.guestbook;
 		SubItemToken token;
-		if ((object)guestbook != null)
+		if (guestbook != null)
 		{
 			// The guestbook is nested as field 3, after status and message.
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
@@ -508,14 +508,14 @@ public sealed partial class NetworkSerializer : TypeModel
 			SubItemToken token;
 			if(fieldNumber == 1)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PostFarmGuestbook.Result(), reader);
 				obj.status = reader.ReadInt32();
 				continue;
 			}
 			if(fieldNumber == 2)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PostFarmGuestbook.Result(), reader);
 				string message = reader.ReadString();
 				if(message != default(string))
@@ -524,7 +524,7 @@ public sealed partial class NetworkSerializer : TypeModel
 			}
 			if(fieldNumber == 3)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PostFarmGuestbook.Result(), reader);
 				TGuestbook current = obj.guestbook;
 				token = ProtoReader.StartSubItem(reader);
@@ -532,22 +532,22 @@ public sealed partial class NetworkSerializer : TypeModel
 				// replacing it.
 				TGuestbook guestbook = Read(current, reader);
 				ProtoReader.EndSubItem(token, reader);
-				if((object)guestbook != null)
+				if(guestbook != null)
 					obj.guestbook = guestbook;
 				continue;
 			}
-			if((object)obj == null)
+			if(obj == null)
 				ProtoReader.NoteObject(obj = new PostFarmGuestbook.Result(), reader);
 			reader.AppendExtensionData((IExtensible)obj);
 		}  
-		if((object)obj == null)
+		if(obj == null)
 			ProtoReader.NoteObject(obj = new PostFarmGuestbook.Result(), reader);
 		return obj;
 	}
 	private static void Write(PutPetStorage obj, ProtoWriter writer)
 	{
-		if (((object)(obj).GetType() != (object)typeof(PutPetStorage)))
-			ThrowUnexpectedSubtype(typeof(PutPetStorage), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(PutPetStorage)))
+			ThrowUnexpectedSubtype(typeof(PutPetStorage), obj.GetType());
 		long num = obj.itemID;
 		if(num != (long)0)
 		{
@@ -571,30 +571,30 @@ public sealed partial class NetworkSerializer : TypeModel
 		{
 			if(fieldNumber == 1)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PutPetStorage(), reader);
 				obj.itemID = reader.ReadInt64();
 				continue;
 			}
 			if(fieldNumber == 2)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PutPetStorage(), reader);
 				obj.unlock = reader.ReadBoolean();
 				continue;
 			}
-			if((object)obj == null)
+			if(obj == null)
 				ProtoReader.NoteObject(obj = new PutPetStorage(), reader);
 			reader.AppendExtensionData((IExtensible)obj);
 		}  
-		if((object)obj == null)
+		if(obj == null)
 			ProtoReader.NoteObject(obj = new PutPetStorage(), reader);
 		return obj;
 	}
 	private static void Write(PutPetStorage.Result obj, ProtoWriter writer)
 	{
-		if (((object)(obj).GetType() != (object)typeof(PutPetStorage.Result)))
-			ThrowUnexpectedSubtype(typeof(PutPetStorage.Result), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(PutPetStorage.Result)))
+			ThrowUnexpectedSubtype(typeof(PutPetStorage.Result), obj.GetType());
 		int num = obj.status;
 		if(num != (int)0)
 		{
@@ -617,32 +617,32 @@ public sealed partial class NetworkSerializer : TypeModel
 		{
 			if(fieldNumber == 1)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PutPetStorage.Result(), reader);
 				obj.status = reader.ReadInt32();
 				continue;
 			}
 			if(fieldNumber == 2)
 			{
-				if((object)obj == null)
+				if(obj == null)
 					ProtoReader.NoteObject(obj = new PutPetStorage.Result(), reader);
 				string message = reader.ReadString();
 				if(message != default(string))
 					obj.message = message;
 				continue;
 			}
-			if((object)obj == null)
+			if(obj == null)
 				ProtoReader.NoteObject(obj = new PutPetStorage.Result(), reader);
 			reader.AppendExtensionData((IExtensible)obj);
 		}  
-		if((object)obj == null)
+		if(obj == null)
 			ProtoReader.NoteObject(obj = new PutPetStorage.Result(), reader);
 		return obj;
 	}
 	private static void Write(PutTile obj, ProtoWriter writer)
 	{
-		if (((object)(obj).GetType() != (object)typeof(PutTile)))
-			ThrowUnexpectedSubtype(typeof(PutTile), ((object)obj).GetType());
+		if ((obj.GetType() != typeof(PutTile)))
+			ThrowUnexpectedSubtype(typeof(PutTile), obj.GetType());
 		int value = obj.layerID;
 		// A layerID, posX or posY of 0 is not sent, so a tile at the origin or on layer 0 travels
 		// with those fields absent and is read back as the defaults.
@@ -665,7 +665,7 @@ public sealed partial class NetworkSerializer : TypeModel
 		}
 		TTile tile = obj.tile;
 		SubItemToken token;
-		if((object)tile != null)
+		if(tile != null)
 		{
 			// The tile is nested as field 4, between the coordinates and itemID, which follows as
 			// field 5.

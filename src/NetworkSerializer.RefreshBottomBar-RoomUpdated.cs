@@ -74,9 +74,9 @@ public sealed partial class NetworkSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A derived instance throws rather than being written
 		// with the base layout, which would silently lose the subclass data.
-		if (((object)((object)a).GetType()) != (typeof(network.RefreshBottomBar)))
+		if ((a.GetType()) != (typeof(network.RefreshBottomBar)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RefreshBottomBar), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RefreshBottomBar), a.GetType());
 		}
 		bool showController = a.showController;
 		// False is never written. A reader merging into an existing object with true will keep
@@ -185,9 +185,9 @@ public sealed partial class NetworkSerializer : TypeModel
 	/// </summary>
 	private static void Write(network.RegisterVIP a, ProtoBuf.ProtoWriter b)
 	{
-		if (((object)((object)a).GetType()) != (typeof(network.RegisterVIP)))
+		if ((a.GetType()) != (typeof(network.RegisterVIP)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RegisterVIP), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RegisterVIP), a.GetType());
 		}
 		string email = a.email;
 		if (email != null)
@@ -242,9 +242,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
 	private static void Write(network.RegisterVIP.Result a, ProtoBuf.ProtoWriter b)
 	{
-		if (((object)((object)a).GetType()) != (typeof(network.RegisterVIP.Result)))
+		if ((a.GetType()) != (typeof(network.RegisterVIP.Result)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RegisterVIP.Result), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RegisterVIP.Result), a.GetType());
 		}
 		// Status 0 is the default and is omitted. A receiver therefore cannot distinguish an
 		// explicit 0 from an absent status.
@@ -314,9 +314,9 @@ public sealed partial class NetworkSerializer : TypeModel
 	/// </summary>
 	private static void Write(network.RemoveFriend a, ProtoBuf.ProtoWriter b)
 	{
-		if (((object)((object)a).GetType()) != (typeof(network.RemoveFriend)))
+		if ((a.GetType()) != (typeof(network.RemoveFriend)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RemoveFriend), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RemoveFriend), a.GetType());
 		}
 		long playerID = a.playerID;
 		if (playerID != 0L)
@@ -361,9 +361,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
 	private static void Write(network.RemoveFriendResult a, ProtoBuf.ProtoWriter b)
 	{
-		if (((object)((object)a).GetType()) != (typeof(network.RemoveFriendResult)))
+		if ((a.GetType()) != (typeof(network.RemoveFriendResult)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RemoveFriendResult), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RemoveFriendResult), a.GetType());
 		}
 		int status = a.status;
 		if (status != 0)
@@ -427,9 +427,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
 	private static void Write(network.ResetBuffTimer a, ProtoBuf.ProtoWriter b)
 	{
-		if (((object)((object)a).GetType()) != (typeof(network.ResetBuffTimer)))
+		if ((a.GetType()) != (typeof(network.ResetBuffTimer)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.ResetBuffTimer), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.ResetBuffTimer), a.GetType());
 		}
 		int itemID = a.itemID;
 		if (itemID != 0)
@@ -476,9 +476,9 @@ public sealed partial class NetworkSerializer : TypeModel
 	/// </summary>
 	private static void Write(network.Respawn a, ProtoBuf.ProtoWriter b)
 	{
-		if (((object)((object)a).GetType()) != (typeof(network.Respawn)))
+		if ((a.GetType()) != (typeof(network.Respawn)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.Respawn), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.Respawn), a.GetType());
 		}
 		int type = a.type;
 		if (type != 0)
@@ -534,9 +534,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
 	private static void Write(network.Respawn.Result a, ProtoBuf.ProtoWriter b)
 	{
-		if (((object)((object)a).GetType()) != (typeof(network.Respawn.Result)))
+		if ((a.GetType()) != (typeof(network.Respawn.Result)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.Respawn.Result), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.Respawn.Result), a.GetType());
 		}
 		int status = a.status;
 		if (status != 0)
@@ -600,9 +600,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
 	private static void Write(network.RoomPlayerUpdated a, ProtoBuf.ProtoWriter b)
 	{
-		if (((object)((object)a).GetType()) != (typeof(network.RoomPlayerUpdated)))
+		if ((a.GetType()) != (typeof(network.RoomPlayerUpdated)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RoomPlayerUpdated), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RoomPlayerUpdated), a.GetType());
 		}
 		// The nested player is length-prefixed, which is why the wire type is String. StartSubItem
 		// and EndSubItem must bracket exactly one nested Write; EndSubItem back-fills the length.
@@ -670,9 +670,9 @@ public sealed partial class NetworkSerializer : TypeModel
 	/// </summary>
 	private static void Write(network.RoomStateChanged a, ProtoBuf.ProtoWriter b)
 	{
-		if (((object)((object)a).GetType()) != (typeof(network.RoomStateChanged)))
+		if ((a.GetType()) != (typeof(network.RoomStateChanged)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RoomStateChanged), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RoomStateChanged), a.GetType());
 		}
 		network.TRoom room = a.room;
 		if (room != null)
@@ -726,9 +726,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
 	private static void Write(network.RoomUpdated a, ProtoBuf.ProtoWriter b)
 	{
-		if (((object)((object)a).GetType()) != (typeof(network.RoomUpdated)))
+		if ((a.GetType()) != (typeof(network.RoomUpdated)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RoomUpdated), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.RoomUpdated), a.GetType());
 		}
 		network.TRoom room = a.room;
 		if (room != null)
@@ -786,9 +786,9 @@ public sealed partial class NetworkSerializer : TypeModel
 	/// </summary>
 	private static void Write(network.Say a, ProtoBuf.ProtoWriter b)
 	{
-		if (((object)((object)a).GetType()) != (typeof(network.Say)))
+		if ((a.GetType()) != (typeof(network.Say)))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.Say), ((object)a).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.Say), a.GetType());
 		}
 		int type = a.type;
 		if (type != 0)

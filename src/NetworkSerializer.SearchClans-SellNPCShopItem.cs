@@ -104,7 +104,7 @@ using network;
         private static void Write(global::network.SearchClans value, ProtoWriter writer) {
             // Only the exact type is accepted. A subclass would lose its extra members here, so it
             // throws instead of writing a partial message.
-            if (((object)value).GetType() != typeof(global::network.SearchClans)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchClans), ((object)value).GetType());
+            if (value.GetType() != typeof(global::network.SearchClans)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchClans), value.GetType());
             { string __value = value.keyword;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
             { bool __value = value.onlyAutoAllow;if (__value != false) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteBoolean(__value, writer); } }
             { int __value = value.startIndex;if (__value != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(__value, writer); } }
@@ -145,7 +145,7 @@ using network;
         }
         
         private static void Write(global::network.SearchClans.Result value, ProtoWriter writer) {
-            if (((object)value).GetType() != typeof(global::network.SearchClans.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchClans.Result), ((object)value).GetType());
+            if (value.GetType() != typeof(global::network.SearchClans.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchClans.Result), value.GetType());
             { int __value = value.status;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(__value, writer); } }
             { string __value = value.message;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
             { System.Collections.Generic.List<global::network.TClanStub> __value = value.clans; if (__value != null) { foreach (var i in __value) { 
@@ -209,7 +209,7 @@ using network;
         /// data.
         /// </summary>
         private static void Write(global::network.SearchParty value, ProtoWriter writer) {
-            if (((object)value).GetType() != typeof(global::network.SearchParty)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchParty), ((object)value).GetType());
+            if (value.GetType() != typeof(global::network.SearchParty)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchParty), value.GetType());
             { string __value = value.name;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -232,7 +232,7 @@ using network;
         }
         
         private static void Write(global::network.SearchParty.Result value, ProtoWriter writer) {
-            if (((object)value).GetType() != typeof(global::network.SearchParty.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchParty.Result), ((object)value).GetType());
+            if (value.GetType() != typeof(global::network.SearchParty.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchParty.Result), value.GetType());
             { int __value = value.status;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(__value, writer); } }
             { string __value = value.message;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
             { System.Collections.Generic.List<global::network.TParty> __value = value.party; if (__value != null) { foreach (var i in __value) { 
@@ -287,7 +287,7 @@ using network;
         /// Only keyword is sent, and an empty keyword produces an empty message body.
         /// </summary>
         private static void Write(global::network.SearchPlayer value, ProtoWriter writer) {
-            if (((object)value).GetType() != typeof(global::network.SearchPlayer)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchPlayer), ((object)value).GetType());
+            if (value.GetType() != typeof(global::network.SearchPlayer)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchPlayer), value.GetType());
             { string __value = value.keyword;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(1, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
             ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -314,7 +314,7 @@ using network;
         /// for them.
         /// </summary>
         private static void Write(global::network.SearchPlayerResult value, ProtoWriter writer) {
-            if (((object)value).GetType() != typeof(global::network.SearchPlayerResult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchPlayerResult), ((object)value).GetType());
+            if (value.GetType() != typeof(global::network.SearchPlayerResult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchPlayerResult), value.GetType());
             { int __value = value.status;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(__value, writer); } }
             { string __value = value.message;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
             { System.Collections.Generic.List<global::network.TPlayer> __value = value.players; if (__value != null) { foreach (var i in __value) { 
@@ -368,7 +368,7 @@ using network;
         /// empty.
         /// </summary>
         private static void Write(global::network.SearchPlayers value, ProtoWriter writer) {
-            if (((object)value).GetType() != typeof(global::network.SearchPlayers)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchPlayers), ((object)value).GetType());
+            if (value.GetType() != typeof(global::network.SearchPlayers)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchPlayers), value.GetType());
             { int __value = value.type;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(__value, writer); } }
             { string __value = value.keyword;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
             ProtoWriter.AppendExtensionData(value, writer);
@@ -401,7 +401,7 @@ using network;
         /// TPlayer. The two result types are not interchangeable on the wire.
         /// </summary>
         private static void Write(global::network.SearchPlayers.Result value, ProtoWriter writer) {
-            if (((object)value).GetType() != typeof(global::network.SearchPlayers.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchPlayers.Result), ((object)value).GetType());
+            if (value.GetType() != typeof(global::network.SearchPlayers.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchPlayers.Result), value.GetType());
             { int __value = value.status;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(__value, writer); } }
             { string __value = value.message;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
             { System.Collections.Generic.List<global::network.TPlayerStub> __value = value.players; if (__value != null) { foreach (var i in __value) { 
@@ -454,7 +454,7 @@ using network;
         /// is omitted, and it reads back as 0.
         /// </summary>
         private static void Write(global::network.SellNPCShopItem value, ProtoWriter writer) {
-            if (((object)value).GetType() != typeof(global::network.SellNPCShopItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SellNPCShopItem), ((object)value).GetType());
+            if (value.GetType() != typeof(global::network.SellNPCShopItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SellNPCShopItem), value.GetType());
             { long __value = value.bagItemID;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer); ProtoWriter.WriteInt64(__value, writer); } }
             { int __value = value.count;if (__value != 0) { ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer); ProtoWriter.WriteInt32(__value, writer); } }
             ProtoWriter.AppendExtensionData(value, writer);
@@ -493,7 +493,7 @@ using network;
         /// default values.
         /// </summary>
         private static void Write(global::network.SellNPCShopItem.Result value, ProtoWriter writer) {
-            if (((object)value).GetType() != typeof(global::network.SellNPCShopItem.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SellNPCShopItem.Result), ((object)value).GetType());
+            if (value.GetType() != typeof(global::network.SellNPCShopItem.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SellNPCShopItem.Result), value.GetType());
             { int __value = value.status;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer); ProtoWriter.WriteInt32(__value, writer); } }
             { string __value = value.message;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
             ProtoWriter.AppendExtensionData(value, writer);

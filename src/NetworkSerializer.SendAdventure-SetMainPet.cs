@@ -8,9 +8,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // The exact-type check rejects subclasses. This writer only knows the base fields, so any
         // extra data on a derived instance would be silently dropped from the wire.
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SendAdventure))
+        if (a.GetType() != typeof(global::network.SendAdventure))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SendAdventure), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SendAdventure), a.GetType());
         }
         // Default values are not written. itemID 0 and getReward false produce no bytes, and a
         // reader leaves those fields at their defaults, so the round trip still matches. As an
@@ -53,19 +53,19 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                 // The instance is created only when the first field arrives, so a caller-supplied
                 // object is never replaced. NoteObject registers the new object with the reader
                 // before any field is assigned, which keeps reference tracking consistent.
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendAdventure obj = new global::network.SendAdventure();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                     a = obj;
                 }
                 a.itemID = b.ReadInt64();
                 break;
             case 2:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendAdventure obj2 = new global::network.SendAdventure();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
                     a = obj2;
                 }
                 a.getReward = b.ReadBoolean();
@@ -73,10 +73,10 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             // Field numbers this model does not know are stored rather than skipped, so that Write
             // can emit them again unchanged.
             default:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendAdventure obj3 = new global::network.SendAdventure();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj3, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
                     a = obj3;
                 }
                 b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
@@ -85,10 +85,10 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         }
         // An empty message (zero bytes) still yields a fresh default instance, so this method
         // never returns null.
-        if ((object)a == null)
+        if (a == null)
         {
             global::network.SendAdventure obj4 = new global::network.SendAdventure();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj4, b);
+            global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
             a = obj4;
         }
         return a;
@@ -99,9 +99,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::network.SendAdventure.Result a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SendAdventure.Result))
+        if (a.GetType() != typeof(global::network.SendAdventure.Result))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SendAdventure.Result), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SendAdventure.Result), a.GetType());
         }
         // A status of 0 is omitted, so it cannot be told apart from "status not sent". A negative
         // status still goes out as a 64-bit sign-extended varint, which takes 10 bytes.
@@ -126,7 +126,7 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             // 3) | 2). StartSubItem reserves the length and EndSubItem fills it in after the
             // nested fields, so the two calls must always be paired around Write.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)item, b);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, b);
             Write(item, b);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
         }
@@ -147,19 +147,19 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
             case 1:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendAdventure.Result obj = new global::network.SendAdventure.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                     a = obj;
                 }
                 a.status = b.ReadInt32();
                 break;
             case 2:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendAdventure.Result obj2 = new global::network.SendAdventure.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
                     a = obj2;
                 }
                 {
@@ -174,10 +174,10 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 break;
             case 3:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendAdventure.Result obj3 = new global::network.SendAdventure.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj3, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
                     a = obj3;
                 }
                 {
@@ -201,20 +201,20 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 break;
             default:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendAdventure.Result obj4 = new global::network.SendAdventure.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj4, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
                     a = obj4;
                 }
                 b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
                 break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             global::network.SendAdventure.Result obj5 = new global::network.SendAdventure.Result();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj5, b);
+            global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
             a = obj5;
         }
         return a;
@@ -225,9 +225,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::network.SendCenterLabel a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SendCenterLabel))
+        if (a.GetType() != typeof(global::network.SendCenterLabel))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SendCenterLabel), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SendCenterLabel), a.GetType());
         }
         // An empty or null label writes no field, so the receiver gets a zero-length message for
         // it.
@@ -248,10 +248,10 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
             case 1:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendCenterLabel obj = new global::network.SendCenterLabel();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                     a = obj;
                 }
                 {
@@ -264,20 +264,20 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 break;
             default:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendCenterLabel obj3 = new global::network.SendCenterLabel();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj3, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
                     a = obj3;
                 }
                 b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
                 break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             global::network.SendCenterLabel obj4 = new global::network.SendCenterLabel();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj4, b);
+            global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
             a = obj4;
         }
         return a;
@@ -288,9 +288,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::network.SendFriendship a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SendFriendship))
+        if (a.GetType() != typeof(global::network.SendFriendship))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SendFriendship), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SendFriendship), a.GetType());
         }
         // targetID uses field number 2, and number 1 is not handled. A field 1 arriving in the
         // stream falls to the default case and is kept only as extension data.
@@ -313,29 +313,29 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             // Only field 2 maps to targetID. This case number must stay in step with the header
             // number used in Write.
             case 2:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendFriendship obj = new global::network.SendFriendship();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                     a = obj;
                 }
                 a.targetID = b.ReadInt64();
                 break;
             default:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendFriendship obj2 = new global::network.SendFriendship();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
                     a = obj2;
                 }
                 b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
                 break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             global::network.SendFriendship obj3 = new global::network.SendFriendship();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj3, b);
+            global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
             a = obj3;
         }
         return a;
@@ -346,9 +346,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::network.SendFriendship.Result a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SendFriendship.Result))
+        if (a.GetType() != typeof(global::network.SendFriendship.Result))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SendFriendship.Result), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SendFriendship.Result), a.GetType());
         }
         int num = a.status;
         if (num != 0)
@@ -373,19 +373,19 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
             case 1:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendFriendship.Result obj = new global::network.SendFriendship.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                     a = obj;
                 }
                 a.status = b.ReadInt32();
                 break;
             case 2:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendFriendship.Result obj2 = new global::network.SendFriendship.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
                     a = obj2;
                 }
                 {
@@ -398,20 +398,20 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 break;
             default:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SendFriendship.Result obj4 = new global::network.SendFriendship.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj4, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
                     a = obj4;
                 }
                 b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
                 break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             global::network.SendFriendship.Result obj5 = new global::network.SendFriendship.Result();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj5, b);
+            global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
             a = obj5;
         }
         return a;
@@ -424,9 +424,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::network.SetBidding a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SetBidding))
+        if (a.GetType() != typeof(global::network.SetBidding))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetBidding), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetBidding), a.GetType());
         }
         long num = a.clanId;
         if (num != 0)
@@ -470,28 +470,28 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
             case 1:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetBidding obj = new global::network.SetBidding();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                     a = obj;
                 }
                 a.clanId = b.ReadInt64();
                 break;
             case 2:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetBidding obj2 = new global::network.SetBidding();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
                     a = obj2;
                 }
                 a.castleId = b.ReadInt64();
                 break;
             case 3:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetBidding obj3 = new global::network.SetBidding();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj3, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
                     a = obj3;
                 }
                 // The price is read as Int64 to match the writer. Changing either side to Int32
@@ -499,29 +499,29 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                 a.biddingPrice = b.ReadInt64();
                 break;
             case 4:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetBidding obj4 = new global::network.SetBidding();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj4, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
                     a = obj4;
                 }
                 a.bidOnAnotherCastle = b.ReadBoolean();
                 break;
             default:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetBidding obj5 = new global::network.SetBidding();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj5, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
                     a = obj5;
                 }
                 b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
                 break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             global::network.SetBidding obj6 = new global::network.SetBidding();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj6, b);
+            global::ProtoBuf.ProtoReader.NoteObject(obj6, b);
             a = obj6;
         }
         return a;
@@ -532,9 +532,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::network.SetBidding.Result a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SetBidding.Result))
+        if (a.GetType() != typeof(global::network.SetBidding.Result))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetBidding.Result), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetBidding.Result), a.GetType());
         }
         int num = a.status;
         if (num != 0)
@@ -567,19 +567,19 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
             case 1:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetBidding.Result obj = new global::network.SetBidding.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                     a = obj;
                 }
                 a.status = b.ReadInt32();
                 break;
             case 2:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetBidding.Result obj2 = new global::network.SetBidding.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
                     a = obj2;
                 }
                 {
@@ -592,10 +592,10 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 break;
             case 3:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetBidding.Result obj4 = new global::network.SetBidding.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj4, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
                     a = obj4;
                 }
                 {
@@ -608,20 +608,20 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 break;
             default:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetBidding.Result obj6 = new global::network.SetBidding.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj6, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj6, b);
                     a = obj6;
                 }
                 b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
                 break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             global::network.SetBidding.Result obj7 = new global::network.SetBidding.Result();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj7, b);
+            global::ProtoBuf.ProtoReader.NoteObject(obj7, b);
             a = obj7;
         }
         return a;
@@ -629,9 +629,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::network.SetClanAutoAllow a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SetClanAutoAllow))
+        if (a.GetType() != typeof(global::network.SetClanAutoAllow))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetClanAutoAllow), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetClanAutoAllow), a.GetType());
         }
         // autoAllow is only written when true. Turning the setting off therefore sends an empty
         // message, and the receiver must treat field 1 being absent as false.
@@ -652,10 +652,10 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
             case 1:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetClanAutoAllow obj = new global::network.SetClanAutoAllow();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                     a = obj;
                 }
                 // A repeated field 1 overwrites the earlier value, so the last occurrence in the
@@ -663,20 +663,20 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                 a.autoAllow = b.ReadBoolean();
                 break;
             default:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetClanAutoAllow obj2 = new global::network.SetClanAutoAllow();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
                     a = obj2;
                 }
                 b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
                 break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             global::network.SetClanAutoAllow obj3 = new global::network.SetClanAutoAllow();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj3, b);
+            global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
             a = obj3;
         }
         return a;
@@ -687,9 +687,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::network.SetClanAutoAllow.Result a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SetClanAutoAllow.Result))
+        if (a.GetType() != typeof(global::network.SetClanAutoAllow.Result))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetClanAutoAllow.Result), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetClanAutoAllow.Result), a.GetType());
         }
         int num = a.status;
         if (num != 0)
@@ -714,19 +714,19 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
             case 1:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetClanAutoAllow.Result obj = new global::network.SetClanAutoAllow.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                     a = obj;
                 }
                 a.status = b.ReadInt32();
                 break;
             case 2:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetClanAutoAllow.Result obj2 = new global::network.SetClanAutoAllow.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
                     a = obj2;
                 }
                 {
@@ -739,20 +739,20 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 break;
             default:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetClanAutoAllow.Result obj4 = new global::network.SetClanAutoAllow.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj4, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
                     a = obj4;
                 }
                 b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
                 break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             global::network.SetClanAutoAllow.Result obj5 = new global::network.SetClanAutoAllow.Result();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj5, b);
+            global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
             a = obj5;
         }
         return a;
@@ -760,9 +760,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
 
     private static void Write(global::network.SetClanRole a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SetClanRole))
+        if (a.GetType() != typeof(global::network.SetClanRole))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetClanRole), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetClanRole), a.GetType());
         }
         // playerID 0 and role 0 are both omitted, so a role value of 0 cannot be distinguished
         // from "no role sent".
@@ -791,19 +791,19 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
             case 1:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetClanRole obj = new global::network.SetClanRole();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                     a = obj;
                 }
                 a.playerID = b.ReadInt64();
                 break;
             case 2:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetClanRole obj2 = new global::network.SetClanRole();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
                     a = obj2;
                 }
                 // role is read as Int32 to match the writer's WriteInt32. A value larger than 32
@@ -811,20 +811,20 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                 a.role = b.ReadInt32();
                 break;
             default:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetClanRole obj3 = new global::network.SetClanRole();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj3, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
                     a = obj3;
                 }
                 b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
                 break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             global::network.SetClanRole obj4 = new global::network.SetClanRole();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj4, b);
+            global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
             a = obj4;
         }
         return a;
@@ -836,9 +836,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::network.SetClanRoleResult a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SetClanRoleResult))
+        if (a.GetType() != typeof(global::network.SetClanRoleResult))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetClanRoleResult), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetClanRoleResult), a.GetType());
         }
         int c = a.status;
         if (c != 0)
@@ -863,19 +863,19 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
             case 1:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetClanRoleResult obj = new global::network.SetClanRoleResult();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                     a = obj;
                 }
                 a.status = b.ReadInt32();
                 break;
             case 2:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetClanRoleResult obj2 = new global::network.SetClanRoleResult();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
                     a = obj2;
                 }
                 {
@@ -888,20 +888,20 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 break;
             default:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetClanRoleResult obj4 = new global::network.SetClanRoleResult();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj4, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
                     a = obj4;
                 }
                 b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
                 break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             global::network.SetClanRoleResult obj5 = new global::network.SetClanRoleResult();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj5, b);
+            global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
             a = obj5;
         }
         return a;
@@ -912,9 +912,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::network.SetMainPet a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SetMainPet))
+        if (a.GetType() != typeof(global::network.SetMainPet))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetMainPet), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetMainPet), a.GetType());
         }
         // itemID 0 is not sent, so selecting id 0 looks the same as sending an empty request.
         long c = a.itemID;
@@ -934,29 +934,29 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
             case 1:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetMainPet obj = new global::network.SetMainPet();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                     a = obj;
                 }
                 a.itemID = b.ReadInt64();
                 break;
             default:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetMainPet obj2 = new global::network.SetMainPet();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
                     a = obj2;
                 }
                 b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
                 break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             global::network.SetMainPet obj3 = new global::network.SetMainPet();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj3, b);
+            global::ProtoBuf.ProtoReader.NoteObject(obj3, b);
             a = obj3;
         }
         return a;
@@ -967,9 +967,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::network.SetMainPet.Result a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SetMainPet.Result))
+        if (a.GetType() != typeof(global::network.SetMainPet.Result))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetMainPet.Result), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetMainPet.Result), a.GetType());
         }
         int num = a.status;
         if (num != 0)
@@ -994,19 +994,19 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
             switch (num)
             {
             case 1:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetMainPet.Result obj = new global::network.SetMainPet.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                     a = obj;
                 }
                 a.status = b.ReadInt32();
                 break;
             case 2:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetMainPet.Result obj2 = new global::network.SetMainPet.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj2, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj2, b);
                     a = obj2;
                 }
                 {
@@ -1019,20 +1019,20 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
                 }
                 break;
             default:
-                if ((object)a == null)
+                if (a == null)
                 {
                     global::network.SetMainPet.Result obj4 = new global::network.SetMainPet.Result();
-                    global::ProtoBuf.ProtoReader.NoteObject((object)obj4, b);
+                    global::ProtoBuf.ProtoReader.NoteObject(obj4, b);
                     a = obj4;
                 }
                 b.AppendExtensionData((global::ProtoBuf.IExtensible)a);
                 break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             global::network.SetMainPet.Result obj5 = new global::network.SetMainPet.Result();
-            global::ProtoBuf.ProtoReader.NoteObject((object)obj5, b);
+            global::ProtoBuf.ProtoReader.NoteObject(obj5, b);
             a = obj5;
         }
         return a;
@@ -1043,9 +1043,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::network.SetNPCFace a, global::ProtoBuf.ProtoWriter b)
     {
-        if ((object)((object)a).GetType() != (object)typeof(global::network.SetNPCFace))
+        if (a.GetType() != typeof(global::network.SetNPCFace))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetNPCFace), ((object)a).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetNPCFace), a.GetType());
         }
         // unitDataID 0 is omitted, and so is a null or empty faceURL. A message carrying only an
         // id therefore has no field 2.

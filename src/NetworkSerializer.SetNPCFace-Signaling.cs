@@ -59,7 +59,7 @@ public sealed partial class NetworkSerializer : TypeModel
     {
         // The exact-type check rejects subclasses, because this writer emits only the fields
         // declared on SetNPCFace.Result. Any extra state on a derived type would be silently lost.
-        if(((object)obj).GetType() != typeof(global::network.SetNPCFace.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetNPCFace.Result), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::network.SetNPCFace.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetNPCFace.Result), obj.GetType());
         
         int coerced_1_v_0 = obj.status;
         switch(coerced_1_v_0) {
@@ -128,7 +128,7 @@ public sealed partial class NetworkSerializer : TypeModel
     {
         // This rejects subtypes for the same reason as the other writers: only SetWillText's own
         // fields are emitted.
-        if(((object)obj).GetType() != typeof(global::network.SetWillText)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetWillText), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::network.SetWillText)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetWillText), obj.GetType());
         
         bool coerced_1_v_0 = obj.enabled;
         switch(coerced_1_v_0) {
@@ -198,7 +198,7 @@ public sealed partial class NetworkSerializer : TypeModel
     }
     private static void Write(global::network.SetWillText.Result obj, ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::network.SetWillText.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetWillText.Result), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::network.SetWillText.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetWillText.Result), obj.GetType());
         
         int coerced_1_v_0 = obj.status;
         switch(coerced_1_v_0) {
@@ -257,7 +257,7 @@ public sealed partial class NetworkSerializer : TypeModel
     }
     private static void Write(global::network.ShowEventPopup obj, ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::network.ShowEventPopup)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowEventPopup), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::network.ShowEventPopup)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowEventPopup), obj.GetType());
         
         // ShowEventPopup has no fields of its own, so the only output is preserved extension data.
         // An instance that was never read writes an empty message.
@@ -289,7 +289,7 @@ public sealed partial class NetworkSerializer : TypeModel
     {
         // The Result types share one layout: status is field 1 and message is field 2. The
         // matching Read methods must keep the same numbers.
-        if(((object)obj).GetType() != typeof(global::network.ShowEventPopup.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowEventPopup.Result), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::network.ShowEventPopup.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowEventPopup.Result), obj.GetType());
         
         int coerced_1_v_0 = obj.status;
         switch(coerced_1_v_0) {
@@ -351,7 +351,7 @@ public sealed partial class NetworkSerializer : TypeModel
     /// </summary>
     private static void Write(global::network.ShowEventText obj, ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::network.ShowEventText)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowEventText), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::network.ShowEventText)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowEventText), obj.GetType());
         
         string coerced_1_v_0 = obj.text;
         switch(coerced_1_v_0) {
@@ -401,7 +401,7 @@ public sealed partial class NetworkSerializer : TypeModel
     /// </summary>
     private static void Write(global::network.ShowPocketMoneyPopup obj, ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::network.ShowPocketMoneyPopup)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowPocketMoneyPopup), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::network.ShowPocketMoneyPopup)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowPocketMoneyPopup), obj.GetType());
         
         string coerced_1_v_0 = obj.pocketMoneyID;
         switch(coerced_1_v_0) {
@@ -502,7 +502,7 @@ public sealed partial class NetworkSerializer : TypeModel
     }
     private static void Write(global::network.ShowTutorial obj, ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::network.ShowTutorial)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowTutorial), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::network.ShowTutorial)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowTutorial), obj.GetType());
         
         // A tutorial value of 0 is omitted, so 0 cannot be distinguished from a missing field on
         // the reading side.
@@ -545,7 +545,7 @@ public sealed partial class NetworkSerializer : TypeModel
     /// </summary>
     private static void Write(global::network.ShowTutorial.Result obj, ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::network.ShowTutorial.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowTutorial.Result), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::network.ShowTutorial.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowTutorial.Result), obj.GetType());
         
         int coerced_1_v_0 = obj.tutorial;
         switch(coerced_1_v_0) {
@@ -604,7 +604,7 @@ public sealed partial class NetworkSerializer : TypeModel
     /// </summary>
     private static void Write(global::network.ShowUnitDead obj, ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::network.ShowUnitDead)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowUnitDead), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::network.ShowUnitDead)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowUnitDead), obj.GetType());
         
         int coerced_1_v_0 = obj.type;
         switch(coerced_1_v_0) {
@@ -789,7 +789,7 @@ public sealed partial class NetworkSerializer : TypeModel
     /// </summary>
     private static void Write(global::network.Signaling obj, ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::network.Signaling)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.Signaling), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::network.Signaling)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.Signaling), obj.GetType());
         
         string coerced_1_v_0 = obj.data;
         switch(coerced_1_v_0) {
@@ -843,7 +843,7 @@ public sealed partial class NetworkSerializer : TypeModel
     /// </summary>
     private static void Write(global::network.Signup obj, ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::network.Signup)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.Signup), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::network.Signup)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.Signup), obj.GetType());
         
         string coerced_1_v_0 = obj.name;
         switch(coerced_1_v_0) {

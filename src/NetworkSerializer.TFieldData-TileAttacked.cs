@@ -13,7 +13,7 @@ public sealed partial class NetworkSerializer : TypeModel {
         // Only the exact type is accepted. The fields of a subclass would otherwise be dropped
         // without notice. A null obj throws NullReferenceException here, so callers must pass an
         // instance.
-        if ((object)(((object)obj).GetType()) != (object)(typeof(network.TFieldData))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TFieldData), ((object)obj).GetType());
+        if (obj.GetType() != typeof(network.TFieldData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TFieldData), obj.GetType());
         {
             /* write width */
             int value = obj.width;
@@ -202,7 +202,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     /// type as field 3. A zero id and a zero type are omitted.
     /// </summary>
     private static void Write(network.TFieldLayer obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)(((object)obj).GetType()) != (object)(typeof(network.TFieldLayer))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TFieldLayer), ((object)obj).GetType());
+        if (obj.GetType() != typeof(network.TFieldLayer)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TFieldLayer), obj.GetType());
         {
             /* write id */
             int value = obj.id;
@@ -302,7 +302,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     /// is omitted when null or empty.
     /// </summary>
     private static void Write(network.TGuestbook obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)(((object)obj).GetType()) != (object)(typeof(network.TGuestbook))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TGuestbook), ((object)obj).GetType());
+        if (obj.GetType() != typeof(network.TGuestbook)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TGuestbook), obj.GetType());
         {
             /* write id */
             long value = obj.id;
@@ -415,7 +415,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     /// empty, so an entry with no credentials carries only its url.
     /// </summary>
     private static void Write(network.TIceServer obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)(((object)obj).GetType()) != (object)(typeof(network.TIceServer))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TIceServer), ((object)obj).GetType());
+        if (obj.GetType() != typeof(network.TIceServer)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TIceServer), obj.GetType());
         {
             /* write url */
             string value = obj.url;
@@ -504,7 +504,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     /// of layer 0 by unit 0 is an empty record. The reader must treat absent coordinates as 0.
     /// </summary>
     private static void Write(network.TileAttacked obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)(((object)obj).GetType()) != (object)(typeof(network.TileAttacked))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TileAttacked), ((object)obj).GetType());
+        if (obj.GetType() != typeof(network.TileAttacked)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TileAttacked), obj.GetType());
         {
             /* write unitID */
             long value = obj.unitID;
@@ -599,7 +599,7 @@ public sealed partial class NetworkSerializer : TypeModel {
     /// written as repeated nested records, and score as a single nested record when non-null.
     /// </summary>
     private static void Write(network.TItem obj, ProtoBuf.ProtoWriter writer) {
-        if ((object)(((object)obj).GetType()) != (object)(typeof(network.TItem))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TItem), ((object)obj).GetType());
+        if (obj.GetType() != typeof(network.TItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TItem), obj.GetType());
         {
             /* write id */
             long value = obj.id;

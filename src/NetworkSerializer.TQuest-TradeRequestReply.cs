@@ -5,7 +5,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted, because a subclass would have its extra members
         // silently dropped; a derived instance throws instead of writing a partial message.
-        if ((object)obj.GetType() != (object)typeof(network.TQuest))
+        if (obj.GetType() != typeof(network.TQuest))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TQuest), obj.GetType());
         }
@@ -121,7 +121,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(network.TrackScene obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(network.TrackScene))
+        if (obj.GetType() != typeof(network.TrackScene))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TrackScene), obj.GetType());
         }
@@ -158,7 +158,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(network.TradeCommand obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(network.TradeCommand))
+        if (obj.GetType() != typeof(network.TradeCommand))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradeCommand), obj.GetType());
         }
@@ -220,7 +220,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(network.TradeDestroy obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(network.TradeDestroy))
+        if (obj.GetType() != typeof(network.TradeDestroy))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradeDestroy), obj.GetType());
         }
@@ -232,7 +232,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             // StartSubItem and EndSubItem must pair around the nested write so the length prefix
             // can be filled in; a missing EndSubItem leaves the stream framing broken.
-            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem((object)local, dest);
+            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem(local, dest);
             Write(local, dest);
             ProtoBuf.ProtoWriter.EndSubItem(localtoken, dest);
         }
@@ -273,7 +273,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(network.TradePutItem obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(network.TradePutItem))
+        if (obj.GetType() != typeof(network.TradePutItem))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradePutItem), obj.GetType());
         }
@@ -297,7 +297,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             // The item is nested as a length-delimited sub-message; a null item writes no field 3
             // at all.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem((object)local3, dest);
+            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem(local3, dest);
             Write(local3, dest);
             ProtoBuf.ProtoWriter.EndSubItem(localtoken, dest);
         }
@@ -341,7 +341,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(network.TradeRefresh obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(network.TradeRefresh))
+        if (obj.GetType() != typeof(network.TradeRefresh))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradeRefresh), obj.GetType());
         }
@@ -357,7 +357,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         if (local1 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem((object)local1, dest);
+            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem(local1, dest);
             Write(local1, dest);
             ProtoBuf.ProtoWriter.EndSubItem(localtoken, dest);
         }
@@ -396,7 +396,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(network.TradeRequest obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(network.TradeRequest))
+        if (obj.GetType() != typeof(network.TradeRequest))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradeRequest), obj.GetType());
         }
@@ -443,7 +443,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(network.TradeRequest.Result obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(network.TradeRequest.Result))
+        if (obj.GetType() != typeof(network.TradeRequest.Result))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradeRequest.Result), obj.GetType());
         }
@@ -491,7 +491,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(network.TradeRequestReply obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(network.TradeRequestReply))
+        if (obj.GetType() != typeof(network.TradeRequestReply))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradeRequestReply), obj.GetType());
         }
@@ -530,7 +530,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(network.TradeRequestReply.Result obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(network.TradeRequestReply.Result))
+        if (obj.GetType() != typeof(network.TradeRequestReply.Result))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradeRequestReply.Result), obj.GetType());
         }
@@ -578,7 +578,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(network.TReplayMetaInfo obj, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(network.TReplayMetaInfo))
+        if (obj.GetType() != typeof(network.TReplayMetaInfo))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TReplayMetaInfo), obj.GetType());
         }

@@ -15,9 +15,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
         // The check matches the exact runtime type, so a subclass of TUnit is rejected. This
         // writer only knows TUnit's own fields, and any extra state on a derived type would be
         // silently lost.
-        if ((object)((global::System.Object)obj).GetType() != (object)typeof(global::network.TUnit))
+        if (obj.GetType() != typeof(global::network.TUnit))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::network.TUnit), ((global::System.Object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::network.TUnit), obj.GetType());
         }
         // Integer fields use Variant encoding, and zero is never written. An id of 0 and a missing
         // id read back the same, so 0 cannot act as a distinct id on the wire.
@@ -922,9 +922,9 @@ public sealed partial class NetworkSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // The exact-type check mirrors the TUnit writer: a derived TUnitClothes is rejected so
         // that no slot data outside these ten fields is silently dropped.
-        if ((object)((global::System.Object)obj).GetType() != (object)typeof(global::network.TUnitClothes))
+        if (obj.GetType() != typeof(global::network.TUnitClothes))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::network.TUnitClothes), ((global::System.Object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::network.TUnitClothes), obj.GetType());
         }
         // Slot order on the wire follows field number and not any visual order. Readers match
         // slots by number, so reordering these blocks does not change meaning, but renumbering

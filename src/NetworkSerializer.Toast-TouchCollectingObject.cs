@@ -27,7 +27,7 @@ public sealed partial class NetworkSerializer : TypeModel
                     // The instance is created when the first field arrives and is passed to
                     // NoteObject before any member is set. Every case repeats this step because
                     // any field can be the first one read.
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
                     // unitDataID is read as a zig-zag 64-bit varint, so the sender must encode it with a
                     // matching 64-bit write. A 32-bit read of a large value would not return the
                     // same number.
@@ -37,21 +37,21 @@ public sealed partial class NetworkSerializer : TypeModel
                 }
                 case 2:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
                     reader.Hint(WireType.SignedVariant);
                     obj.fames = reader.ReadInt32();
                     break;
                 }
                 case 3:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
                     reader.Hint(WireType.SignedVariant);
                     obj.giftboxes = reader.ReadInt32();
                     break;
                 }
                 case 4:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
                     string faceURL = reader.ReadString();
                     // A null from ReadString leaves faceURL as it was. An empty string is stored
                     // as read.
@@ -65,14 +65,14 @@ public sealed partial class NetworkSerializer : TypeModel
                 // dropped. A later Write emits them again, so fields from newer senders survive a
                 // decode and re-encode.
                 default:
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
         // A message with no fields still returns a default instance that has passed through
         // NoteObject, so a null obj never comes back as null.
-        if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new global::network.TNPCFame(), reader);
         return obj;
     }
 
@@ -110,7 +110,7 @@ public sealed partial class NetworkSerializer : TypeModel
             {
                 case 1:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.Toast(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.Toast(), reader);
                     string text = reader.ReadString();
                     if (text != null)
                     {
@@ -119,12 +119,12 @@ public sealed partial class NetworkSerializer : TypeModel
                     break;
                 }
                 default:
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.Toast(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.Toast(), reader);
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.Toast(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new global::network.Toast(), reader);
         return obj;
     }
 
@@ -154,19 +154,19 @@ public sealed partial class NetworkSerializer : TypeModel
             {
                 case 1:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush(), reader);
                     // If field 1 is absent, pushEnabled keeps its prior value. On a fresh instance
                     // that is the default, which matches the writer's omission of false.
                     obj.pushEnabled = reader.ReadBoolean();
                     break;
                 }
                 default:
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush(), reader);
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush(), reader);
         return obj;
     }
 
@@ -206,13 +206,13 @@ public sealed partial class NetworkSerializer : TypeModel
             {
                 case 1:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush.Result(), reader);
                     obj.status = reader.ReadInt32();
                     break;
                 }
                 case 2:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush.Result(), reader);
                     string message = reader.ReadString();
                     if (message != null)
                     {
@@ -221,12 +221,12 @@ public sealed partial class NetworkSerializer : TypeModel
                     break;
                 }
                 default:
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush.Result(), reader);
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush.Result(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanPush.Result(), reader);
         return obj;
     }
 
@@ -253,17 +253,17 @@ public sealed partial class NetworkSerializer : TypeModel
             {
                 case 1:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster(), reader);
                     obj.playerID = reader.ReadInt64();
                     break;
                 }
                 default:
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster(), reader);
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster(), reader);
         return obj;
     }
 
@@ -294,13 +294,13 @@ public sealed partial class NetworkSerializer : TypeModel
             {
                 case 1:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster.Result(), reader);
                     obj.status = reader.ReadInt32();
                     break;
                 }
                 case 2:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster.Result(), reader);
                     string message = reader.ReadString();
                     if (message != null)
                     {
@@ -309,12 +309,12 @@ public sealed partial class NetworkSerializer : TypeModel
                     break;
                 }
                 default:
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster.Result(), reader);
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster.Result(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleClanSubMaster.Result(), reader);
         return obj;
     }
 
@@ -335,10 +335,10 @@ public sealed partial class NetworkSerializer : TypeModel
         {
             // With no known fields there is no switch. Every field number goes into extension data
             // and is echoed back on Write.
-            if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFarmSecret(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFarmSecret(), reader);
             reader.AppendExtensionData(obj);
         }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFarmSecret(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFarmSecret(), reader);
         return obj;
     }
 
@@ -369,13 +369,13 @@ public sealed partial class NetworkSerializer : TypeModel
             {
                 case 1:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFarmSecret.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFarmSecret.Result(), reader);
                     obj.status = reader.ReadInt32();
                     break;
                 }
                 case 2:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFarmSecret.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFarmSecret.Result(), reader);
                     string message = reader.ReadString();
                     if (message != null)
                     {
@@ -384,12 +384,12 @@ public sealed partial class NetworkSerializer : TypeModel
                     break;
                 }
                 default:
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFarmSecret.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFarmSecret.Result(), reader);
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFarmSecret.Result(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFarmSecret.Result(), reader);
         return obj;
     }
 
@@ -414,17 +414,17 @@ public sealed partial class NetworkSerializer : TypeModel
             {
                 case 1:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFollowing(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFollowing(), reader);
                     obj.enabled = reader.ReadBoolean();
                     break;
                 }
                 default:
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFollowing(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFollowing(), reader);
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFollowing(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new global::network.ToggleFollowing(), reader);
         return obj;
     }
 
@@ -449,17 +449,17 @@ public sealed partial class NetworkSerializer : TypeModel
             {
                 case 1:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush(), reader);
                     obj.pushEnabled = reader.ReadBoolean();
                     break;
                 }
                 default:
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush(), reader);
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush(), reader);
         return obj;
     }
 
@@ -490,13 +490,13 @@ public sealed partial class NetworkSerializer : TypeModel
             {
                 case 1:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush.Result(), reader);
                     obj.status = reader.ReadInt32();
                     break;
                 }
                 case 2:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush.Result(), reader);
                     string message = reader.ReadString();
                     if (message != null)
                     {
@@ -505,12 +505,12 @@ public sealed partial class NetworkSerializer : TypeModel
                     break;
                 }
                 default:
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush.Result(), reader);
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush.Result(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new global::network.TogglePush.Result(), reader);
         return obj;
     }
 
@@ -529,10 +529,10 @@ public sealed partial class NetworkSerializer : TypeModel
         int fieldNumber;
         while((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject(), reader);
+            if(obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject(), reader);
             reader.AppendExtensionData(obj);
         }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject(), reader);
         return obj;
     }
 
@@ -577,13 +577,13 @@ public sealed partial class NetworkSerializer : TypeModel
             {
                 case 1:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject.Result(), reader);
                     obj.status = reader.ReadInt32();
                     break;
                 }
                 case 2:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject.Result(), reader);
                     string message = reader.ReadString();
                     if (message != null)
                     {
@@ -593,23 +593,23 @@ public sealed partial class NetworkSerializer : TypeModel
                 }
                 case 3:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject.Result(), reader);
                     obj.count = reader.ReadInt32();
                     break;
                 }
                 case 4:
                 {
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject.Result(), reader);
                     obj.rank = reader.ReadInt32();
                     break;
                 }
                 default:
-                    if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject.Result(), reader);
+                    if(obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject.Result(), reader);
                     reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if((object)obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject.Result(), reader);
+        if(obj == null) ProtoReader.NoteObject(obj = new global::network.TouchCollectingObject.Result(), reader);
         return obj;
     }
 
