@@ -86,9 +86,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
-            else {
-                
-            }
         }
         // Unknown fields are written after all known ones. A reader handles fields in any order,
         // so this placement does not affect decoding.
@@ -153,9 +150,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.EndSubItem(tok, dest);
                 
             }
-            else {
-                
-            }
         }
         // int dt // Field number: 3, Encoding: Varint, DataFormat: Default
         {
@@ -166,9 +160,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
-            }
-            else {
-                
             }
         }
         // float velX // Field number: 4, Encoding: Fixed32, DataFormat: FixedSize
@@ -183,9 +174,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest);
                 ProtoWriter.WriteSingle(tmp, dest);
             }
-            else {
-                
-            }
         }
         // float velY // Field number: 5, Encoding: Fixed32, DataFormat: FixedSize
         {
@@ -194,9 +182,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 
                 ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, dest);
                 ProtoWriter.WriteSingle(tmp, dest);
-            }
-            else {
-                
             }
         }
         // int command // Field number: 6, Encoding: Varint, DataFormat: TwosComplement
@@ -208,9 +193,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 // The value goes through WriteInt32 as a plain varint. A negative command
                 // sign-extends to 10 bytes, for example -1 becomes FF FF FF FF FF FF FF FF FF 01.
                 ProtoWriter.WriteInt32(tmp, dest);
-            }
-            else {
-                
             }
         }
         // System.Collections.Generic.List<long> args // Field number: 7, Encoding: Varint, DataFormat: Default
@@ -228,9 +210,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     ProtoWriter.WriteInt64(local, dest);
                 }
             }
-            else {
-                
-            }
         }
         // bool fixPosition // Field number: 8, Encoding: Varint, DataFormat: Default
         {
@@ -242,9 +221,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
-            else {
-                
-            }
         }
         // double timestamp // Field number: 9, Encoding: Fixed64, DataFormat: FixedSize
         {
@@ -254,9 +230,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 // Field 9 as Fixed64 gives header 0x49, followed by 8 little-endian bytes.
                 ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed64, dest);
                 ProtoWriter.WriteDouble(tmp, dest);
-            }
-            else {
-                
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -405,9 +378,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
-            else {
-                
-            }
         }
         // int state // Field number: 2, Encoding: Varint, DataFormat: Default
         {
@@ -416,9 +386,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
-            }
-            else {
-                
             }
         }
         // int posX // Field number: 3, Encoding: Varint, DataFormat: Default
@@ -431,9 +398,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 // coordinate costs 10 varint bytes.
                 ProtoWriter.WriteInt32(tmp, dest);
             }
-            else {
-                
-            }
         }
         // int posY // Field number: 4, Encoding: Varint, DataFormat: Default
         {
@@ -442,9 +406,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
-            }
-            else {
-                
             }
         }
         // double timestamp // Field number: 5, Encoding: Fixed64, DataFormat: FixedSize
@@ -455,9 +416,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed64, dest);
                 ProtoWriter.WriteDouble(tmp, dest);
             }
-            else {
-                
-            }
         }
         // int direction // Field number: 6, Encoding: Varint, DataFormat: Default
         {
@@ -467,9 +425,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
             }
-            else {
-                
-            }
         }
         // int moveSpeed // Field number: 7, Encoding: Varint, DataFormat: Default
         {
@@ -478,9 +433,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 
                 ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
-            }
-            else {
-                
             }
         }
         // int command // Field number: 8, Encoding: Varint, DataFormat: TwosComplement
@@ -492,9 +444,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 // The value is written as a plain varint through WriteInt32, the same as command
                 // in UnitMove.
                 ProtoWriter.WriteInt32(tmp, dest);
-            }
-            else {
-                
             }
         }
         // System.Collections.Generic.List<long> args // Field number: 9, Encoding: Varint, DataFormat: Default
@@ -509,9 +458,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     ProtoWriter.WriteInt64(local, dest);
                 }
             }
-            else {
-                
-            }
         }
         // bool fixPosition // Field number: 10, Encoding: Varint, DataFormat: Default
         {
@@ -522,9 +468,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 // a two-byte header.
                 ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
-            }
-            else {
-                
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -673,9 +616,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
                 ProtoWriter.WriteSingle(tmp, dest);
             }
-            else {
-                
-            }
         }
         // float posY // Field number: 2, Encoding: Fixed32, DataFormat: FixedSize
         {
@@ -685,9 +625,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
                 ProtoWriter.WriteSingle(tmp, dest);
             }
-            else {
-                
-            }
         }
         // int speed // Field number: 3, Encoding: Varint, DataFormat: Default
         {
@@ -696,9 +633,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
-            }
-            else {
-                
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -772,9 +706,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
-            else {
-                
-            }
         }
         // float posX // Field number: 2, Encoding: Fixed32, DataFormat: FixedSize
         {
@@ -783,9 +714,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
                 ProtoWriter.WriteSingle(tmp, dest);
-            }
-            else {
-                
             }
         }
         // float posY // Field number: 3, Encoding: Fixed32, DataFormat: FixedSize
@@ -796,9 +724,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
                 ProtoWriter.WriteSingle(tmp, dest);
             }
-            else {
-                
-            }
         }
         // float time // Field number: 4, Encoding: Fixed32, DataFormat: FixedSize
         {
@@ -807,9 +732,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, dest);
                 ProtoWriter.WriteSingle(tmp, dest);
-            }
-            else {
-                
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -888,9 +810,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
-            else {
-                
-            }
         }
         // float reloadTime // Field number: 2, Encoding: Fixed32, DataFormat: FixedSize
         {
@@ -900,9 +819,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
                 ProtoWriter.WriteSingle(tmp, dest);
             }
-            else {
-                
-            }
         }
         // int reloadCount // Field number: 3, Encoding: Varint, DataFormat: Default
         {
@@ -911,9 +827,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(tmp, dest);
-            }
-            else {
-                
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -984,9 +897,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
             }
-            else {
-                
-            }
         }
         // float posX // Field number: 2, Encoding: Fixed32, DataFormat: FixedSize
         {
@@ -995,9 +905,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
                 ProtoWriter.WriteSingle(tmp, dest);
-            }
-            else {
-                
             }
         }
         // float posY // Field number: 3, Encoding: Fixed32, DataFormat: FixedSize
@@ -1008,9 +915,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
                 ProtoWriter.WriteSingle(tmp, dest);
             }
-            else {
-                
-            }
         }
         // bool click // Field number: 4, Encoding: Varint, DataFormat: Default
         {
@@ -1020,9 +924,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
             }
-            else {
-                
-            }
         }
         // long giveItemID // Field number: 5, Encoding: Varint, DataFormat: Default
         {
@@ -1031,9 +932,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 
                 ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt64(tmp, dest);
-            }
-            else {
-                
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -1123,9 +1021,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 ProtoWriter.EndSubItem(tok, dest);
                 
             }
-            else {
-                
-            }
         }
         // bool fixPosition // Field number: 2, Encoding: Varint, DataFormat: Default
         {
@@ -1134,9 +1029,6 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(tmp, dest);
-            }
-            else {
-                
             }
         }
         ProtoWriter.AppendExtensionData(obj, dest);

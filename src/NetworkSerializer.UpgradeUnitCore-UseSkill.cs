@@ -15,8 +15,7 @@
 			// Only the exact type is accepted. A subclass instance throws here instead of being
 			// written without its extra members.
 			if (obj.GetType() != typeof(global::network.UpgradePet.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UpgradePet.Result), obj.GetType());
-			int num = default(int);
-			num = obj.status;
+			int num = obj.status;
 			// Zero is omitted. A reader that merges into an existing object then keeps its old
 			// status, because nothing on the wire resets it to 0.
 			if (num != 0)
@@ -24,12 +23,8 @@
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
-			else
-			{
-			}
 
-			string text = default(string);
-			text = obj.message;
+			string text = obj.message;
 			if (text != null)
 			{
 				// Null and "" both write nothing, so a reader cannot tell them apart. After
@@ -39,12 +34,6 @@
 					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 					ProtoWriter.WriteString(text, dest);
 				}
-				else
-				{
-				}
-			}
-			else
-			{
 			}
 
 			num = obj.upgradeStepLevel;
@@ -52,9 +41,6 @@
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
-			}
-			else
-			{
 			}
 
 			// Unknown fields captured when reading are re-emitted after the known ones. This keeps
@@ -68,7 +54,7 @@
 		/// </summary>
 		static global::network.UpgradePet.Result Read(global::network.UpgradePet.Result obj, ProtoBuf.ProtoReader reader)
 		{
-			int num = default(int);
+			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				// Field numbers here must match the ones Write uses. A mismatch makes a field land
@@ -83,13 +69,9 @@
 							// with NoteObject before use, so the reader's object tracking sees it.
 							if (obj == null)
 							{
-								global::network.UpgradePet.Result result = default(global::network.UpgradePet.Result);
-								result = new global::network.UpgradePet.Result();
+								global::network.UpgradePet.Result result = new global::network.UpgradePet.Result();
 								ProtoReader.NoteObject(result, reader);
 								obj = result;
-							}
-							else
-							{
 							}
 
 							// Fields with unknown numbers are kept as extension data instead of
@@ -100,13 +82,9 @@
 						{
 							if (obj == null)
 							{
-								global::network.UpgradePet.Result result2 = default(global::network.UpgradePet.Result);
-								result2 = new global::network.UpgradePet.Result();
+								global::network.UpgradePet.Result result2 = new global::network.UpgradePet.Result();
 								ProtoReader.NoteObject(result2, reader);
 								obj = result2;
-							}
-							else
-							{
 							}
 
 							// When a field number appears more than once, the last value read
@@ -118,13 +96,9 @@
 					{
 						if (obj == null)
 						{
-							global::network.UpgradePet.Result result3 = default(global::network.UpgradePet.Result);
-							result3 = new global::network.UpgradePet.Result();
+							global::network.UpgradePet.Result result3 = new global::network.UpgradePet.Result();
 							ProtoReader.NoteObject(result3, reader);
 							obj = result3;
-						}
-						else
-						{
 						}
 
 						string text = reader.ReadString();
@@ -134,22 +108,15 @@
 						{
 							obj.message = text;
 						}
-						else
-						{
-						}
 					}
 				}
 				else
 				{
 					if (obj == null)
 					{
-						global::network.UpgradePet.Result result5 = default(global::network.UpgradePet.Result);
-						result5 = new global::network.UpgradePet.Result();
+						global::network.UpgradePet.Result result5 = new global::network.UpgradePet.Result();
 						ProtoReader.NoteObject(result5, reader);
 						obj = result5;
-					}
-					else
-					{
 					}
 
 					obj.status = reader.ReadInt32();
@@ -160,13 +127,9 @@
 			// guarantees the caller always gets a non-null result.
 			if (obj == null)
 			{
-				global::network.UpgradePet.Result result6 = default(global::network.UpgradePet.Result);
-				result6 = new global::network.UpgradePet.Result();
+				global::network.UpgradePet.Result result6 = new global::network.UpgradePet.Result();
 				ProtoReader.NoteObject(result6, reader);
 				obj = result6;
-			}
-			else
-			{
 			}
 
 			return obj;
@@ -179,15 +142,11 @@
 		static void Write(global::network.UpgradeUnitCore obj, ProtoBuf.ProtoWriter dest)
 		{
 			if (obj.GetType() != typeof(global::network.UpgradeUnitCore)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UpgradeUnitCore), obj.GetType());
-			long num = default(long);
-			num = obj.unitID;
+			long num = obj.unitID;
 			if (num != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num, dest);
-			}
-			else
-			{
 			}
 
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -198,20 +157,16 @@
 		/// </summary>
 		static global::network.UpgradeUnitCore Read(global::network.UpgradeUnitCore obj, ProtoBuf.ProtoReader reader)
 		{
-			int num = default(int);
+			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
 					if (obj == null)
 					{
-						global::network.UpgradeUnitCore result = default(global::network.UpgradeUnitCore);
-						result = new global::network.UpgradeUnitCore();
+						global::network.UpgradeUnitCore result = new global::network.UpgradeUnitCore();
 						ProtoReader.NoteObject(result, reader);
 						obj = result;
-					}
-					else
-					{
 					}
 
 					reader.AppendExtensionData(obj);
@@ -220,13 +175,9 @@
 				{
 					if (obj == null)
 					{
-						global::network.UpgradeUnitCore result2 = default(global::network.UpgradeUnitCore);
-						result2 = new global::network.UpgradeUnitCore();
+						global::network.UpgradeUnitCore result2 = new global::network.UpgradeUnitCore();
 						ProtoReader.NoteObject(result2, reader);
 						obj = result2;
-					}
-					else
-					{
 					}
 
 					obj.unitID = reader.ReadInt64();
@@ -235,13 +186,9 @@
 
 			if (obj == null)
 			{
-				global::network.UpgradeUnitCore result3 = default(global::network.UpgradeUnitCore);
-				result3 = new global::network.UpgradeUnitCore();
+				global::network.UpgradeUnitCore result3 = new global::network.UpgradeUnitCore();
 				ProtoReader.NoteObject(result3, reader);
 				obj = result3;
-			}
-			else
-			{
 			}
 
 			return obj;
@@ -254,19 +201,14 @@
 		static void Write(global::network.UpgradeUnitCore.Result obj, ProtoBuf.ProtoWriter dest)
 		{
 			if (obj.GetType() != typeof(global::network.UpgradeUnitCore.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UpgradeUnitCore.Result), obj.GetType());
-			int num = default(int);
-			num = obj.status;
+			int num = obj.status;
 			if (num != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
-			else
-			{
-			}
 
-			string text = default(string);
-			text = obj.message;
+			string text = obj.message;
 			if (text != null)
 			{
 				if (text != "")
@@ -274,12 +216,6 @@
 					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 					ProtoWriter.WriteString(text, dest);
 				}
-				else
-				{
-				}
-			}
-			else
-			{
 			}
 
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -291,7 +227,7 @@
 		/// </summary>
 		static global::network.UpgradeUnitCore.Result Read(global::network.UpgradeUnitCore.Result obj, ProtoBuf.ProtoReader reader)
 		{
-			int num = default(int);
+			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
@@ -300,13 +236,9 @@
 					{
 						if (obj == null)
 						{
-							global::network.UpgradeUnitCore.Result result = default(global::network.UpgradeUnitCore.Result);
-							result = new global::network.UpgradeUnitCore.Result();
+							global::network.UpgradeUnitCore.Result result = new global::network.UpgradeUnitCore.Result();
 							ProtoReader.NoteObject(result, reader);
 							obj = result;
-						}
-						else
-						{
 						}
 
 						reader.AppendExtensionData(obj);
@@ -315,13 +247,9 @@
 					{
 						if (obj == null)
 						{
-							global::network.UpgradeUnitCore.Result result2 = default(global::network.UpgradeUnitCore.Result);
-							result2 = new global::network.UpgradeUnitCore.Result();
+							global::network.UpgradeUnitCore.Result result2 = new global::network.UpgradeUnitCore.Result();
 							ProtoReader.NoteObject(result2, reader);
 							obj = result2;
-						}
-						else
-						{
 						}
 
 						string text = reader.ReadString();
@@ -329,22 +257,15 @@
 						{
 							obj.message = text;
 						}
-						else
-						{
-						}
 					}
 				}
 				else
 				{
 					if (obj == null)
 					{
-						global::network.UpgradeUnitCore.Result result4 = default(global::network.UpgradeUnitCore.Result);
-						result4 = new global::network.UpgradeUnitCore.Result();
+						global::network.UpgradeUnitCore.Result result4 = new global::network.UpgradeUnitCore.Result();
 						ProtoReader.NoteObject(result4, reader);
 						obj = result4;
-					}
-					else
-					{
 					}
 
 					obj.status = reader.ReadInt32();
@@ -353,13 +274,9 @@
 
 			if (obj == null)
 			{
-				global::network.UpgradeUnitCore.Result result5 = default(global::network.UpgradeUnitCore.Result);
-				result5 = new global::network.UpgradeUnitCore.Result();
+				global::network.UpgradeUnitCore.Result result5 = new global::network.UpgradeUnitCore.Result();
 				ProtoReader.NoteObject(result5, reader);
 				obj = result5;
-			}
-			else
-			{
 			}
 
 			return obj;
@@ -372,26 +289,18 @@
 		static void Write(global::network.UseCashItem obj, ProtoBuf.ProtoWriter dest)
 		{
 			if (obj.GetType() != typeof(global::network.UseCashItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UseCashItem), obj.GetType());
-			long num = default(long);
-			num = obj.itemID;
+			long num = obj.itemID;
 			if (num != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num, dest);
 			}
-			else
-			{
-			}
 
-			long num2 = default(long);
-			num2 = obj.targetItemID;
+			long num2 = obj.targetItemID;
 			if (num2 != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num2, dest);
-			}
-			else
-			{
 			}
 
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -403,7 +312,7 @@
 		/// </summary>
 		static global::network.UseCashItem Read(global::network.UseCashItem obj, ProtoBuf.ProtoReader reader)
 		{
-			int num = default(int);
+			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
@@ -412,13 +321,9 @@
 					{
 						if (obj == null)
 						{
-							global::network.UseCashItem result = default(global::network.UseCashItem);
-							result = new global::network.UseCashItem();
+							global::network.UseCashItem result = new global::network.UseCashItem();
 							ProtoReader.NoteObject(result, reader);
 							obj = result;
-						}
-						else
-						{
 						}
 
 						reader.AppendExtensionData(obj);
@@ -427,13 +332,9 @@
 					{
 						if (obj == null)
 						{
-							global::network.UseCashItem result2 = default(global::network.UseCashItem);
-							result2 = new global::network.UseCashItem();
+							global::network.UseCashItem result2 = new global::network.UseCashItem();
 							ProtoReader.NoteObject(result2, reader);
 							obj = result2;
-						}
-						else
-						{
 						}
 
 						obj.targetItemID = reader.ReadInt64();
@@ -443,13 +344,9 @@
 				{
 					if (obj == null)
 					{
-						global::network.UseCashItem result3 = default(global::network.UseCashItem);
-						result3 = new global::network.UseCashItem();
+						global::network.UseCashItem result3 = new global::network.UseCashItem();
 						ProtoReader.NoteObject(result3, reader);
 						obj = result3;
-					}
-					else
-					{
 					}
 
 					obj.itemID = reader.ReadInt64();
@@ -458,13 +355,9 @@
 
 			if (obj == null)
 			{
-				global::network.UseCashItem result4 = default(global::network.UseCashItem);
-				result4 = new global::network.UseCashItem();
+				global::network.UseCashItem result4 = new global::network.UseCashItem();
 				ProtoReader.NoteObject(result4, reader);
 				obj = result4;
-			}
-			else
-			{
 			}
 
 			return obj;
@@ -477,19 +370,14 @@
 		static void Write(global::network.UseCashItem.Result obj, ProtoBuf.ProtoWriter dest)
 		{
 			if (obj.GetType() != typeof(global::network.UseCashItem.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UseCashItem.Result), obj.GetType());
-			int num = default(int);
-			num = obj.status;
+			int num = obj.status;
 			if (num != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
-			else
-			{
-			}
 
-			string text = default(string);
-			text = obj.message;
+			string text = obj.message;
 			if (text != null)
 			{
 				if (text != "")
@@ -497,12 +385,6 @@
 					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 					ProtoWriter.WriteString(text, dest);
 				}
-				else
-				{
-				}
-			}
-			else
-			{
 			}
 
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -513,7 +395,7 @@
 		/// </summary>
 		static global::network.UseCashItem.Result Read(global::network.UseCashItem.Result obj, ProtoBuf.ProtoReader reader)
 		{
-			int num = default(int);
+			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
@@ -522,13 +404,9 @@
 					{
 						if (obj == null)
 						{
-							global::network.UseCashItem.Result result = default(global::network.UseCashItem.Result);
-							result = new global::network.UseCashItem.Result();
+							global::network.UseCashItem.Result result = new global::network.UseCashItem.Result();
 							ProtoReader.NoteObject(result, reader);
 							obj = result;
-						}
-						else
-						{
 						}
 
 						reader.AppendExtensionData(obj);
@@ -537,13 +415,9 @@
 					{
 						if (obj == null)
 						{
-							global::network.UseCashItem.Result result2 = default(global::network.UseCashItem.Result);
-							result2 = new global::network.UseCashItem.Result();
+							global::network.UseCashItem.Result result2 = new global::network.UseCashItem.Result();
 							ProtoReader.NoteObject(result2, reader);
 							obj = result2;
-						}
-						else
-						{
 						}
 
 						string text = reader.ReadString();
@@ -551,22 +425,15 @@
 						{
 							obj.message = text;
 						}
-						else
-						{
-						}
 					}
 				}
 				else
 				{
 					if (obj == null)
 					{
-						global::network.UseCashItem.Result result4 = default(global::network.UseCashItem.Result);
-						result4 = new global::network.UseCashItem.Result();
+						global::network.UseCashItem.Result result4 = new global::network.UseCashItem.Result();
 						ProtoReader.NoteObject(result4, reader);
 						obj = result4;
-					}
-					else
-					{
 					}
 
 					obj.status = reader.ReadInt32();
@@ -575,13 +442,9 @@
 
 			if (obj == null)
 			{
-				global::network.UseCashItem.Result result5 = default(global::network.UseCashItem.Result);
-				result5 = new global::network.UseCashItem.Result();
+				global::network.UseCashItem.Result result5 = new global::network.UseCashItem.Result();
 				ProtoReader.NoteObject(result5, reader);
 				obj = result5;
-			}
-			else
-			{
 			}
 
 			return obj;
@@ -593,8 +456,7 @@
 		static void Write(global::network.UseCoupon obj, ProtoBuf.ProtoWriter dest)
 		{
 			if (obj.GetType() != typeof(global::network.UseCoupon)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UseCoupon), obj.GetType());
-			string text = default(string);
-			text = obj.code;
+			string text = obj.code;
 			if (text != null)
 			{
 				// An empty code is not sent, so the reader sees the same thing as a missing code.
@@ -603,12 +465,6 @@
 					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 					ProtoWriter.WriteString(text, dest);
 				}
-				else
-				{
-				}
-			}
-			else
-			{
 			}
 
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -619,20 +475,16 @@
 		/// </summary>
 		static global::network.UseCoupon Read(global::network.UseCoupon obj, ProtoBuf.ProtoReader reader)
 		{
-			int num = default(int);
+			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
 					if (obj == null)
 					{
-						global::network.UseCoupon result = default(global::network.UseCoupon);
-						result = new global::network.UseCoupon();
+						global::network.UseCoupon result = new global::network.UseCoupon();
 						ProtoReader.NoteObject(result, reader);
 						obj = result;
-					}
-					else
-					{
 					}
 
 					reader.AppendExtensionData(obj);
@@ -641,13 +493,9 @@
 				{
 					if (obj == null)
 					{
-						global::network.UseCoupon result2 = default(global::network.UseCoupon);
-						result2 = new global::network.UseCoupon();
+						global::network.UseCoupon result2 = new global::network.UseCoupon();
 						ProtoReader.NoteObject(result2, reader);
 						obj = result2;
-					}
-					else
-					{
 					}
 
 					string text = reader.ReadString();
@@ -655,21 +503,14 @@
 					{
 						obj.code = text;
 					}
-					else
-					{
-					}
 				}
 			}
 
 			if (obj == null)
 			{
-				global::network.UseCoupon result4 = default(global::network.UseCoupon);
-				result4 = new global::network.UseCoupon();
+				global::network.UseCoupon result4 = new global::network.UseCoupon();
 				ProtoReader.NoteObject(result4, reader);
 				obj = result4;
-			}
-			else
-			{
 			}
 
 			return obj;
@@ -681,19 +522,14 @@
 		static void Write(global::network.UseCoupon.Result obj, ProtoBuf.ProtoWriter dest)
 		{
 			if (obj.GetType() != typeof(global::network.UseCoupon.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UseCoupon.Result), obj.GetType());
-			int num = default(int);
-			num = obj.status;
+			int num = obj.status;
 			if (num != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
-			else
-			{
-			}
 
-			string text = default(string);
-			text = obj.message;
+			string text = obj.message;
 			if (text != null)
 			{
 				if (text != "")
@@ -701,12 +537,6 @@
 					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 					ProtoWriter.WriteString(text, dest);
 				}
-				else
-				{
-				}
-			}
-			else
-			{
 			}
 
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -717,7 +547,7 @@
 		/// </summary>
 		static global::network.UseCoupon.Result Read(global::network.UseCoupon.Result obj, ProtoBuf.ProtoReader reader)
 		{
-			int num = default(int);
+			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
@@ -726,13 +556,9 @@
 					{
 						if (obj == null)
 						{
-							global::network.UseCoupon.Result result = default(global::network.UseCoupon.Result);
-							result = new global::network.UseCoupon.Result();
+							global::network.UseCoupon.Result result = new global::network.UseCoupon.Result();
 							ProtoReader.NoteObject(result, reader);
 							obj = result;
-						}
-						else
-						{
 						}
 
 						reader.AppendExtensionData(obj);
@@ -741,13 +567,9 @@
 					{
 						if (obj == null)
 						{
-							global::network.UseCoupon.Result result2 = default(global::network.UseCoupon.Result);
-							result2 = new global::network.UseCoupon.Result();
+							global::network.UseCoupon.Result result2 = new global::network.UseCoupon.Result();
 							ProtoReader.NoteObject(result2, reader);
 							obj = result2;
-						}
-						else
-						{
 						}
 
 						string text = reader.ReadString();
@@ -755,22 +577,15 @@
 						{
 							obj.message = text;
 						}
-						else
-						{
-						}
 					}
 				}
 				else
 				{
 					if (obj == null)
 					{
-						global::network.UseCoupon.Result result4 = default(global::network.UseCoupon.Result);
-						result4 = new global::network.UseCoupon.Result();
+						global::network.UseCoupon.Result result4 = new global::network.UseCoupon.Result();
 						ProtoReader.NoteObject(result4, reader);
 						obj = result4;
-					}
-					else
-					{
 					}
 
 					obj.status = reader.ReadInt32();
@@ -779,13 +594,9 @@
 
 			if (obj == null)
 			{
-				global::network.UseCoupon.Result result5 = default(global::network.UseCoupon.Result);
-				result5 = new global::network.UseCoupon.Result();
+				global::network.UseCoupon.Result result5 = new global::network.UseCoupon.Result();
 				ProtoReader.NoteObject(result5, reader);
 				obj = result5;
-			}
-			else
-			{
 			}
 
 			return obj;
@@ -797,19 +608,14 @@
 		static void Write(global::network.UseGameItem obj, ProtoBuf.ProtoWriter dest)
 		{
 			if (obj.GetType() != typeof(global::network.UseGameItem)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UseGameItem), obj.GetType());
-			long num = default(long);
-			num = obj.itemID;
+			long num = obj.itemID;
 			if (num != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num, dest);
 			}
-			else
-			{
-			}
 
-			int num2 = default(int);
-			num2 = obj.tilePosX;
+			int num2 = obj.tilePosX;
 			// A tile coordinate of 0 is not written, but reads back as 0 on a fresh object.
 			// Negative coordinates cost ten bytes each.
 			if (num2 != 0)
@@ -817,31 +623,20 @@
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num2, dest);
 			}
-			else
-			{
-			}
 
-			int num3 = default(int);
-			num3 = obj.tilePosY;
+			int num3 = obj.tilePosY;
 			if (num3 != 0)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num3, dest);
 			}
-			else
-			{
-			}
 
-			bool flag = default(bool);
-			flag = obj.fillWater;
+			bool flag = obj.fillWater;
 			// Only true is written. False, the default, is left off the wire.
 			if (flag)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(flag, dest);
-			}
-			else
-			{
 			}
 
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -853,7 +648,7 @@
 		/// </summary>
 		static global::network.UseGameItem Read(global::network.UseGameItem obj, ProtoBuf.ProtoReader reader)
 		{
-			int num = default(int);
+			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
@@ -866,13 +661,9 @@
 							{
 								if (obj == null)
 								{
-									global::network.UseGameItem result = default(global::network.UseGameItem);
-									result = new global::network.UseGameItem();
+									global::network.UseGameItem result = new global::network.UseGameItem();
 									ProtoReader.NoteObject(result, reader);
 									obj = result;
-								}
-								else
-								{
 								}
 
 								reader.AppendExtensionData(obj);
@@ -881,13 +672,9 @@
 							{
 								if (obj == null)
 								{
-									global::network.UseGameItem result2 = default(global::network.UseGameItem);
-									result2 = new global::network.UseGameItem();
+									global::network.UseGameItem result2 = new global::network.UseGameItem();
 									ProtoReader.NoteObject(result2, reader);
 									obj = result2;
-								}
-								else
-								{
 								}
 
 								obj.fillWater = reader.ReadBoolean();
@@ -897,13 +684,9 @@
 						{
 							if (obj == null)
 							{
-								global::network.UseGameItem result3 = default(global::network.UseGameItem);
-								result3 = new global::network.UseGameItem();
+								global::network.UseGameItem result3 = new global::network.UseGameItem();
 								ProtoReader.NoteObject(result3, reader);
 								obj = result3;
-							}
-							else
-							{
 							}
 
 							obj.tilePosY = reader.ReadInt32();
@@ -913,13 +696,9 @@
 					{
 						if (obj == null)
 						{
-							global::network.UseGameItem result4 = default(global::network.UseGameItem);
-							result4 = new global::network.UseGameItem();
+							global::network.UseGameItem result4 = new global::network.UseGameItem();
 							ProtoReader.NoteObject(result4, reader);
 							obj = result4;
-						}
-						else
-						{
 						}
 
 						obj.tilePosX = reader.ReadInt32();
@@ -929,13 +708,9 @@
 				{
 					if (obj == null)
 					{
-						global::network.UseGameItem result5 = default(global::network.UseGameItem);
-						result5 = new global::network.UseGameItem();
+						global::network.UseGameItem result5 = new global::network.UseGameItem();
 						ProtoReader.NoteObject(result5, reader);
 						obj = result5;
-					}
-					else
-					{
 					}
 
 					obj.itemID = reader.ReadInt64();
@@ -944,13 +719,9 @@
 
 			if (obj == null)
 			{
-				global::network.UseGameItem result6 = default(global::network.UseGameItem);
-				result6 = new global::network.UseGameItem();
+				global::network.UseGameItem result6 = new global::network.UseGameItem();
 				ProtoReader.NoteObject(result6, reader);
 				obj = result6;
-			}
-			else
-			{
 			}
 
 			return obj;
@@ -962,19 +733,14 @@
 		static void Write(global::network.UseGameItem.Result obj, ProtoBuf.ProtoWriter dest)
 		{
 			if (obj.GetType() != typeof(global::network.UseGameItem.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UseGameItem.Result), obj.GetType());
-			int num = default(int);
-			num = obj.status;
+			int num = obj.status;
 			if (num != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
-			else
-			{
-			}
 
-			string text = default(string);
-			text = obj.message;
+			string text = obj.message;
 			if (text != null)
 			{
 				if (text != "")
@@ -982,12 +748,6 @@
 					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 					ProtoWriter.WriteString(text, dest);
 				}
-				else
-				{
-				}
-			}
-			else
-			{
 			}
 
 			ProtoWriter.AppendExtensionData(obj, dest);
@@ -998,7 +758,7 @@
 		/// </summary>
 		static global::network.UseGameItem.Result Read(global::network.UseGameItem.Result obj, ProtoBuf.ProtoReader reader)
 		{
-			int num = default(int);
+			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
@@ -1007,13 +767,9 @@
 					{
 						if (obj == null)
 						{
-							global::network.UseGameItem.Result result = default(global::network.UseGameItem.Result);
-							result = new global::network.UseGameItem.Result();
+							global::network.UseGameItem.Result result = new global::network.UseGameItem.Result();
 							ProtoReader.NoteObject(result, reader);
 							obj = result;
-						}
-						else
-						{
 						}
 
 						reader.AppendExtensionData(obj);
@@ -1022,13 +778,9 @@
 					{
 						if (obj == null)
 						{
-							global::network.UseGameItem.Result result2 = default(global::network.UseGameItem.Result);
-							result2 = new global::network.UseGameItem.Result();
+							global::network.UseGameItem.Result result2 = new global::network.UseGameItem.Result();
 							ProtoReader.NoteObject(result2, reader);
 							obj = result2;
-						}
-						else
-						{
 						}
 
 						string text = reader.ReadString();
@@ -1036,22 +788,15 @@
 						{
 							obj.message = text;
 						}
-						else
-						{
-						}
 					}
 				}
 				else
 				{
 					if (obj == null)
 					{
-						global::network.UseGameItem.Result result4 = default(global::network.UseGameItem.Result);
-						result4 = new global::network.UseGameItem.Result();
+						global::network.UseGameItem.Result result4 = new global::network.UseGameItem.Result();
 						ProtoReader.NoteObject(result4, reader);
 						obj = result4;
-					}
-					else
-					{
 					}
 
 					obj.status = reader.ReadInt32();
@@ -1060,13 +805,9 @@
 
 			if (obj == null)
 			{
-				global::network.UseGameItem.Result result5 = default(global::network.UseGameItem.Result);
-				result5 = new global::network.UseGameItem.Result();
+				global::network.UseGameItem.Result result5 = new global::network.UseGameItem.Result();
 				ProtoReader.NoteObject(result5, reader);
 				obj = result5;
-			}
-			else
-			{
 			}
 
 			return obj;
@@ -1079,26 +820,18 @@
 		static void Write(global::network.UseSkill obj, ProtoBuf.ProtoWriter dest)
 		{
 			if (obj.GetType() != typeof(global::network.UseSkill)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UseSkill), obj.GetType());
-			int num = default(int);
-			num = obj.skillID;
+			int num = obj.skillID;
 			if (num != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
-			else
-			{
-			}
 
-			long num2 = default(long);
-			num2 = obj.targetID;
+			long num2 = obj.targetID;
 			if (num2 != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num2, dest);
-			}
-			else
-			{
 			}
 
 			// Position and direction reuse these two double locals. Each value is narrowed to a
@@ -1114,9 +847,6 @@
 				ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
 				ProtoWriter.WriteSingle((float)num3, dest);
 			}
-			else
-			{
-			}
 
 			double num4 = 0;
 			num4 = obj.posY;
@@ -1125,19 +855,12 @@
 				ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, dest);
 				ProtoWriter.WriteSingle((float)num4, dest);
 			}
-			else
-			{
-			}
 
-			long num5 = default(long);
-			num5 = obj.unitID;
+			long num5 = obj.unitID;
 			if (num5 != 0)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num5, dest);
-			}
-			else
-			{
 			}
 
 			// num3 is reused here, so it is reset and reloaded before dirX is tested. The zero
@@ -1149,9 +872,6 @@
 				ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
 				ProtoWriter.WriteSingle((float)num3, dest);
 			}
-			else
-			{
-			}
 
 			// num4 is reused for dirY in the same way. Its reset must stay ahead of the test.
 			num4 = 0;
@@ -1161,63 +881,40 @@
 				ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, dest);
 				ProtoWriter.WriteSingle((float)num4, dest);
 			}
-			else
-			{
-			}
 
-			long num6 = default(long);
-			num6 = obj.itemID;
+			long num6 = obj.itemID;
 			if (num6 != 0)
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(num6, dest);
 			}
-			else
-			{
-			}
 
-			int num7 = default(int);
-			num7 = obj.itemDataID;
+			int num7 = obj.itemDataID;
 			if (num7 != 0)
 			{
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num7, dest);
 			}
-			else
-			{
-			}
 
-			int num8 = default(int);
-			num8 = obj.level;
+			int num8 = obj.level;
 			if (num8 != 0)
 			{
 				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num8, dest);
 			}
-			else
-			{
-			}
 
-			int num9 = default(int);
-			num9 = obj.distance;
+			int num9 = obj.distance;
 			if (num9 != 0)
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num9, dest);
 			}
-			else
-			{
-			}
 
-			int num10 = default(int);
-			num10 = obj.penerationCount;
+			int num10 = obj.penerationCount;
 			if (num10 != 0)
 			{
 				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num10, dest);
-			}
-			else
-			{
 			}
 
 			// Only null is skipped here. An empty array is still written as the header plus a zero
@@ -1229,9 +926,6 @@
 				ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
 				ProtoWriter.WriteBytes(array, dest);
 			}
-			else
-			{
-			}
 
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
@@ -1241,7 +935,7 @@
 		/// </summary>
 		static global::network.UseSkill Read(global::network.UseSkill obj, ProtoBuf.ProtoReader reader)
 		{
-			int num = default(int);
+			int num;
 			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
@@ -1272,13 +966,9 @@
 																{
 																	if (obj == null)
 																	{
-																		global::network.UseSkill result = default(global::network.UseSkill);
-																		result = new global::network.UseSkill();
+																		global::network.UseSkill result = new global::network.UseSkill();
 																		ProtoReader.NoteObject(result, reader);
 																		obj = result;
-																	}
-																	else
-																	{
 																	}
 
 																	reader.AppendExtensionData(obj);
@@ -1287,13 +977,9 @@
 																{
 																	if (obj == null)
 																	{
-																		global::network.UseSkill result2 = default(global::network.UseSkill);
-																		result2 = new global::network.UseSkill();
+																		global::network.UseSkill result2 = new global::network.UseSkill();
 																		ProtoReader.NoteObject(result2, reader);
 																		obj = result2;
-																	}
-																	else
-																	{
 																	}
 
 																	// AppendBytes adds the incoming bytes to whatever
@@ -1305,22 +991,15 @@
 																	{
 																		obj.patternData = bytes;
 																	}
-																	else
-																	{
-																	}
 																}
 															}
 															else
 															{
 																if (obj == null)
 																{
-																	global::network.UseSkill result4 = default(global::network.UseSkill);
-																	result4 = new global::network.UseSkill();
+																	global::network.UseSkill result4 = new global::network.UseSkill();
 																	ProtoReader.NoteObject(result4, reader);
 																	obj = result4;
-																}
-																else
-																{
 																}
 
 																obj.penerationCount = reader.ReadInt32();
@@ -1330,13 +1009,9 @@
 														{
 															if (obj == null)
 															{
-																global::network.UseSkill result5 = default(global::network.UseSkill);
-																result5 = new global::network.UseSkill();
+																global::network.UseSkill result5 = new global::network.UseSkill();
 																ProtoReader.NoteObject(result5, reader);
 																obj = result5;
-															}
-															else
-															{
 															}
 
 															obj.distance = reader.ReadInt32();
@@ -1346,13 +1021,9 @@
 													{
 														if (obj == null)
 														{
-															global::network.UseSkill result6 = default(global::network.UseSkill);
-															result6 = new global::network.UseSkill();
+															global::network.UseSkill result6 = new global::network.UseSkill();
 															ProtoReader.NoteObject(result6, reader);
 															obj = result6;
-														}
-														else
-														{
 														}
 
 														obj.level = reader.ReadInt32();
@@ -1362,13 +1033,9 @@
 												{
 													if (obj == null)
 													{
-														global::network.UseSkill result7 = default(global::network.UseSkill);
-														result7 = new global::network.UseSkill();
+														global::network.UseSkill result7 = new global::network.UseSkill();
 														ProtoReader.NoteObject(result7, reader);
 														obj = result7;
-													}
-													else
-													{
 													}
 
 													obj.itemDataID = reader.ReadInt32();
@@ -1378,13 +1045,9 @@
 											{
 												if (obj == null)
 												{
-													global::network.UseSkill result8 = default(global::network.UseSkill);
-													result8 = new global::network.UseSkill();
+													global::network.UseSkill result8 = new global::network.UseSkill();
 													ProtoReader.NoteObject(result8, reader);
 													obj = result8;
-												}
-												else
-												{
 												}
 
 												obj.itemID = reader.ReadInt64();
@@ -1394,13 +1057,9 @@
 										{
 											if (obj == null)
 											{
-												global::network.UseSkill result9 = default(global::network.UseSkill);
-												result9 = new global::network.UseSkill();
+												global::network.UseSkill result9 = new global::network.UseSkill();
 												ProtoReader.NoteObject(result9, reader);
 												obj = result9;
-											}
-											else
-											{
 											}
 
 											obj.dirY = reader.ReadSingle();
@@ -1410,13 +1069,9 @@
 									{
 										if (obj == null)
 										{
-											global::network.UseSkill result10 = default(global::network.UseSkill);
-											result10 = new global::network.UseSkill();
+											global::network.UseSkill result10 = new global::network.UseSkill();
 											ProtoReader.NoteObject(result10, reader);
 											obj = result10;
-										}
-										else
-										{
 										}
 
 										obj.dirX = reader.ReadSingle();
@@ -1426,13 +1081,9 @@
 								{
 									if (obj == null)
 									{
-										global::network.UseSkill result11 = default(global::network.UseSkill);
-										result11 = new global::network.UseSkill();
+										global::network.UseSkill result11 = new global::network.UseSkill();
 										ProtoReader.NoteObject(result11, reader);
 										obj = result11;
-									}
-									else
-									{
 									}
 
 									obj.unitID = reader.ReadInt64();
@@ -1442,13 +1093,9 @@
 							{
 								if (obj == null)
 								{
-									global::network.UseSkill result12 = default(global::network.UseSkill);
-									result12 = new global::network.UseSkill();
+									global::network.UseSkill result12 = new global::network.UseSkill();
 									ProtoReader.NoteObject(result12, reader);
 									obj = result12;
-								}
-								else
-								{
 								}
 
 								obj.posY = reader.ReadSingle();
@@ -1458,13 +1105,9 @@
 						{
 							if (obj == null)
 							{
-								global::network.UseSkill result13 = default(global::network.UseSkill);
-								result13 = new global::network.UseSkill();
+								global::network.UseSkill result13 = new global::network.UseSkill();
 								ProtoReader.NoteObject(result13, reader);
 								obj = result13;
-							}
-							else
-							{
 							}
 
 							obj.posX = reader.ReadSingle();
@@ -1474,13 +1117,9 @@
 					{
 						if (obj == null)
 						{
-							global::network.UseSkill result14 = default(global::network.UseSkill);
-							result14 = new global::network.UseSkill();
+							global::network.UseSkill result14 = new global::network.UseSkill();
 							ProtoReader.NoteObject(result14, reader);
 							obj = result14;
-						}
-						else
-						{
 						}
 
 						obj.targetID = reader.ReadInt64();
@@ -1490,13 +1129,9 @@
 				{
 					if (obj == null)
 					{
-						global::network.UseSkill result15 = default(global::network.UseSkill);
-						result15 = new global::network.UseSkill();
+						global::network.UseSkill result15 = new global::network.UseSkill();
 						ProtoReader.NoteObject(result15, reader);
 						obj = result15;
-					}
-					else
-					{
 					}
 
 					obj.skillID = reader.ReadInt32();
@@ -1505,13 +1140,9 @@
 
 			if (obj == null)
 			{
-				global::network.UseSkill result16 = default(global::network.UseSkill);
-				result16 = new global::network.UseSkill();
+				global::network.UseSkill result16 = new global::network.UseSkill();
 				ProtoReader.NoteObject(result16, reader);
 				obj = result16;
-			}
-			else
-			{
 			}
 
 			return obj;
@@ -1523,19 +1154,14 @@
 		static void Write(global::network.UseSkillResult obj, ProtoBuf.ProtoWriter dest)
 		{
 			if (obj.GetType() != typeof(global::network.UseSkillResult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UseSkillResult), obj.GetType());
-			int num = default(int);
-			num = obj.status;
+			int num = obj.status;
 			if (num != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(num, dest);
 			}
-			else
-			{
-			}
 
-			string text = default(string);
-			text = obj.message;
+			string text = obj.message;
 			if (text != null)
 			{
 				if (text != "")
@@ -1543,19 +1169,12 @@
 					ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 					ProtoWriter.WriteString(text, dest);
 				}
-				else
-				{
-				}
-			}
-			else
-			{
 			}
 
 			// Each id gets its own field-3 header, so the list is unpacked on the wire. A list of
 			// 3 ids writes 3 header and value pairs. Zero ids are written too, and an empty or
 			// null list writes nothing.
-			List<long> list = default(List<long>);
-			list = obj.visibleSkills;
+			List<long> list = obj.visibleSkills;
 			if (list != null)
 			{
 				List<long>.Enumerator enumerator = list.GetEnumerator();
@@ -1574,9 +1193,6 @@
 				{
 					((IDisposable)enumerator).Dispose();
 				}
-			}
-			else
-			{
 			}
 
 			ProtoWriter.AppendExtensionData(obj, dest);
