@@ -31,12 +31,11 @@ public sealed partial class NetworkSerializer : TypeModel
                 }
                 case 2: {
                     if (obj == null) ProtoReader.NoteObject(obj = new global::network.SetNPCFace(), reader);
-                    global::network.SetNPCFace iter_2_obj = obj as global::network.SetNPCFace;
-                    string coerced_2_v_2 = reader.ReadString();
+                    string faceURL = reader.ReadString();
                     
                     // Only a non-null string is assigned, so the property never receives null and
                     // keeps its constructed value otherwise.
-                    if(coerced_2_v_2 != null) iter_2_obj.faceURL = coerced_2_v_2;
+                    if(faceURL != null) obj.faceURL = faceURL;
                     break;
                 }
                 default: {
@@ -61,8 +60,8 @@ public sealed partial class NetworkSerializer : TypeModel
         // declared on SetNPCFace.Result. Any extra state on a derived type would be silently lost.
         if(obj.GetType() != typeof(global::network.SetNPCFace.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetNPCFace.Result), obj.GetType());
         
-        int coerced_1_v_0 = obj.status;
-        switch(coerced_1_v_0) {
+        int status = obj.status;
+        switch(status) {
             case 0:break;
             default: {
                 // Status 0 is never written, so a reader that finds no field 1 sees 0. A nonzero
@@ -70,12 +69,12 @@ public sealed partial class NetworkSerializer : TypeModel
                 // header, while a negative status takes 10 bytes because Int32 values are
                 // sign-extended to 64 bits on the wire.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_0, writer);
+                ProtoWriter.WriteInt32(status, writer);
                 break;
             }
         }
-        string coerced_1_v_1 = obj.message;
-        switch(coerced_1_v_1) {
+        string message = obj.message;
+        switch(message) {
             // Null and empty strings are both omitted, so a reader cannot tell them apart. On
             // reading, the field keeps whatever value the constructor gives it.
             case null: {
@@ -86,7 +85,7 @@ public sealed partial class NetworkSerializer : TypeModel
             }
             default: {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                ProtoWriter.WriteString(coerced_1_v_1, writer);
+                ProtoWriter.WriteString(message, writer);
                 break;
             }
         }
@@ -108,10 +107,9 @@ public sealed partial class NetworkSerializer : TypeModel
                 }
                 case 2: {
                     if (obj == null) ProtoReader.NoteObject(obj = new global::network.SetNPCFace.Result(), reader);
-                    global::network.SetNPCFace.Result iter_2_obj = obj as global::network.SetNPCFace.Result;
-                    string coerced_2_v_2 = reader.ReadString();
+                    string message = reader.ReadString();
                     
-                    if(coerced_2_v_2 != null) iter_2_obj.message = coerced_2_v_2;
+                    if(message != null) obj.message = message;
                     break;
                 }
                 default: {
@@ -130,8 +128,8 @@ public sealed partial class NetworkSerializer : TypeModel
         // fields are emitted.
         if(obj.GetType() != typeof(global::network.SetWillText)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetWillText), obj.GetType());
         
-        bool coerced_1_v_0 = obj.enabled;
-        switch(coerced_1_v_0) {
+        bool enabled = obj.enabled;
+        switch(enabled) {
             // A false value is omitted, which means a reader that sees no field 1 leaves enabled
             // at its constructed value. Round-tripping false is only exact if that constructed
             // value is false.
@@ -142,12 +140,12 @@ public sealed partial class NetworkSerializer : TypeModel
                 // A true value is written as a varint, encoded as a single byte 1 after the
                 // header.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteBoolean(coerced_1_v_0, writer);
+                ProtoWriter.WriteBoolean(enabled, writer);
                 break;
             }
         }
-        string coerced_1_v_1 = obj.text;
-        switch(coerced_1_v_1) {
+        string text = obj.text;
+        switch(text) {
             case null: {
                 break;
             }
@@ -156,7 +154,7 @@ public sealed partial class NetworkSerializer : TypeModel
             }
             default: {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                ProtoWriter.WriteString(coerced_1_v_1, writer);
+                ProtoWriter.WriteString(text, writer);
                 break;
             }
         }
@@ -180,10 +178,9 @@ public sealed partial class NetworkSerializer : TypeModel
                 }
                 case 2: {
                     if (obj == null) ProtoReader.NoteObject(obj = new global::network.SetWillText(), reader);
-                    global::network.SetWillText iter_2_obj = obj as global::network.SetWillText;
-                    string coerced_2_v_2 = reader.ReadString();
+                    string text = reader.ReadString();
                     
-                    if(coerced_2_v_2 != null) iter_2_obj.text = coerced_2_v_2;
+                    if(text != null) obj.text = text;
                     break;
                 }
                 default: {
@@ -200,17 +197,17 @@ public sealed partial class NetworkSerializer : TypeModel
     {
         if(obj.GetType() != typeof(global::network.SetWillText.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SetWillText.Result), obj.GetType());
         
-        int coerced_1_v_0 = obj.status;
-        switch(coerced_1_v_0) {
+        int status = obj.status;
+        switch(status) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_0, writer);
+                ProtoWriter.WriteInt32(status, writer);
                 break;
             }
         }
-        string coerced_1_v_1 = obj.message;
-        switch(coerced_1_v_1) {
+        string message = obj.message;
+        switch(message) {
             case null: {
                 break;
             }
@@ -219,7 +216,7 @@ public sealed partial class NetworkSerializer : TypeModel
             }
             default: {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                ProtoWriter.WriteString(coerced_1_v_1, writer);
+                ProtoWriter.WriteString(message, writer);
                 break;
             }
         }
@@ -239,10 +236,9 @@ public sealed partial class NetworkSerializer : TypeModel
                 }
                 case 2: {
                     if (obj == null) ProtoReader.NoteObject(obj = new global::network.SetWillText.Result(), reader);
-                    global::network.SetWillText.Result iter_2_obj = obj as global::network.SetWillText.Result;
-                    string coerced_2_v_2 = reader.ReadString();
+                    string message = reader.ReadString();
                     
-                    if(coerced_2_v_2 != null) iter_2_obj.message = coerced_2_v_2;
+                    if(message != null) obj.message = message;
                     break;
                 }
                 default: {
@@ -291,17 +287,17 @@ public sealed partial class NetworkSerializer : TypeModel
         // matching Read methods must keep the same numbers.
         if(obj.GetType() != typeof(global::network.ShowEventPopup.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowEventPopup.Result), obj.GetType());
         
-        int coerced_1_v_0 = obj.status;
-        switch(coerced_1_v_0) {
+        int status = obj.status;
+        switch(status) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_0, writer);
+                ProtoWriter.WriteInt32(status, writer);
                 break;
             }
         }
-        string coerced_1_v_1 = obj.message;
-        switch(coerced_1_v_1) {
+        string message = obj.message;
+        switch(message) {
             case null: {
                 break;
             }
@@ -310,7 +306,7 @@ public sealed partial class NetworkSerializer : TypeModel
             }
             default: {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                ProtoWriter.WriteString(coerced_1_v_1, writer);
+                ProtoWriter.WriteString(message, writer);
                 break;
             }
         }
@@ -330,10 +326,9 @@ public sealed partial class NetworkSerializer : TypeModel
                 }
                 case 2: {
                     if (obj == null) ProtoReader.NoteObject(obj = new global::network.ShowEventPopup.Result(), reader);
-                    global::network.ShowEventPopup.Result iter_2_obj = obj as global::network.ShowEventPopup.Result;
-                    string coerced_2_v_2 = reader.ReadString();
+                    string message = reader.ReadString();
                     
-                    if(coerced_2_v_2 != null) iter_2_obj.message = coerced_2_v_2;
+                    if(message != null) obj.message = message;
                     break;
                 }
                 default: {
@@ -353,8 +348,8 @@ public sealed partial class NetworkSerializer : TypeModel
     {
         if(obj.GetType() != typeof(global::network.ShowEventText)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowEventText), obj.GetType());
         
-        string coerced_1_v_0 = obj.text;
-        switch(coerced_1_v_0) {
+        string text = obj.text;
+        switch(text) {
             case null: {
                 break;
             }
@@ -363,7 +358,7 @@ public sealed partial class NetworkSerializer : TypeModel
             }
             default: {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                ProtoWriter.WriteString(coerced_1_v_0, writer);
+                ProtoWriter.WriteString(text, writer);
                 break;
             }
         }
@@ -378,10 +373,9 @@ public sealed partial class NetworkSerializer : TypeModel
             {
                 case 1: {
                     if (obj == null) ProtoReader.NoteObject(obj = new global::network.ShowEventText(), reader);
-                    global::network.ShowEventText iter_1_obj = obj as global::network.ShowEventText;
-                    string coerced_1_v_1 = reader.ReadString();
+                    string text = reader.ReadString();
                     
-                    if(coerced_1_v_1 != null) iter_1_obj.text = coerced_1_v_1;
+                    if(text != null) obj.text = text;
                     break;
                 }
                 default: {
@@ -403,8 +397,8 @@ public sealed partial class NetworkSerializer : TypeModel
     {
         if(obj.GetType() != typeof(global::network.ShowPocketMoneyPopup)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowPocketMoneyPopup), obj.GetType());
         
-        string coerced_1_v_0 = obj.pocketMoneyID;
-        switch(coerced_1_v_0) {
+        string pocketMoneyID = obj.pocketMoneyID;
+        switch(pocketMoneyID) {
             case null: {
                 break;
             }
@@ -413,32 +407,32 @@ public sealed partial class NetworkSerializer : TypeModel
             }
             default: {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                ProtoWriter.WriteString(coerced_1_v_0, writer);
+                ProtoWriter.WriteString(pocketMoneyID, writer);
                 break;
             }
         }
-        int coerced_1_v_1 = obj.type;
-        switch(coerced_1_v_1) {
+        int type = obj.type;
+        switch(type) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_1, writer);
+                ProtoWriter.WriteInt32(type, writer);
                 break;
             }
         }
-        long coerced_1_v_2 = obj.unitDataID;
+        long unitDataID = obj.unitDataID;
         // The zero id is omitted like the other defaults. A nonzero long is written as a varint,
         // for example 300 takes 2 bytes, while any negative id takes 10 bytes.
-        switch(coerced_1_v_2) {
+        switch(unitDataID) {
             case 0L:break;
             default: {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                ProtoWriter.WriteInt64(coerced_1_v_2, writer);
+                ProtoWriter.WriteInt64(unitDataID, writer);
                 break;
             }
         }
-        string coerced_1_v_3 = obj.text;
-        switch(coerced_1_v_3) {
+        string text = obj.text;
+        switch(text) {
             case null: {
                 break;
             }
@@ -447,7 +441,7 @@ public sealed partial class NetworkSerializer : TypeModel
             }
             default: {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                ProtoWriter.WriteString(coerced_1_v_3, writer);
+                ProtoWriter.WriteString(text, writer);
                 break;
             }
         }
@@ -466,10 +460,9 @@ public sealed partial class NetworkSerializer : TypeModel
             {
                 case 1: {
                     if (obj == null) ProtoReader.NoteObject(obj = new global::network.ShowPocketMoneyPopup(), reader);
-                    global::network.ShowPocketMoneyPopup iter_1_obj = obj as global::network.ShowPocketMoneyPopup;
-                    string coerced_1_v_1 = reader.ReadString();
+                    string pocketMoneyID = reader.ReadString();
                     
-                    if(coerced_1_v_1 != null) iter_1_obj.pocketMoneyID = coerced_1_v_1;
+                    if(pocketMoneyID != null) obj.pocketMoneyID = pocketMoneyID;
                     break;
                 }
                 case 2: {
@@ -484,10 +477,9 @@ public sealed partial class NetworkSerializer : TypeModel
                 }
                 case 4: {
                     if (obj == null) ProtoReader.NoteObject(obj = new global::network.ShowPocketMoneyPopup(), reader);
-                    global::network.ShowPocketMoneyPopup iter_4_obj = obj as global::network.ShowPocketMoneyPopup;
-                    string coerced_4_v_2 = reader.ReadString();
+                    string text = reader.ReadString();
                     
-                    if(coerced_4_v_2 != null) iter_4_obj.text = coerced_4_v_2;
+                    if(text != null) obj.text = text;
                     break;
                 }
                 default: {
@@ -506,12 +498,12 @@ public sealed partial class NetworkSerializer : TypeModel
         
         // A tutorial value of 0 is omitted, so 0 cannot be distinguished from a missing field on
         // the reading side.
-        int coerced_1_v_0 = obj.tutorial;
-        switch(coerced_1_v_0) {
+        int tutorial = obj.tutorial;
+        switch(tutorial) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_0, writer);
+                ProtoWriter.WriteInt32(tutorial, writer);
                 break;
             }
         }
@@ -547,21 +539,21 @@ public sealed partial class NetworkSerializer : TypeModel
     {
         if(obj.GetType() != typeof(global::network.ShowTutorial.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowTutorial.Result), obj.GetType());
         
-        int coerced_1_v_0 = obj.tutorial;
-        switch(coerced_1_v_0) {
+        int tutorial = obj.tutorial;
+        switch(tutorial) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_0, writer);
+                ProtoWriter.WriteInt32(tutorial, writer);
                 break;
             }
         }
-        int coerced_1_v_1 = obj.status;
-        switch(coerced_1_v_1) {
+        int status = obj.status;
+        switch(status) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_1, writer);
+                ProtoWriter.WriteInt32(status, writer);
                 break;
             }
         }
@@ -606,37 +598,37 @@ public sealed partial class NetworkSerializer : TypeModel
     {
         if(obj.GetType() != typeof(global::network.ShowUnitDead)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ShowUnitDead), obj.GetType());
         
-        int coerced_1_v_0 = obj.type;
-        switch(coerced_1_v_0) {
+        int type = obj.type;
+        switch(type) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_0, writer);
+                ProtoWriter.WriteInt32(type, writer);
                 break;
             }
         }
         // A reviveCashPrice of 0 is not written, so a reader sees the constructed value for a zero
         // price.
-        int coerced_1_v_1 = obj.reviveCashPrice;
-        switch(coerced_1_v_1) {
+        int reviveCashPrice = obj.reviveCashPrice;
+        switch(reviveCashPrice) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_1, writer);
+                ProtoWriter.WriteInt32(reviveCashPrice, writer);
                 break;
             }
         }
-        int coerced_1_v_2 = obj.timer;
-        switch(coerced_1_v_2) {
+        int timer = obj.timer;
+        switch(timer) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_2, writer);
+                ProtoWriter.WriteInt32(timer, writer);
                 break;
             }
         }
-        string coerced_1_v_3 = obj.text;
-        switch(coerced_1_v_3) {
+        string text = obj.text;
+        switch(text) {
             case null: {
                 break;
             }
@@ -645,12 +637,12 @@ public sealed partial class NetworkSerializer : TypeModel
             }
             default: {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                ProtoWriter.WriteString(coerced_1_v_3, writer);
+                ProtoWriter.WriteString(text, writer);
                 break;
             }
         }
-        string coerced_1_v_4 = obj.desc;
-        switch(coerced_1_v_4) {
+        string desc = obj.desc;
+        switch(desc) {
             case null: {
                 break;
             }
@@ -659,53 +651,53 @@ public sealed partial class NetworkSerializer : TypeModel
             }
             default: {
                 ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-                ProtoWriter.WriteString(coerced_1_v_4, writer);
+                ProtoWriter.WriteString(desc, writer);
                 break;
             }
         }
         // The four show flags (fields 6 to 9) are independent booleans, and only those set to true
         // reach the wire.
-        bool coerced_1_v_5 = obj.showReviveAD;
-        switch(coerced_1_v_5) {
+        bool showReviveAD = obj.showReviveAD;
+        switch(showReviveAD) {
             case false: {
                 break;
             }
             default: {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-                ProtoWriter.WriteBoolean(coerced_1_v_5, writer);
+                ProtoWriter.WriteBoolean(showReviveAD, writer);
                 break;
             }
         }
-        bool coerced_1_v_6 = obj.showReviveNow5Minutes;
-        switch(coerced_1_v_6) {
+        bool showReviveNow5Minutes = obj.showReviveNow5Minutes;
+        switch(showReviveNow5Minutes) {
             case false: {
                 break;
             }
             default: {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-                ProtoWriter.WriteBoolean(coerced_1_v_6, writer);
+                ProtoWriter.WriteBoolean(showReviveNow5Minutes, writer);
                 break;
             }
         }
-        bool coerced_1_v_7 = obj.showReviveNow;
-        switch(coerced_1_v_7) {
+        bool showReviveNow = obj.showReviveNow;
+        switch(showReviveNow) {
             case false: {
                 break;
             }
             default: {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-                ProtoWriter.WriteBoolean(coerced_1_v_7, writer);
+                ProtoWriter.WriteBoolean(showReviveNow, writer);
                 break;
             }
         }
-        bool coerced_1_v_8 = obj.showLeave;
-        switch(coerced_1_v_8) {
+        bool showLeave = obj.showLeave;
+        switch(showLeave) {
             case false: {
                 break;
             }
             default: {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-                ProtoWriter.WriteBoolean(coerced_1_v_8, writer);
+                ProtoWriter.WriteBoolean(showLeave, writer);
                 break;
             }
         }
@@ -739,18 +731,16 @@ public sealed partial class NetworkSerializer : TypeModel
                 }
                 case 4: {
                     if (obj == null) ProtoReader.NoteObject(obj = new global::network.ShowUnitDead(), reader);
-                    global::network.ShowUnitDead iter_4_obj = obj as global::network.ShowUnitDead;
-                    string coerced_4_v_4 = reader.ReadString();
+                    string text = reader.ReadString();
                     
-                    if(coerced_4_v_4 != null) iter_4_obj.text = coerced_4_v_4;
+                    if(text != null) obj.text = text;
                     break;
                 }
                 case 5: {
                     if (obj == null) ProtoReader.NoteObject(obj = new global::network.ShowUnitDead(), reader);
-                    global::network.ShowUnitDead iter_5_obj = obj as global::network.ShowUnitDead;
-                    string coerced_5_v_5 = reader.ReadString();
+                    string desc = reader.ReadString();
                     
-                    if(coerced_5_v_5 != null) iter_5_obj.desc = coerced_5_v_5;
+                    if(desc != null) obj.desc = desc;
                     break;
                 }
                 case 6: {
@@ -791,8 +781,8 @@ public sealed partial class NetworkSerializer : TypeModel
     {
         if(obj.GetType() != typeof(global::network.Signaling)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.Signaling), obj.GetType());
         
-        string coerced_1_v_0 = obj.data;
-        switch(coerced_1_v_0) {
+        string data = obj.data;
+        switch(data) {
             case null: {
                 break;
             }
@@ -801,7 +791,7 @@ public sealed partial class NetworkSerializer : TypeModel
             }
             default: {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                ProtoWriter.WriteString(coerced_1_v_0, writer);
+                ProtoWriter.WriteString(data, writer);
                 break;
             }
         }
@@ -820,10 +810,9 @@ public sealed partial class NetworkSerializer : TypeModel
             {
                 case 1: {
                     if (obj == null) ProtoReader.NoteObject(obj = new global::network.Signaling(), reader);
-                    global::network.Signaling iter_1_obj = obj as global::network.Signaling;
-                    string coerced_1_v_1 = reader.ReadString();
+                    string data = reader.ReadString();
                     
-                    if(coerced_1_v_1 != null) iter_1_obj.data = coerced_1_v_1;
+                    if(data != null) obj.data = data;
                     break;
                 }
                 default: {
@@ -845,8 +834,8 @@ public sealed partial class NetworkSerializer : TypeModel
     {
         if(obj.GetType() != typeof(global::network.Signup)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.Signup), obj.GetType());
         
-        string coerced_1_v_0 = obj.name;
-        switch(coerced_1_v_0) {
+        string name = obj.name;
+        switch(name) {
             case null: {
                 break;
             }
@@ -855,12 +844,12 @@ public sealed partial class NetworkSerializer : TypeModel
             }
             default: {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                ProtoWriter.WriteString(coerced_1_v_0, writer);
+                ProtoWriter.WriteString(name, writer);
                 break;
             }
         }
-        string coerced_1_v_1 = obj.farmName;
-        switch(coerced_1_v_1) {
+        string farmName = obj.farmName;
+        switch(farmName) {
             case null: {
                 break;
             }
@@ -869,84 +858,84 @@ public sealed partial class NetworkSerializer : TypeModel
             }
             default: {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                ProtoWriter.WriteString(coerced_1_v_1, writer);
+                ProtoWriter.WriteString(farmName, writer);
                 break;
             }
         }
         // Gender is a bool, and only true is written. False is carried by the absence of field 3.
-        bool coerced_1_v_2 = obj.gender;
-        switch(coerced_1_v_2) {
+        bool gender = obj.gender;
+        switch(gender) {
             case false: {
                 break;
             }
             default: {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                ProtoWriter.WriteBoolean(coerced_1_v_2, writer);
+                ProtoWriter.WriteBoolean(gender, writer);
                 break;
             }
         }
         // Each appearance choice is an int that is omitted at 0. A choice of 0 therefore reaches
         // the reader as the constructed value rather than an explicit 0.
-        int coerced_1_v_3 = obj.favoritePet;
-        switch(coerced_1_v_3) {
+        int favoritePet = obj.favoritePet;
+        switch(favoritePet) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_3, writer);
+                ProtoWriter.WriteInt32(favoritePet, writer);
                 break;
             }
         }
-        int coerced_1_v_4 = obj.skinColor;
-        switch(coerced_1_v_4) {
+        int skinColor = obj.skinColor;
+        switch(skinColor) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_4, writer);
+                ProtoWriter.WriteInt32(skinColor, writer);
                 break;
             }
         }
-        int coerced_1_v_5 = obj.hair;
-        switch(coerced_1_v_5) {
+        int hair = obj.hair;
+        switch(hair) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_5, writer);
+                ProtoWriter.WriteInt32(hair, writer);
                 break;
             }
         }
-        int coerced_1_v_6 = obj.hairColor;
-        switch(coerced_1_v_6) {
+        int hairColor = obj.hairColor;
+        switch(hairColor) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_6, writer);
+                ProtoWriter.WriteInt32(hairColor, writer);
                 break;
             }
         }
-        int coerced_1_v_7 = obj.eyeColor;
-        switch(coerced_1_v_7) {
+        int eyeColor = obj.eyeColor;
+        switch(eyeColor) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_7, writer);
+                ProtoWriter.WriteInt32(eyeColor, writer);
                 break;
             }
         }
-        int coerced_1_v_8 = obj.shirtColor;
-        switch(coerced_1_v_8) {
+        int shirtColor = obj.shirtColor;
+        switch(shirtColor) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_8, writer);
+                ProtoWriter.WriteInt32(shirtColor, writer);
                 break;
             }
         }
-        int coerced_1_v_9 = obj.pantsColor;
-        switch(coerced_1_v_9) {
+        int pantsColor = obj.pantsColor;
+        switch(pantsColor) {
             case 0:break;
             default: {
                 ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(coerced_1_v_9, writer);
+                ProtoWriter.WriteInt32(pantsColor, writer);
                 break;
             }
         }
