@@ -195,9 +195,9 @@ using network;
 					// A null from ReadString leaves the existing name untouched rather than
 					// clearing it.
 					BuyChangePetName cs_obj4 = obj_BuyChangePetName;
-					string cs_str = reader.ReadString();
-					if(cs_str != null)
-						cs_obj4.name = cs_str;
+					string name = reader.ReadString();
+					if(name != null)
+						cs_obj4.name = name;
 					continue;
 				}
 				if (obj_BuyChangePetName == null)
@@ -362,9 +362,9 @@ using network;
 					}
 					// A null string read from the stream keeps the previous message.
 					BuyItemInVendingMachine.Result cs_obj4 = obj_BuyItemInVendingMachine_Result;
-					string cs_str = reader.ReadString();
-					if(cs_str != null)
-						cs_obj4.message = cs_str;
+					string message = reader.ReadString();
+					if(message != null)
+						cs_obj4.message = message;
 					continue;
 				}
 				if (obj_BuyItemInVendingMachine_Result == null)
@@ -438,9 +438,9 @@ using network;
 					}
 					// A null read keeps the existing text.
 					BuyMegaphone cs_obj2 = obj_BuyMegaphone;
-					string cs_str = reader.ReadString();
-					if(cs_str != null)
-						cs_obj2.text = cs_str;
+					string text = reader.ReadString();
+					if(text != null)
+						cs_obj2.text = text;
 					continue;
 				}
 				if (num == 2)
@@ -635,9 +635,9 @@ using network;
 						obj_BuyNPCShopItem_Result = cs_obj2;
 					}
 					BuyNPCShopItem.Result cs_obj4 = obj_BuyNPCShopItem_Result;
-					string cs_str = reader.ReadString();
-					if(cs_str != null)
-						cs_obj4.message = cs_str;
+					string message = reader.ReadString();
+					if(message != null)
+						cs_obj4.message = message;
 					continue;
 				}
 				if (obj_BuyNPCShopItem_Result == null)
@@ -769,9 +769,9 @@ using network;
 						obj_BuyRandombox_Result = cs_obj2;
 					}
 					BuyRandombox.Result cs_obj4 = obj_BuyRandombox_Result;
-					string cs_str = reader.ReadString();
-					if(cs_str != null)
-						cs_obj4.message = cs_str;
+					string message = reader.ReadString();
+					if(message != null)
+						cs_obj4.message = message;
 					continue;
 				}
 				if (num == 3)
@@ -784,9 +784,9 @@ using network;
 					}
 					// itemName keeps its prior value when ReadString returns null.
 					BuyRandombox.Result cs_obj7 = obj_BuyRandombox_Result;
-					string cs_str = reader.ReadString();
-					if(cs_str != null)
-						cs_obj7.itemName = cs_str;
+					string itemName = reader.ReadString();
+					if(itemName != null)
+						cs_obj7.itemName = itemName;
 					continue;
 				}
 				if (obj_BuyRandombox_Result == null)
@@ -895,9 +895,9 @@ using network;
 						obj_BuyResetWeaponStats_Result = cs_obj2;
 					}
 					BuyResetWeaponStats.Result cs_obj4 = obj_BuyResetWeaponStats_Result;
-					string cs_str = reader.ReadString();
-					if(cs_str != null)
-						cs_obj4.message = cs_str;
+					string message = reader.ReadString();
+					if(message != null)
+						cs_obj4.message = message;
 					continue;
 				}
 				if (obj_BuyResetWeaponStats_Result == null)
@@ -1020,9 +1020,9 @@ using network;
 						obj_BuySpiritOffer_Result = cs_obj2;
 					}
 					BuySpiritOffer.Result cs_obj4 = obj_BuySpiritOffer_Result;
-					string cs_str = reader.ReadString();
-					if(cs_str != null)
-						cs_obj4.message = cs_str;
+					string message = reader.ReadString();
+					if(message != null)
+						cs_obj4.message = message;
 					continue;
 				}
 				if (obj_BuySpiritOffer_Result == null)

@@ -67,10 +67,10 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (instance == null) {object __newref = new network.ClanDonationReset.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClanDonationReset.Result)__newref;}
-                    string __fieldValue = source.ReadString();
+                    string message = source.ReadString();
                     // ReadString is not expected to return null, but the check keeps any existing
                     // message value if it ever does.
-                    if(__fieldValue != null) instance.message = __fieldValue;
+                    if(message != null) instance.message = message;
                     break;
                 case 3:
                     if (instance == null) {object __newref = new network.ClanDonationReset.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClanDonationReset.Result)__newref;}
@@ -117,8 +117,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (instance == null) {object __newref = new network.ClanSay(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClanSay)__newref;}
-                    string __fieldValue = source.ReadString();
-                    if(__fieldValue != null) instance.text = __fieldValue;
+                    string text = source.ReadString();
+                    if(text != null) instance.text = text;
                     break;
                 case 3:
                     if (instance == null) {object __newref = new network.ClanSay(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClanSay)__newref;}
@@ -248,8 +248,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (instance == null) {object __newref = new network.ClearNextInitializationTime.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClearNextInitializationTime.Result)__newref;}
-                    string __fieldValue = source.ReadString();
-                    if(__fieldValue != null) instance.message = __fieldValue;
+                    string message = source.ReadString();
+                    if(message != null) instance.message = message;
                     break;
                 case 3:
                     if (instance == null) {object __newref = new network.ClearNextInitializationTime.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClearNextInitializationTime.Result)__newref;}
@@ -265,11 +265,11 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     // must follow the nested Read so the outer loop resumes at the next field of
                     // this message.
                     var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    network.TBingo __fieldValue4 = Read(oldValue, source);
+                    network.TBingo tbingo = Read(oldValue, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
                     // The nested Read only yields null if it was handed null and also created
                     // nothing, so an already set tbingo is never cleared by a null result.
-                    if(__fieldValue4 != null) instance.tbingo = __fieldValue4;
+                    if(tbingo != null) instance.tbingo = tbingo;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.ClearNextInitializationTime.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ClearNextInitializationTime.Result)__newref;}
@@ -426,8 +426,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (instance == null) {object __newref = new network.CompleteGooglePlayAchievement(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.CompleteGooglePlayAchievement)__newref;}
-                    string __fieldValue = source.ReadString();
-                    if(__fieldValue != null) instance.googleAchievementID = __fieldValue;
+                    string googleAchievementID = source.ReadString();
+                    if(googleAchievementID != null) instance.googleAchievementID = googleAchievementID;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.CompleteGooglePlayAchievement(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.CompleteGooglePlayAchievement)__newref;}
@@ -495,8 +495,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (instance == null) {object __newref = new network.CompleteStage.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.CompleteStage.Result)__newref;}
-                    string __fieldValue = source.ReadString();
-                    if(__fieldValue != null) instance.message = __fieldValue;
+                    string message = source.ReadString();
+                    if(message != null) instance.message = message;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.CompleteStage.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.CompleteStage.Result)__newref;}
@@ -533,9 +533,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     // same TItem rather than replacing it.
                     network.TItem oldValue = instance.item;
                     var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    network.TItem __fieldValue = Read(oldValue, source);
+                    network.TItem item = Read(oldValue, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                    if(__fieldValue != null) instance.item = __fieldValue;
+                    if(item != null) instance.item = item;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.ComposeMusic(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ComposeMusic)__newref;}
@@ -574,8 +574,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (instance == null) {object __newref = new network.ComposeMusic.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ComposeMusic.Result)__newref;}
-                    string __fieldValue = source.ReadString();
-                    if(__fieldValue != null) instance.message = __fieldValue;
+                    string message = source.ReadString();
+                    if(message != null) instance.message = message;
                     break;
                 case 3:
                     if (instance == null) {object __newref = new network.ComposeMusic.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ComposeMusic.Result)__newref;}
@@ -583,9 +583,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     // matching protobuf's rule for repeated embedded messages.
                     network.TItem oldValue = instance.item;
                     var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    network.TItem __fieldValue3 = Read(oldValue, source);
+                    network.TItem item = Read(oldValue, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                    if(__fieldValue3 != null) instance.item = __fieldValue3;
+                    if(item != null) instance.item = item;
                     break;
                 default:
                     if (instance == null) {object __newref = new network.ComposeMusic.Result(); global::ProtoBuf.ProtoReader.NoteObject(__newref, source); instance = (network.ComposeMusic.Result)__newref;}

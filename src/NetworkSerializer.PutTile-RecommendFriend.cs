@@ -94,43 +94,43 @@ public sealed partial class NetworkSerializer : TypeModel {
         }
         // Zero is the protobuf default and is not written; the reader then leaves the field at its
         // default, so 0 survives a round trip without costing any bytes.
-        int val0 = value.status;
-        if (val0 != 0) {
+        int status = value.status;
+        if (status != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val0, dest);
+            ProtoWriter.WriteInt32(status, dest);
         }
-        string val1 = value.message;
+        string message = value.message;
         // Null and empty strings are both omitted. An empty message therefore reads back as
         // whatever the target already holds, null on a fresh object, not as "".
-        if (val1 != null && val1 != "") {
+        if (message != null && message != "") {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val1, dest);
+            ProtoWriter.WriteString(message, dest);
         }
         // These field numbers are shifted from the request's numbering: layerID is 3 here but 1 in
         // PutTile. The Result also has no itemID, so the two layouts cannot be read with each
         // other's reader.
-        int val2 = value.layerID;
-        if (val2 != 0) {
+        int layerID = value.layerID;
+        if (layerID != 0) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val2, dest);
+            ProtoWriter.WriteInt32(layerID, dest);
         }
-        int val3 = value.posX;
-        if (val3 != 0) {
+        int posX = value.posX;
+        if (posX != 0) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val3, dest);
+            ProtoWriter.WriteInt32(posX, dest);
         }
-        int val4 = value.posY;
-        if (val4 != 0) {
+        int posY = value.posY;
+        if (posY != 0) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val4, dest);
+            ProtoWriter.WriteInt32(posY, dest);
         }
-        network.TTile val5 = value.tile;
-        if (val5 != null) {
+        network.TTile tile = value.tile;
+        if (tile != null) {
             // A nested tile uses the length-delimited wire type. StartSubItem and EndSubItem
             // reserve and then fill in the length prefix around the tile's bytes.
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            SubItemToken __value5 = ProtoWriter.StartSubItem(val5, dest);
-            Write((global::network.TTile)val5, dest);
+            SubItemToken __value5 = ProtoWriter.StartSubItem(tile, dest);
+            Write((global::network.TTile)tile, dest);
             ProtoWriter.EndSubItem(__value5, dest);
         }
         // Unknown fields captured by Read are written after the known ones, so the field order on
@@ -214,21 +214,21 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (value.GetType() != typeof(global::network.PutVendingMachine)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::network.PutVendingMachine), value.GetType());
         }
-        network.TVendingItems val0 = value.vendingItems;
-        if (val0 != null) {
+        network.TVendingItems vendingItems = value.vendingItems;
+        if (vendingItems != null) {
             // Numbering starts at 3; fields 1 and 2 are never written here. When read, they fall
             // to the default branch and are kept as extension data.
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken __value0 = ProtoWriter.StartSubItem(val0, dest);
-            Write((global::network.TVendingItems)val0, dest);
+            SubItemToken __value0 = ProtoWriter.StartSubItem(vendingItems, dest);
+            Write((global::network.TVendingItems)vendingItems, dest);
             ProtoWriter.EndSubItem(__value0, dest);
         }
-        bool val1 = value.open;
+        bool open = value.open;
         // False is the default and is not written, so a reader sees open as false both when it was
         // false and when it was absent.
-        if (val1) {
+        if (open) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(val1, dest);
+            ProtoWriter.WriteBoolean(open, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -277,15 +277,15 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (value.GetType() != typeof(global::network.PutVendingMachine.Result)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::network.PutVendingMachine.Result), value.GetType());
         }
-        int val0 = value.status;
-        if (val0 != 0) {
+        int status = value.status;
+        if (status != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val0, dest);
+            ProtoWriter.WriteInt32(status, dest);
         }
-        string val1 = value.message;
-        if (val1 != null && val1 != "") {
+        string message = value.message;
+        if (message != null && message != "") {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val1, dest);
+            ProtoWriter.WriteString(message, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -333,26 +333,26 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (value.GetType() != typeof(global::network.PutWaterTile)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::network.PutWaterTile), value.GetType());
         }
-        int val0 = value.layerID;
-        if (val0 != 0) {
+        int layerID = value.layerID;
+        if (layerID != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val0, dest);
+            ProtoWriter.WriteInt32(layerID, dest);
         }
-        int val1 = value.posX;
-        if (val1 != 0) {
+        int posX = value.posX;
+        if (posX != 0) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val1, dest);
+            ProtoWriter.WriteInt32(posX, dest);
         }
-        int val2 = value.posY;
-        if (val2 != 0) {
+        int posY = value.posY;
+        if (posY != 0) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val2, dest);
+            ProtoWriter.WriteInt32(posY, dest);
         }
-        network.TTile val3 = value.tile;
-        if (val3 != null) {
+        network.TTile tile = value.tile;
+        if (tile != null) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            SubItemToken __value3 = ProtoWriter.StartSubItem(val3, dest);
-            Write((network.TTile)val3, dest);
+            SubItemToken __value3 = ProtoWriter.StartSubItem(tile, dest);
+            Write((network.TTile)tile, dest);
             ProtoWriter.EndSubItem(__value3, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -413,23 +413,23 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (value.GetType() != typeof(global::network.PutWaterTile.Result)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::network.PutWaterTile.Result), value.GetType());
         }
-        int val0 = value.status;
-        if (val0 != 0) {
+        int status = value.status;
+        if (status != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val0, dest);
+            ProtoWriter.WriteInt32(status, dest);
         }
-        string val1 = value.message;
-        if (val1 != null && val1 != "") {
+        string message = value.message;
+        if (message != null && message != "") {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val1, dest);
+            ProtoWriter.WriteString(message, dest);
         }
         // Here the tile is field 3, while in PutTile.Result it is field 6; the numbers are defined
         // per message type, not shared.
-        network.TTile val2 = value.tile;
-        if (val2 != null) {
+        network.TTile tile = value.tile;
+        if (tile != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken __value2 = ProtoWriter.StartSubItem(val2, dest);
-            Write((network.TTile)val2, dest);
+            SubItemToken __value2 = ProtoWriter.StartSubItem(tile, dest);
+            Write((network.TTile)tile, dest);
             ProtoWriter.EndSubItem(__value2, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -488,11 +488,11 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (value.GetType() != typeof(global::network.QuestDeleted)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::network.QuestDeleted), value.GetType());
         }
-        long val0 = value.questID;
+        long questID = value.questID;
         // questID is a 64-bit varint; a value of 0 is never sent and reads back as 0.
-        if (val0 != 0L) {
+        if (questID != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(val0, dest);
+            ProtoWriter.WriteInt64(questID, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -533,11 +533,11 @@ public sealed partial class NetworkSerializer : TypeModel {
         }
         // A null quest writes nothing, so a receiver cannot tell an explicit null from an absent
         // field.
-        network.TQuest val0 = value.quest;
-        if (val0 != null) {
+        network.TQuest quest = value.quest;
+        if (quest != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken __value0 = ProtoWriter.StartSubItem(val0, dest);
-            Write((global::network.TQuest)val0, dest);
+            SubItemToken __value0 = ProtoWriter.StartSubItem(quest, dest);
+            Write((global::network.TQuest)quest, dest);
             ProtoWriter.EndSubItem(__value0, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -583,16 +583,16 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (value.GetType() != typeof(global::network.ReadMail)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ReadMail), value.GetType());
         }
-        long val0 = value.mailID;
-        if (val0 != 0L) {
+        long mailID = value.mailID;
+        if (mailID != 0L) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(val0, dest);
+            ProtoWriter.WriteInt64(mailID, dest);
         }
         // Each list entry is written under its own field-2 header, in list order. A null list and
         // an empty list both produce no bytes.
-        List<string> val1 = value.args;
-        if (val1 != null)
-            foreach (string val in val1) {
+        List<string> args = value.args;
+        if (args != null)
+            foreach (string val in args) {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString(val, dest);
             }
@@ -648,23 +648,23 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (value.GetType() != typeof(global::network.ReadMail.Result)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::network.ReadMail.Result), value.GetType());
         }
-        int val0 = value.status;
-        if (val0 != 0) {
+        int status = value.status;
+        if (status != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val0, dest);
+            ProtoWriter.WriteInt32(status, dest);
         }
-        string val1 = value.message;
-        if (val1 != null && val1 != "") {
+        string message = value.message;
+        if (message != null && message != "") {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val1, dest);
+            ProtoWriter.WriteString(message, dest);
         }
         // The player is field 3 and is written as a length-delimited nested message, after status
         // and message.
-        network.TPlayer val2 = value.player;
-        if (val2 != null) {
+        network.TPlayer player = value.player;
+        if (player != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken __value2 = ProtoWriter.StartSubItem(val2, dest);
-            Write((network.TPlayer)val2, dest);
+            SubItemToken __value2 = ProtoWriter.StartSubItem(player, dest);
+            Write((network.TPlayer)player, dest);
             ProtoWriter.EndSubItem(__value2, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -727,12 +727,12 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (value.GetType() != typeof(global::network.RecommendFriend)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::network.RecommendFriend), value.GetType());
         }
-        string val0 = value.name;
+        string name = value.name;
         // The name is sent only when it is non-empty. A receiver reading a fresh object gets null
         // for a missing or empty name.
-        if (val0 != null && val0 != "") {
+        if (name != null && name != "") {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(val0, dest);
+            ProtoWriter.WriteString(name, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -774,15 +774,15 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (value.GetType() != typeof(global::network.RecommendFriend.Result)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::network.RecommendFriend.Result), value.GetType());
         }
-        int val0 = value.status;
-        if (val0 != 0) {
+        int status = value.status;
+        if (status != 0) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val0, dest);
+            ProtoWriter.WriteInt32(status, dest);
         }
-        string val1 = value.message;
-        if (val1 != null && val1 != "") {
+        string message = value.message;
+        if (message != null && message != "") {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val1, dest);
+            ProtoWriter.WriteString(message, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }

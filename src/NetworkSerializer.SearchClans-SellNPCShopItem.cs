@@ -148,7 +148,7 @@ using network;
             if (value.GetType() != typeof(global::network.SearchClans.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchClans.Result), value.GetType());
             { int __value = value.status;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(__value, writer); } }
             { string __value = value.message;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
-            { System.Collections.Generic.List<global::network.TClanStub> __value = value.clans; if (__value != null) { foreach (var i in __value) { 
+            { System.Collections.Generic.List<global::network.TClanStub> clans = value.clans; if (clans != null) { foreach (var i in clans) { 
   // Each list element is written as its own length-delimited field 3. An empty list writes
   // nothing, the same as a null list.
   ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
@@ -235,7 +235,7 @@ using network;
             if (value.GetType() != typeof(global::network.SearchParty.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchParty.Result), value.GetType());
             { int __value = value.status;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(__value, writer); } }
             { string __value = value.message;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
-            { System.Collections.Generic.List<global::network.TParty> __value = value.party; if (__value != null) { foreach (var i in __value) { 
+            { System.Collections.Generic.List<global::network.TParty> party = value.party; if (party != null) { foreach (var i in party) { 
   // Same layout as the clan results: one length-delimited field 3 per party entry, with no count
   // prefix.
   ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
@@ -317,7 +317,7 @@ using network;
             if (value.GetType() != typeof(global::network.SearchPlayerResult)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchPlayerResult), value.GetType());
             { int __value = value.status;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(__value, writer); } }
             { string __value = value.message;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
-            { System.Collections.Generic.List<global::network.TPlayer> __value = value.players; if (__value != null) { foreach (var i in __value) { 
+            { System.Collections.Generic.List<global::network.TPlayer> players = value.players; if (players != null) { foreach (var i in players) { 
   ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
   SubItemToken token = ProtoWriter.StartSubItem(i, writer);
   Write(i, writer) ;
@@ -404,7 +404,7 @@ using network;
             if (value.GetType() != typeof(global::network.SearchPlayers.Result)) TypeModel.ThrowUnexpectedSubtype(typeof(global::network.SearchPlayers.Result), value.GetType());
             { int __value = value.status;if (__value != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteInt32(__value, writer); } }
             { string __value = value.message;if (__value != null && __value != "") { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(__value, writer); } }
-            { System.Collections.Generic.List<global::network.TPlayerStub> __value = value.players; if (__value != null) { foreach (var i in __value) { 
+            { System.Collections.Generic.List<global::network.TPlayerStub> players = value.players; if (players != null) { foreach (var i in players) { 
   ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
   SubItemToken token = ProtoWriter.StartSubItem(i, writer);
   Write(i, writer) ;

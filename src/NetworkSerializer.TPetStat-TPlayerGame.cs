@@ -316,10 +316,10 @@ public sealed partial class NetworkSerializer : TypeModel
                     {
                         network.TPlayerGame tmp = obj.game;
                         global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TPlayerGame tmpValue = Read(tmp, reader);
+                        network.TPlayerGame game = Read(tmp, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-                        if (tmpValue != null)
-                            obj.game = tmpValue;
+                        if (game != null)
+                            obj.game = game;
                     }
                     continue;
                 case 5:
@@ -327,10 +327,10 @@ public sealed partial class NetworkSerializer : TypeModel
                     {
                         network.TPlayerClan tmp = obj.clan;
                         global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TPlayerClan tmpValue = Read(tmp, reader);
+                        network.TPlayerClan clan = Read(tmp, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-                        if (tmpValue != null)
-                            obj.clan = tmpValue;
+                        if (clan != null)
+                            obj.clan = clan;
                     }
                     continue;
                 case 6:
@@ -338,10 +338,10 @@ public sealed partial class NetworkSerializer : TypeModel
                     {
                         network.TPlayerFriend tmp = obj.friend;
                         global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TPlayerFriend tmpValue = Read(tmp, reader);
+                        network.TPlayerFriend friend = Read(tmp, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-                        if (tmpValue != null)
-                            obj.friend = tmpValue;
+                        if (friend != null)
+                            obj.friend = friend;
                     }
                     continue;
                 case 7:
@@ -349,10 +349,10 @@ public sealed partial class NetworkSerializer : TypeModel
                     {
                         network.TPlayerStats tmp = obj.stats;
                         global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TPlayerStats tmpValue = Read(tmp, reader);
+                        network.TPlayerStats stats = Read(tmp, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-                        if (tmpValue != null)
-                            obj.stats = tmpValue;
+                        if (stats != null)
+                            obj.stats = stats;
                     }
                     continue;
                 case 8:
@@ -360,10 +360,10 @@ public sealed partial class NetworkSerializer : TypeModel
                     {
                         network.TPlayerDetails tmp = obj.details;
                         global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TPlayerDetails tmpValue = Read(tmp, reader);
+                        network.TPlayerDetails details = Read(tmp, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-                        if (tmpValue != null)
-                            obj.details = tmpValue;
+                        if (details != null)
+                            obj.details = details;
                     }
                     continue;
                 case 9:
@@ -371,10 +371,10 @@ public sealed partial class NetworkSerializer : TypeModel
                     {
                         network.TPlayerGameBag tmp = obj.gameBag;
                         global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TPlayerGameBag tmpValue = Read(tmp, reader);
+                        network.TPlayerGameBag gameBag = Read(tmp, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-                        if (tmpValue != null)
-                            obj.gameBag = tmpValue;
+                        if (gameBag != null)
+                            obj.gameBag = gameBag;
                     }
                     continue;
                 case 10:
@@ -382,10 +382,10 @@ public sealed partial class NetworkSerializer : TypeModel
                     {
                         network.TPlayerItems tmp = obj.items;
                         global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TPlayerItems tmpValue = Read(tmp, reader);
+                        network.TPlayerItems items = Read(tmp, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
-                        if (tmpValue != null)
-                            obj.items = tmpValue;
+                        if (items != null)
+                            obj.items = items;
                     }
                     continue;
                 default:

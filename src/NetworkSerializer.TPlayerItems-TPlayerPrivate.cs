@@ -51,8 +51,8 @@ using network;
 					}
 					// Read as a varint into a 32-bit int. Field 2 must stay an int32 on both ends
 					// for the wire format to match.
-					int prop_int = protoReader.ReadInt32();
-					obj.itemCapacity = prop_int;
+					int itemCapacity = protoReader.ReadInt32();
+					obj.itemCapacity = itemCapacity;
 					continue;
 				}
 				// Any other field number is kept as extension data rather than dropped, so writing
@@ -346,8 +346,8 @@ using network;
 					}
 					// The read type must match the write side (Int32 for field 1). A mismatched
 					// wire type makes protobuf-net throw.
-					int prop_int = protoReader.ReadInt32();
-					obj.gameMoney = prop_int;
+					int gameMoney = protoReader.ReadInt32();
+					obj.gameMoney = gameMoney;
 					continue;
 				}
 				if (objectFieldNumber == 2) {
@@ -401,8 +401,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					long prop_long = protoReader.ReadInt64();
-					obj.unitDataID = prop_long;
+					long unitDataID = protoReader.ReadInt64();
+					obj.unitDataID = unitDataID;
 					continue;
 				}
 				if (objectFieldNumber == 7) {
@@ -410,8 +410,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					long prop_long = protoReader.ReadInt64();
-					obj.petDataID = prop_long;
+					long petDataID = protoReader.ReadInt64();
+					obj.petDataID = petDataID;
 					continue;
 				}
 				if (objectFieldNumber == 8) {
@@ -419,11 +419,11 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					string prop_string = protoReader.ReadString();
+					string petName = protoReader.ReadString();
 					// The member is assigned only when the reader returns a string, so an existing
 					// petName is not overwritten with null.
-					if ((prop_string != null)) {
-						obj.petName = prop_string;
+					if ((petName != null)) {
+						obj.petName = petName;
 					}
 					continue;
 				}
@@ -433,8 +433,8 @@ using network;
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
 					// Any non-zero varint reads as true.
-					bool prop_bool = protoReader.ReadBoolean();
-					obj.badgeEvent = prop_bool;
+					bool badgeEvent = protoReader.ReadBoolean();
+					obj.badgeEvent = badgeEvent;
 					continue;
 				}
 				if (objectFieldNumber == 18) {
@@ -442,8 +442,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					bool prop_bool = protoReader.ReadBoolean();
-					obj.firstCachePurchase = prop_bool;
+					bool firstCachePurchase = protoReader.ReadBoolean();
+					obj.firstCachePurchase = firstCachePurchase;
 					continue;
 				}
 				if (objectFieldNumber == 20) {
@@ -451,8 +451,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					long prop_long = protoReader.ReadInt64();
-					obj.nextRandomboxAvailableAt = prop_long;
+					long nextRandomboxAvailableAt = protoReader.ReadInt64();
+					obj.nextRandomboxAvailableAt = nextRandomboxAvailableAt;
 					continue;
 				}
 				if (objectFieldNumber == 23) {
@@ -460,8 +460,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					long prop_long = protoReader.ReadInt64();
-					obj.coinSupplyGiftLevel = prop_long;
+					long coinSupplyGiftLevel = protoReader.ReadInt64();
+					obj.coinSupplyGiftLevel = coinSupplyGiftLevel;
 					continue;
 				}
 				if (objectFieldNumber == 24) {
@@ -469,8 +469,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					bool prop_bool = protoReader.ReadBoolean();
-					obj.coinSupplyCoinFull = prop_bool;
+					bool coinSupplyCoinFull = protoReader.ReadBoolean();
+					obj.coinSupplyCoinFull = coinSupplyCoinFull;
 					continue;
 				}
 				if (objectFieldNumber == 25) {
@@ -478,8 +478,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					int prop_int = protoReader.ReadInt32();
-					obj.bingoPoints = prop_int;
+					int bingoPoints = protoReader.ReadInt32();
+					obj.bingoPoints = bingoPoints;
 					continue;
 				}
 				if (objectFieldNumber == 26) {
@@ -487,8 +487,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					bool prop_bool = protoReader.ReadBoolean();
-					obj.rubyShopEvent1 = prop_bool;
+					bool rubyShopEvent1 = protoReader.ReadBoolean();
+					obj.rubyShopEvent1 = rubyShopEvent1;
 					continue;
 				}
 				if (objectFieldNumber == 27) {
@@ -496,8 +496,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					bool prop_bool = protoReader.ReadBoolean();
-					obj.rubyShopEvent2 = prop_bool;
+					bool rubyShopEvent2 = protoReader.ReadBoolean();
+					obj.rubyShopEvent2 = rubyShopEvent2;
 					continue;
 				}
 				if (objectFieldNumber == 28) {
@@ -505,8 +505,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					bool prop_bool = protoReader.ReadBoolean();
-					obj.rubyShopEvent3 = prop_bool;
+					bool rubyShopEvent3 = protoReader.ReadBoolean();
+					obj.rubyShopEvent3 = rubyShopEvent3;
 					continue;
 				}
 				if (objectFieldNumber == 29) {
@@ -514,8 +514,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					bool prop_bool = protoReader.ReadBoolean();
-					obj.rubyShopEvent4 = prop_bool;
+					bool rubyShopEvent4 = protoReader.ReadBoolean();
+					obj.rubyShopEvent4 = rubyShopEvent4;
 					continue;
 				}
 				if (objectFieldNumber == 31) {
@@ -523,8 +523,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					long prop_long = protoReader.ReadInt64();
-					obj.adGetRubyAvailableAt = prop_long;
+					long adGetRubyAvailableAt = protoReader.ReadInt64();
+					obj.adGetRubyAvailableAt = adGetRubyAvailableAt;
 					continue;
 				}
 				if (objectFieldNumber == 32) {
@@ -532,8 +532,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					long prop_long = protoReader.ReadInt64();
-					obj.adCoin2XAvailableAt = prop_long;
+					long adCoin2XAvailableAt = protoReader.ReadInt64();
+					obj.adCoin2XAvailableAt = adCoin2XAvailableAt;
 					continue;
 				}
 				if (objectFieldNumber == 33) {
@@ -541,8 +541,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					long prop_long = protoReader.ReadInt64();
-					obj.adRespawnAvailableAt = prop_long;
+					long adRespawnAvailableAt = protoReader.ReadInt64();
+					obj.adRespawnAvailableAt = adRespawnAvailableAt;
 					continue;
 				}
 				if (objectFieldNumber == 34) {
@@ -550,8 +550,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					long prop_long = protoReader.ReadInt64();
-					obj.fastMiningAvailableAt = prop_long;
+					long fastMiningAvailableAt = protoReader.ReadInt64();
+					obj.fastMiningAvailableAt = fastMiningAvailableAt;
 					continue;
 				}
 				if (objectFieldNumber == 35) {
@@ -559,8 +559,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					int prop_int = protoReader.ReadInt32();
-					obj.clanMoney = prop_int;
+					int clanMoney = protoReader.ReadInt32();
+					obj.clanMoney = clanMoney;
 					continue;
 				}
 				if (objectFieldNumber == 36) {
@@ -568,8 +568,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					int prop_int = protoReader.ReadInt32();
-					obj.fastMiningLevel = prop_int;
+					int fastMiningLevel = protoReader.ReadInt32();
+					obj.fastMiningLevel = fastMiningLevel;
 					continue;
 				}
 				if (objectFieldNumber == 37) {
@@ -577,8 +577,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					long prop_long = protoReader.ReadInt64();
-					obj.disableAcquireRubyAt = prop_long;
+					long disableAcquireRubyAt = protoReader.ReadInt64();
+					obj.disableAcquireRubyAt = disableAcquireRubyAt;
 					continue;
 				}
 				if (objectFieldNumber == 38) {
@@ -594,8 +594,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					int prop_int = protoReader.ReadInt32();
-					obj.friendshopPoints = prop_int;
+					int friendshopPoints = protoReader.ReadInt32();
+					obj.friendshopPoints = friendshopPoints;
 					continue;
 				}
 				if (objectFieldNumber == 40) {
@@ -603,8 +603,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					long prop_long = protoReader.ReadInt64();
-					obj.freeMaterialBoxAvailableAt = prop_long;
+					long freeMaterialBoxAvailableAt = protoReader.ReadInt64();
+					obj.freeMaterialBoxAvailableAt = freeMaterialBoxAvailableAt;
 					continue;
 				}
 				if (objectFieldNumber == 41) {
@@ -612,8 +612,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					long prop_long = protoReader.ReadInt64();
-					obj.fastHuntingAvailableAt = prop_long;
+					long fastHuntingAvailableAt = protoReader.ReadInt64();
+					obj.fastHuntingAvailableAt = fastHuntingAvailableAt;
 					continue;
 				}
 				if (objectFieldNumber == 42) {
@@ -637,8 +637,8 @@ using network;
 						obj = new network.TPlayerPrivate();
 						ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
 					}
-					bool prop_bool = protoReader.ReadBoolean();
-					obj.isWaitBattleField = prop_bool;
+					bool isWaitBattleField = protoReader.ReadBoolean();
+					obj.isWaitBattleField = isWaitBattleField;
 					continue;
 				}
 				// Field numbers without a branch, including the gaps in the numbering, end up here

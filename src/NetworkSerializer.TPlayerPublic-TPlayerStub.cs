@@ -12,338 +12,338 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 	    if (@this.GetType() != typeof(network.TPlayerPublic))
 	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TPlayerPublic), @this.GetType());
         {
-            string __x = @this.name;
+            string name = @this.name;
             // A null and an empty name are both skipped, so the reader cannot tell them apart. A
             // missing name leaves the target's current value unchanged.
-            if (__x != null && __x != "")
+            if (name != null && name != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(__x, writer);
+                ProtoBuf.ProtoWriter.WriteString(name, writer);
             }
             
         }
         {
-            uint __x = @this.nameColor;
+            uint nameColor = @this.nameColor;
             // The colour is a uint written as an unsigned varint. A value of 0 is dropped, so a
             // colour whose packed value is zero cannot be sent this way.
-            if (__x != 0)
+            if (nameColor != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteUInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(nameColor, writer);
             }
             
         }
         {
-            int __x = @this.level;
+            int level = @this.level;
             // Negative ints written with WriteInt32 take ten bytes on the wire because they are
             // sign-extended to 64 bits. Zero is omitted.
-            if (__x != 0)
+            if (level != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(level, writer);
             }
             
         }
         {
-            int __x = @this.kills;
-            if (__x != 0)
+            int kills = @this.kills;
+            if (kills != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(kills, writer);
             }
             
         }
         {
-            int __x = @this.deaths;
-            if (__x != 0)
+            int deaths = @this.deaths;
+            if (deaths != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(deaths, writer);
             }
             
         }
         {
-            float __x = @this.kdRatio;
+            float kdRatio = @this.kdRatio;
             // The float is compared with 0, so both 0.0 and -0.0 are skipped. NaN is not equal to
             // 0 and is written as four fixed bytes.
-            if (__x != 0)
+            if (kdRatio != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(__x, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(kdRatio, writer);
             }
             
         }
         {
-            long __x = @this.lastConnectedAt;
+            long lastConnectedAt = @this.lastConnectedAt;
             // The 64-bit value uses a varint, so small positive numbers stay short. Zero means the
             // field is absent.
-            if (__x != 0)
+            if (lastConnectedAt != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(lastConnectedAt, writer);
             }
             
         }
         {
-            int __x = @this.wins;
-            if (__x != 0)
+            int wins = @this.wins;
+            if (wins != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(wins, writer);
             }
             
         }
         {
-            int __x = @this.loses;
-            if (__x != 0)
+            int loses = @this.loses;
+            if (loses != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(loses, writer);
             }
             
         }
         {
-            int __x = @this.escapes;
-            if (__x != 0)
+            int escapes = @this.escapes;
+            if (escapes != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(escapes, writer);
             }
             
         }
         {
-            string __x = @this.clanName;
-            if (__x != null && __x != "")
+            string clanName = @this.clanName;
+            if (clanName != null && clanName != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(__x, writer);
+                ProtoBuf.ProtoWriter.WriteString(clanName, writer);
             }
             
         }
         {
-            uint __x = @this.clanNameColor;
-            if (__x != 0)
+            uint clanNameColor = @this.clanNameColor;
+            if (clanNameColor != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteUInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(clanNameColor, writer);
             }
             
         }
         {
-            network.TItem __x = @this.avatar;
+            network.TItem avatar = @this.avatar;
             // A null item is omitted entirely. A non-null item is always written, even if all of
             // its own fields are default, so an empty sub-message still marks the item as present.
-            if (__x != null)
+            if (avatar != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
                 // StartSubItem reserves the length prefix for this nested message. EndSubItem must
                 // receive the same token to back-fill that length; skipping or reordering the pair
                 // corrupts every field that follows.
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(__x, writer);
-                Write(__x, writer);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(avatar, writer);
+                Write(avatar, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
             }
             
         }
         {
-            network.TItem __x = @this.pet;
-            if (__x != null)
+            network.TItem pet = @this.pet;
+            if (pet != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(__x, writer);
-                Write(__x, writer);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(pet, writer);
+                Write(pet, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
             }
             
         }
         {
-            string __x = @this.introduction;
-            if (__x != null && __x != "")
+            string introduction = @this.introduction;
+            if (introduction != null && introduction != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(__x, writer);
+                ProtoBuf.ProtoWriter.WriteString(introduction, writer);
             }
             
         }
         {
-            long __x = @this.avatarUnitID;
-            if (__x != 0)
+            long avatarUnitID = @this.avatarUnitID;
+            if (avatarUnitID != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(avatarUnitID, writer);
             }
             
         }
         {
-            long __x = @this.petUnitID;
-            if (__x != 0)
+            long petUnitID = @this.petUnitID;
+            if (petUnitID != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(petUnitID, writer);
             }
             
         }
         {
-            network.TItem __x = @this.nameTag;
-            if (__x != null)
+            network.TItem nameTag = @this.nameTag;
+            if (nameTag != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, writer);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(__x, writer);
-                Write(__x, writer);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(nameTag, writer);
+                Write(nameTag, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
             }
             
         }
         {
-            network.TItem __x = @this.avatarTrail;
-            if (__x != null)
+            network.TItem avatarTrail = @this.avatarTrail;
+            if (avatarTrail != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.String, writer);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(__x, writer);
-                Write(__x, writer);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(avatarTrail, writer);
+                Write(avatarTrail, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
             }
             
         }
         {
-            long __x = @this.nameTagID;
-            if (__x != 0)
+            long nameTagID = @this.nameTagID;
+            if (nameTagID != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(nameTagID, writer);
             }
             
         }
         {
-            bool __x = @this.nameItalic;
+            bool nameItalic = @this.nameItalic;
             // Booleans are written only when true, so false and absent decode the same way.
-            if (__x)
+            if (nameItalic)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteBoolean(__x, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(nameItalic, writer);
             }
             
         }
         {
-            network.TItem __x = @this.avatarEffect;
-            if (__x != null)
+            network.TItem avatarEffect = @this.avatarEffect;
+            if (avatarEffect != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, writer);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(__x, writer);
-                Write(__x, writer);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(avatarEffect, writer);
+                Write(avatarEffect, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
             }
             
         }
         {
-            network.TItem __x = @this.avatarChatBalloon;
-            if (__x != null)
+            network.TItem avatarChatBalloon = @this.avatarChatBalloon;
+            if (avatarChatBalloon != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.String, writer);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(__x, writer);
-                Write(__x, writer);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(avatarChatBalloon, writer);
+                Write(avatarChatBalloon, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
             }
             
         }
         {
-            int __x = @this.mafiaPlayCount;
-            if (__x != 0)
+            int mafiaPlayCount = @this.mafiaPlayCount;
+            if (mafiaPlayCount != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(mafiaPlayCount, writer);
             }
             
         }
         {
-            bool __x = @this.isNewbie;
-            if (__x)
+            bool isNewbie = @this.isNewbie;
+            if (isNewbie)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteBoolean(__x, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(isNewbie, writer);
             }
             
         }
         {
-            network.TItem __x = @this.emblem;
-            if (__x != null)
+            network.TItem emblem = @this.emblem;
+            if (emblem != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.String, writer);
-                var tok = ProtoBuf.ProtoWriter.StartSubItem(__x, writer);
-                Write(__x, writer);
+                var tok = ProtoBuf.ProtoWriter.StartSubItem(emblem, writer);
+                Write(emblem, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(tok, writer);
             }
             
         }
         {
-            string __x = @this.countryCode;
-            if (__x != null && __x != "")
+            string countryCode = @this.countryCode;
+            if (countryCode != null && countryCode != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(__x, writer);
+                ProtoBuf.ProtoWriter.WriteString(countryCode, writer);
             }
             
         }
         {
-            int __x = @this.totalAttackPower;
-            if (__x != 0)
+            int totalAttackPower = @this.totalAttackPower;
+            if (totalAttackPower != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(totalAttackPower, writer);
             }
             
         }
         {
-            bool __x = @this.dead;
-            if (__x)
+            bool dead = @this.dead;
+            if (dead)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteBoolean(__x, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(dead, writer);
             }
             
         }
         {
-            int __x = @this.battleFieldRating;
-            if (__x != 0)
+            int battleFieldRating = @this.battleFieldRating;
+            if (battleFieldRating != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(battleFieldRating, writer);
             }
             
         }
         {
-            int __x = @this.battleFieldRankEmblem;
-            if (__x != 0)
+            int battleFieldRankEmblem = @this.battleFieldRankEmblem;
+            if (battleFieldRankEmblem != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(battleFieldRankEmblem, writer);
             }
             
         }
         {
-            int __x = @this.battleFieldWins;
-            if (__x != 0)
+            int battleFieldWins = @this.battleFieldWins;
+            if (battleFieldWins != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(battleFieldWins, writer);
             }
             
         }
         {
-            int __x = @this.battleFieldLoses;
-            if (__x != 0)
+            int battleFieldLoses = @this.battleFieldLoses;
+            if (battleFieldLoses != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(battleFieldLoses, writer);
             }
             
         }
         {
-            int __x = @this.battleFieldEscapes;
-            if (__x != 0)
+            int battleFieldEscapes = @this.battleFieldEscapes;
+            if (battleFieldEscapes != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(battleFieldEscapes, writer);
             }
             
         }
@@ -369,12 +369,12 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     {
                         network.TPlayerPublic target = @this;
-                        string __x = reader.ReadString();
+                        string name = reader.ReadString();
                         // The null check keeps a missing string from clearing a value already
                         // present on a merged target.
-                        if (__x != null)
+                        if (name != null)
                         {
-                            target.name = __x;
+                            target.name = name;
                         }
                         
                     }
@@ -469,10 +469,10 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     {
                         network.TPlayerPublic target = @this;
-                        string __x = reader.ReadString();
-                        if (__x != null)
+                        string clanName = reader.ReadString();
+                        if (clanName != null)
                         {
-                            target.clanName = __x;
+                            target.clanName = clanName;
                         }
                         
                     }
@@ -498,12 +498,12 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
                         // The existing item is passed to Read so that nested fields merge into it
                         // rather than replacing it. A second occurrence of field 14 therefore
                         // updates the same item.
-                        network.TItem __x = @this.avatar;
+                        network.TItem avatar = @this.avatar;
                         // StartSubItem limits the reader to the length-prefixed nested message.
                         // EndSubItem restores the outer limit and fails if the nested read did not
                         // consume exactly that length.
                         var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TItem newValue = Read(__x, reader);
+                        network.TItem newValue = Read(avatar, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         // Read always returns an instance, so this assignment also attaches a
                         // newly created item when the target had none.
@@ -523,9 +523,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     {
                         network.TPlayerPublic target = @this;
-                        network.TItem __x = @this.pet;
+                        network.TItem pet = @this.pet;
                         var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TItem newValue = Read(__x, reader);
+                        network.TItem newValue = Read(pet, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         if (newValue != null)
                         {
@@ -543,10 +543,10 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     {
                         network.TPlayerPublic target = @this;
-                        string __x = reader.ReadString();
-                        if (__x != null)
+                        string introduction = reader.ReadString();
+                        if (introduction != null)
                         {
-                            target.introduction = __x;
+                            target.introduction = introduction;
                         }
                         
                     }
@@ -578,9 +578,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     {
                         network.TPlayerPublic target = @this;
-                        network.TItem __x = @this.nameTag;
+                        network.TItem nameTag = @this.nameTag;
                         var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TItem newValue = Read(__x, reader);
+                        network.TItem newValue = Read(nameTag, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         if (newValue != null)
                         {
@@ -598,9 +598,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     {
                         network.TPlayerPublic target = @this;
-                        network.TItem __x = @this.avatarTrail;
+                        network.TItem avatarTrail = @this.avatarTrail;
                         var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TItem newValue = Read(__x, reader);
+                        network.TItem newValue = Read(avatarTrail, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         if (newValue != null)
                         {
@@ -636,9 +636,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     {
                         network.TPlayerPublic target = @this;
-                        network.TItem __x = @this.avatarEffect;
+                        network.TItem avatarEffect = @this.avatarEffect;
                         var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TItem newValue = Read(__x, reader);
+                        network.TItem newValue = Read(avatarEffect, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         if (newValue != null)
                         {
@@ -656,9 +656,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     {
                         network.TPlayerPublic target = @this;
-                        network.TItem __x = @this.avatarChatBalloon;
+                        network.TItem avatarChatBalloon = @this.avatarChatBalloon;
                         var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TItem newValue = Read(__x, reader);
+                        network.TItem newValue = Read(avatarChatBalloon, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         if (newValue != null)
                         {
@@ -694,9 +694,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     {
                         network.TPlayerPublic target = @this;
-                        network.TItem __x = @this.emblem;
+                        network.TItem emblem = @this.emblem;
                         var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        network.TItem newValue = Read(__x, reader);
+                        network.TItem newValue = Read(emblem, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         if (newValue != null)
                         {
@@ -714,10 +714,10 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     {
                         network.TPlayerPublic target = @this;
-                        string __x = reader.ReadString();
-                        if (__x != null)
+                        string countryCode = reader.ReadString();
+                        if (countryCode != null)
                         {
-                            target.countryCode = __x;
+                            target.countryCode = countryCode;
                         }
                         
                     }
@@ -815,58 +815,58 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 	    if (@this.GetType() != typeof(network.TPlayerStats))
 	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TPlayerStats), @this.GetType());
         {
-            int __x = @this.attackPower;
-            if (__x != 0)
+            int attackPower = @this.attackPower;
+            if (attackPower != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(attackPower, writer);
             }
             
         }
         {
-            float __x = @this.critical;
+            float critical = @this.critical;
             // A value of 0 is skipped, so a float stat that is exactly zero reads back as the
             // default. NaN is still written.
-            if (__x != 0)
+            if (critical != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(__x, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(critical, writer);
             }
             
         }
         {
-            float __x = @this.criticalDamage;
-            if (__x != 0)
+            float criticalDamage = @this.criticalDamage;
+            if (criticalDamage != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(__x, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(criticalDamage, writer);
             }
             
         }
         {
-            int __x = @this.defense;
-            if (__x != 0)
+            int defense = @this.defense;
+            if (defense != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(defense, writer);
             }
             
         }
         {
-            float __x = @this.defenseSuccess;
-            if (__x != 0)
+            float defenseSuccess = @this.defenseSuccess;
+            if (defenseSuccess != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
-                ProtoBuf.ProtoWriter.WriteSingle(__x, writer);
+                ProtoBuf.ProtoWriter.WriteSingle(defenseSuccess, writer);
             }
             
         }
         {
-            int __x = @this.hp;
-            if (__x != 0)
+            int hp = @this.hp;
+            if (hp != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(hp, writer);
             }
             
         }
@@ -958,48 +958,48 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
 	    if (@this.GetType() != typeof(network.TPlayerStub))
 	        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TPlayerStub), @this.GetType());
         {
-            long __x = @this.id;
+            long id = @this.id;
             // An id of 0 is not written, so a zero id and a missing id decode the same way.
-            if (__x != 0)
+            if (id != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt64(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt64(id, writer);
             }
             
         }
         {
-            string __x = @this.name;
-            if (__x != null && __x != "")
+            string name = @this.name;
+            if (name != null && name != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(__x, writer);
+                ProtoBuf.ProtoWriter.WriteString(name, writer);
             }
             
         }
         {
-            uint __x = @this.nameColor;
-            if (__x != 0)
+            uint nameColor = @this.nameColor;
+            if (nameColor != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteUInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(nameColor, writer);
             }
             
         }
         {
-            bool __x = @this.nameItalic;
-            if (__x)
+            bool nameItalic = @this.nameItalic;
+            if (nameItalic)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteBoolean(__x, writer);
+                ProtoBuf.ProtoWriter.WriteBoolean(nameItalic, writer);
             }
             
         }
         {
-            int __x = @this.level;
-            if (__x != 0)
+            int level = @this.level;
+            if (level != 0)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__x, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(level, writer);
             }
             
         }
@@ -1031,11 +1031,11 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     {
                         network.TPlayerStub target = @this;
-                        string __x = reader.ReadString();
+                        string name = reader.ReadString();
                         // A null result leaves the existing name in place when merging.
-                        if (__x != null)
+                        if (name != null)
                         {
-                            target.name = __x;
+                            target.name = name;
                         }
                         
                     }

@@ -11,51 +11,51 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         }
         // Zero is never written, so a reader cannot tell an explicit 0 from an absent field, and
         // both leave dataID at its default.
-        long local = obj.dataID;
-        if (local != 0L)
+        long dataID = obj.dataID;
+        if (dataID != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Negative values still go out as varints; under the protobuf encoding a negative
             // 64-bit value always takes ten bytes.
-            ProtoBuf.ProtoWriter.WriteInt64(local, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(dataID, dest);
         }
-        int local1 = obj.state;
-        if (local1 != 0)
+        int state = obj.state;
+        if (state != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // WriteInt32 sign-extends negatives, so a state of -1 costs ten bytes on the wire,
             // while 1 costs one.
-            ProtoBuf.ProtoWriter.WriteInt32(local1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(state, dest);
         }
-        int local2 = obj.subQuestID;
-        if (local2 != 0)
+        int subQuestID = obj.subQuestID;
+        if (subQuestID != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(subQuestID, dest);
         }
-        int local3 = obj.param1;
-        if (local3 != 0)
+        int param1 = obj.param1;
+        if (param1 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(param1, dest);
         }
-        int local4 = obj.param2;
-        if (local4 != 0)
+        int param2 = obj.param2;
+        if (param2 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local4, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(param2, dest);
         }
-        int local5 = obj.param3;
-        if (local5 != 0)
+        int param3 = obj.param3;
+        if (param3 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local5, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(param3, dest);
         }
-        int local6 = obj.param4;
-        if (local6 != 0)
+        int param4 = obj.param4;
+        if (param4 != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local6, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(param4, dest);
         }
         // Unknown fields captured by an earlier read are written back after the known ones, so a
         // message relayed through this code keeps fields this build does not know.
@@ -125,13 +125,13 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TrackScene), obj.GetType());
         }
-        string local = obj.name;
+        string name = obj.name;
         // Both null and the empty string are omitted, so a reader sees "" and null alike as an
         // absent name.
-        if (local != null && local != "")
+        if (name != null && name != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(local, dest);
+            ProtoBuf.ProtoWriter.WriteString(name, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
@@ -162,20 +162,20 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradeCommand), obj.GetType());
         }
-        int local = obj.command;
-        if (local != 0)
+        int command = obj.command;
+        if (command != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(command, dest);
         }
-        var local2 = obj.args;
-        if (local2 != null)
+        var args = obj.args;
+        if (args != null)
         {
             // Each element gets its own header with field number 2, so the list goes out unpacked
             // and in order; an empty list writes nothing, the same as a null one.
-            for (int i = 0; i < local2.Count; ++i)
+            for (int i = 0; i < args.Count; ++i)
             {
-                var localA = local2[i];
+                var localA = args[i];
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                     ProtoBuf.ProtoWriter.WriteString(localA, dest);
@@ -201,12 +201,12 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (obj == null) { obj = new network.TradeCommand(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    var localA = obj.args;
-                    if (localA == null)
+                    var args = obj.args;
+                    if (args == null)
                     {
-                        localA = new System.Collections.Generic.List<string>();
+                        args = new System.Collections.Generic.List<string>();
                     }
-                    { int field = source.FieldNumber; do { localA.Add(source.ReadString()); } while (source.TryReadFieldHeader(field)); }
+                    { int field = source.FieldNumber; do { args.Add(source.ReadString()); } while (source.TryReadFieldHeader(field)); }
                     break;
                 default:
                     if (obj == null) { obj = new network.TradeCommand(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -224,16 +224,16 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradeDestroy), obj.GetType());
         }
-        network.TTrade local = obj.trade;
-        if (local != null)
+        network.TTrade trade = obj.trade;
+        if (trade != null)
         {
             // WireType.String here means length-delimited; the nested trade is framed by a length
             // prefix rather than written as text.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             // StartSubItem and EndSubItem must pair around the nested write so the length prefix
             // can be filled in; a missing EndSubItem leaves the stream framing broken.
-            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem(local, dest);
-            Write(local, dest);
+            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem(trade, dest);
+            Write(trade, dest);
             ProtoBuf.ProtoWriter.EndSubItem(localtoken, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -248,14 +248,14 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (obj == null) { obj = new network.TradeDestroy(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    network.TTrade subval = obj.trade;
+                    network.TTrade trade = obj.trade;
                     // The sub-item token bounds the nested read to the prefixed length, so the
                     // inner loop stops at the end of the trade and not at the end of the outer
                     // message.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // The existing trade is passed in, so a repeated field 1 merges into the same
                     // object instead of replacing it.
-                    network.TTrade newsubval = Read(subval, source);
+                    network.TTrade newsubval = Read(trade, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // Assigning only a non-null result keeps an existing trade if the nested read
                     // yields nothing.
@@ -278,27 +278,27 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradePutItem), obj.GetType());
         }
         // senderID 0 is treated as unset and not sent.
-        long local = obj.senderID;
-        if (local != 0L)
+        long senderID = obj.senderID;
+        if (senderID != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(local, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(senderID, dest);
         }
         // An idx of 0 is omitted, so slot 0 and an absent idx read back identically.
-        int local1 = obj.idx;
-        if (local1 != 0)
+        int idx = obj.idx;
+        if (idx != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(idx, dest);
         }
-        network.TItem local3 = obj.item;
-        if (local3 != null)
+        network.TItem item = obj.item;
+        if (item != null)
         {
             // The item is nested as a length-delimited sub-message; a null item writes no field 3
             // at all.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem(local3, dest);
-            Write(local3, dest);
+            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(localtoken, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -321,11 +321,11 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 3:
                     if (obj == null) { obj = new network.TradePutItem(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    network.TItem subval = obj.item;
+                    network.TItem item = obj.item;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // A second field 3 in one message merges into the item built by the first
                     // rather than starting over.
-                    network.TItem newsubval = Read(subval, source);
+                    network.TItem newsubval = Read(item, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (newsubval != null) obj.item = newsubval;
                     break;
@@ -345,20 +345,20 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradeRefresh), obj.GetType());
         }
-        long local = obj.senderID;
-        if (local != 0L)
+        long senderID = obj.senderID;
+        if (senderID != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(local, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(senderID, dest);
         }
-        network.TTrade local1 = obj.trade;
+        network.TTrade trade = obj.trade;
         // Field 2 is only written when a trade is present; a refresh without a trade carries just
         // the sender.
-        if (local1 != null)
+        if (trade != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem(local1, dest);
-            Write(local1, dest);
+            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem(trade, dest);
+            Write(trade, dest);
             ProtoBuf.ProtoWriter.EndSubItem(localtoken, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -378,9 +378,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (obj == null) { obj = new network.TradeRefresh(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    network.TTrade subval = obj.trade;
+                    network.TTrade trade = obj.trade;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    network.TTrade newsubval = Read(subval, source);
+                    network.TTrade newsubval = Read(trade, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (newsubval != null) obj.trade = newsubval;
                     break;
@@ -400,18 +400,18 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradeRequest), obj.GetType());
         }
-        long local = obj.senderID;
-        if (local != 0L)
+        long senderID = obj.senderID;
+        if (senderID != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(local, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(senderID, dest);
         }
-        string local1 = obj.senderName;
+        string senderName = obj.senderName;
         // A sender name of "" is not sent, so readers must accept a missing name.
-        if (local1 != null && local1 != "")
+        if (senderName != null && senderName != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(local1, dest);
+            ProtoBuf.ProtoWriter.WriteString(senderName, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
@@ -448,18 +448,18 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TradeRequest.Result), obj.GetType());
         }
         // Status 0 is never written, so it is also what a reader gets when status is absent.
-        int local = obj.status;
-        if (local != 0)
+        int status = obj.status;
+        if (status != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(status, dest);
         }
-        string local1 = obj.message;
+        string message = obj.message;
         // An empty message string is dropped the same way as null.
-        if (local1 != null && local1 != "")
+        if (message != null && message != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(local1, dest);
+            ProtoBuf.ProtoWriter.WriteString(message, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
@@ -497,11 +497,11 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         }
         // Only true is written; false is the default and produces no bytes, so a refusal is an
         // empty message apart from any extension data.
-        bool local = obj.allow;
-        if (local)
+        bool allow = obj.allow;
+        if (allow)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(local, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(allow, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
@@ -536,17 +536,17 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         }
         // Same layout as the request result: status as field 1, message as field 2, both omitted
         // when default.
-        int local = obj.status;
-        if (local != 0)
+        int status = obj.status;
+        if (status != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.SignedVariant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(status, dest);
         }
-        string local1 = obj.message;
-        if (local1 != null && local1 != "")
+        string message = obj.message;
+        if (message != null && message != "")
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(local1, dest);
+            ProtoBuf.ProtoWriter.WriteString(message, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
@@ -583,24 +583,24 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.TReplayMetaInfo), obj.GetType());
         }
         // An id of 0 is omitted and reads back as 0.
-        long local = obj.id;
-        if (local != 0L)
+        long id = obj.id;
+        if (id != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(local, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(id, dest);
         }
-        int local1 = obj.mode;
-        if (local1 != 0)
+        int mode = obj.mode;
+        if (mode != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(local1, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(mode, dest);
         }
         // createdAt is a 64-bit varint, so larger values take more bytes; 0 is left out entirely.
-        long local2 = obj.createdAt;
-        if (local2 != 0L)
+        long createdAt = obj.createdAt;
+        if (createdAt != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(local2, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(createdAt, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }

@@ -137,40 +137,40 @@ public sealed partial class NetworkSerializer : TypeModel {
             }
         }
             // serialize it
-            long val2 = instance.playerID;
+            long playerID = instance.playerID;
             // Zero is the default and is left off the wire. The reader then leaves playerID at
             // whatever the instance already holds, so 0 round-trips only when the fresh instance
             // starts at 0.
-            if ((long)val2 != 0L) {
+            if ((long)playerID != 0L) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val2, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64((long)playerID, dest);
             }
             // serialize it
-            bool val3 = instance.open;
-            if ((bool)val3 != false) {
+            bool open = instance.open;
+            if ((bool)open != false) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean((bool)val3, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean((bool)open, dest);
             }
             // serialize it
-            {string val4 = instance.name;
+            {string name = instance.name;
                 // Null and empty names are both omitted, so after a round trip either one comes
                 // back as the instance's existing value, not as the value that was sent.
-                if (val4 != null && val4 != "") {
+                if (name != null && name != "") {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString((string)val4, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString((string)name, dest);
                 }
             }
             // serialize it
-            long val5 = instance.untilAt;
-            if ((long)val5 != 0L) {
+            long untilAt = instance.untilAt;
+            if ((long)untilAt != 0L) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val5, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64((long)untilAt, dest);
             }
             // serialize it
-            {string val6 = instance.playerName;
-                if (val6 != null && val6 != "") {
+            {string playerName = instance.playerName;
+                if (playerName != null && playerName != "") {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString((string)val6, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString((string)playerName, dest);
                 }
             }
         // Unknown fields captured on read are emitted last, after all known fields.
@@ -248,13 +248,13 @@ public sealed partial class NetworkSerializer : TypeModel {
     private static void Write(global::network.TWeather instance, global::ProtoBuf.ProtoWriter dest) {
         if(instance.GetType() != typeof(global::network.TWeather)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::network.TWeather), instance.GetType());}
             // serialize it
-            int val0 = instance.events;
-            if ((int)val0 != 0) {
+            int events = instance.events;
+            if ((int)events != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // WriteInt32 on a Variant field encodes a negative value as a 10-byte varint,
                 // because it is sign-extended to 64 bits. For example, -1 takes 10 bytes, while 1
                 // takes 1 byte.
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)events, dest);
             }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -283,68 +283,68 @@ public sealed partial class NetworkSerializer : TypeModel {
     private static void Write(global::network.UnitAttacked instance, global::ProtoBuf.ProtoWriter dest) {
         if(instance.GetType() != typeof(global::network.UnitAttacked)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UnitAttacked), instance.GetType());}
             // serialize it
-            long val0 = instance.senderID;
-            if ((long)val0 != 0L) {
+            long senderID = instance.senderID;
+            if ((long)senderID != 0L) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64((long)senderID, dest);
             }
             // serialize it
-            long val1 = instance.targetID;
-            if ((long)val1 != 0L) {
+            long targetID = instance.targetID;
+            if ((long)targetID != 0L) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val1, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64((long)targetID, dest);
             }
             // serialize it
-            float val2 = instance.posX;
+            float posX = instance.posX;
             // The comparison uses float equality, so -0f equals 0f and is omitted as well. NaN is
             // not equal to 0f, so it is written.
-            if ((float)val2 != 0f) {
+            if ((float)posX != 0f) {
                 // Positions use Fixed32, which is always 4 bytes, for example 4 bytes for posX =
                 // 12.5f. Integer fields use varints instead.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
-                global::ProtoBuf.ProtoWriter.WriteSingle((float)val2, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle((float)posX, dest);
             }
             // serialize it
-            float val3 = instance.posY;
-            if ((float)val3 != 0f) {
+            float posY = instance.posY;
+            if ((float)posY != 0f) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, dest);
-                global::ProtoBuf.ProtoWriter.WriteSingle((float)val3, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle((float)posY, dest);
             }
             // serialize it
-            int val4 = instance.damage;
-            if ((int)val4 != 0) {
+            int damage = instance.damage;
+            if ((int)damage != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val4, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)damage, dest);
             }
             // serialize it
-            int val5 = instance.skillDataID;
-            if ((int)val5 != 0) {
+            int skillDataID = instance.skillDataID;
+            if ((int)skillDataID != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val5, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)skillDataID, dest);
             }
             // serialize it
-            int val6 = instance.itemDataID;
-            if ((int)val6 != 0) {
+            int itemDataID = instance.itemDataID;
+            if ((int)itemDataID != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val6, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)itemDataID, dest);
             }
             // serialize it
-            bool val7 = instance.critical;
-            if ((bool)val7 != false) {
+            bool critical = instance.critical;
+            if ((bool)critical != false) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean((bool)val7, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean((bool)critical, dest);
             }
             // serialize it
-            int val8 = instance.hp;
-            if ((int)val8 != 0) {
+            int hp = instance.hp;
+            if ((int)hp != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val8, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)hp, dest);
             }
             // serialize it
-            int val9 = instance.index;
-            if ((int)val9 != 0) {
+            int index = instance.index;
+            if ((int)index != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val9, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)index, dest);
             }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -420,10 +420,10 @@ public sealed partial class NetworkSerializer : TypeModel {
     private static void Write(global::network.UnitCaptured instance, global::ProtoBuf.ProtoWriter dest) {
         if(instance.GetType() != typeof(global::network.UnitCaptured)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UnitCaptured), instance.GetType());}
             // serialize it
-            long val0 = instance.targetUnitID;
-            if ((long)val0 != 0L) {
+            long targetUnitID = instance.targetUnitID;
+            if ((long)targetUnitID != 0L) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64((long)targetUnitID, dest);
             }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -491,10 +491,10 @@ public sealed partial class NetworkSerializer : TypeModel {
     private static void Write(global::network.UnitFishingDone instance, global::ProtoBuf.ProtoWriter dest) {
         if(instance.GetType() != typeof(global::network.UnitFishingDone)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UnitFishingDone), instance.GetType());}
             // serialize it
-            bool val0 = instance.success;
-            if ((bool)val0 != false) {
+            bool success = instance.success;
+            if ((bool)success != false) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean((bool)val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean((bool)success, dest);
             }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -523,25 +523,25 @@ public sealed partial class NetworkSerializer : TypeModel {
     private static void Write(global::network.UnitFishingDone.Result instance, global::ProtoBuf.ProtoWriter dest) {
         if(instance.GetType() != typeof(global::network.UnitFishingDone.Result)) {TypeModel.ThrowUnexpectedSubtype(typeof(global::network.UnitFishingDone.Result), instance.GetType());}
             // serialize it
-            int val0 = instance.status;
-            if ((int)val0 != 0) {
+            int status = instance.status;
+            if ((int)status != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)status, dest);
             }
             // serialize it
-            {string val1 = instance.message;
+            {string message = instance.message;
                 // An empty message string is not sent and reads back as the instance's existing
                 // value.
-                if (val1 != null && val1 != "") {
+                if (message != null && message != "") {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString((string)val1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString((string)message, dest);
                 }
             }
             // serialize it
-            long val2 = instance.unitID;
-            if ((long)val2 != 0L) {
+            long unitID = instance.unitID;
+            if ((long)unitID != 0L) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64((long)val2, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64((long)unitID, dest);
             }
             // serialize it
             if(instance.item != null) 

@@ -31,12 +31,12 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                 // The existing unit is passed in so that its fields are merged rather than
                 // replaced. If the same field appears twice in one message, the second occurrence
                 // adds to the first instead of discarding it.
-                network.TUnit local = obj.unit;
+                network.TUnit unit = obj.unit;
                 // StartSubItem and EndSubItem must stay paired around the nested read. The token
                 // limits the inner loop to the length prefix of this field. A missing EndSubItem
                 // would leave the reader inside the unit.
                 ProtoBuf.SubItemToken stoken = ProtoBuf.ProtoReader.StartSubItem(source);
-                network.TUnit local_ = Read(local, source);
+                network.TUnit local_ = Read(unit, source);
                 ProtoBuf.ProtoReader.EndSubItem(stoken, source);
                 // The unit is replaced only when the nested read returns a value, so an existing
                 // unit on obj is never cleared here.
@@ -247,11 +247,11 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                     obj = instance;
                 }
-                network.TUnit local = obj.unit;
+                network.TUnit unit = obj.unit;
                 ProtoBuf.SubItemToken stoken = ProtoBuf.ProtoReader.StartSubItem(source);
                 // A nested unit is read into the existing obj.unit, if any, in the same way as for
                 // UnitJoined.
-                network.TUnit local_ = Read(local, source);
+                network.TUnit local_ = Read(unit, source);
                 ProtoBuf.ProtoReader.EndSubItem(stoken, source);
                 if(local_!= null) obj.unit = local_;
                 break;
@@ -1049,9 +1049,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                     obj = instance;
                 }
-                network.TUnit local = obj.unit;
+                network.TUnit unit = obj.unit;
                 ProtoBuf.SubItemToken stoken = ProtoBuf.ProtoReader.StartSubItem(source);
-                network.TUnit local_ = Read(local, source);
+                network.TUnit local_ = Read(unit, source);
                 ProtoBuf.ProtoReader.EndSubItem(stoken, source);
                 // A unit already present on a reused UnitUpdated is kept when the nested read
                 // returns null.
