@@ -72,9 +72,9 @@ using network;
 					// sees the same object that is returned.
 					if (obj_BuyChangeNameColor == null)
 					{
-						BuyChangeNameColor cs_obj1 = new BuyChangeNameColor();
-						ProtoReader.NoteObject(cs_obj1, reader);
-						obj_BuyChangeNameColor = cs_obj1;
+						BuyChangeNameColor created = new BuyChangeNameColor();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyChangeNameColor = created;
 					}
 					obj_BuyChangeNameColor.itemID = reader.ReadInt64();
 					continue;
@@ -83,9 +83,9 @@ using network;
 				{
 					if (obj_BuyChangeNameColor == null)
 					{
-						BuyChangeNameColor cs_obj2 = new BuyChangeNameColor();
-						ProtoReader.NoteObject(cs_obj2, reader);
-						obj_BuyChangeNameColor = cs_obj2;
+						BuyChangeNameColor created = new BuyChangeNameColor();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyChangeNameColor = created;
 					}
 					obj_BuyChangeNameColor.color = reader.ReadUInt32();
 					continue;
@@ -94,9 +94,9 @@ using network;
 				{
 					if (obj_BuyChangeNameColor == null)
 					{
-						BuyChangeNameColor cs_obj3 = new BuyChangeNameColor();
-						ProtoReader.NoteObject(cs_obj3, reader);
-						obj_BuyChangeNameColor = cs_obj3;
+						BuyChangeNameColor created = new BuyChangeNameColor();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyChangeNameColor = created;
 					}
 					obj_BuyChangeNameColor.continuous = reader.ReadBoolean();
 					continue;
@@ -105,9 +105,9 @@ using network;
 				// skipped. Write appends it again afterwards.
 				if (obj_BuyChangeNameColor == null)
 				{
-					BuyChangeNameColor cs_obj4 = new BuyChangeNameColor();
-					ProtoReader.NoteObject(cs_obj4, reader);
-					obj_BuyChangeNameColor = cs_obj4;
+					BuyChangeNameColor created = new BuyChangeNameColor();
+					ProtoReader.NoteObject(created, reader);
+					obj_BuyChangeNameColor = created;
 				}
 				reader.AppendExtensionData(obj_BuyChangeNameColor);
 			}
@@ -115,9 +115,9 @@ using network;
 			// always receive an instance.
 			if (obj_BuyChangeNameColor == null)
 			{
-				BuyChangeNameColor cs_obj5 = new BuyChangeNameColor();
-				ProtoReader.NoteObject(cs_obj5, reader);
-				obj_BuyChangeNameColor = cs_obj5;
+				BuyChangeNameColor created = new BuyChangeNameColor();
+				ProtoReader.NoteObject(created, reader);
+				obj_BuyChangeNameColor = created;
 			}
 			return obj_BuyChangeNameColor;
 		}
@@ -166,9 +166,9 @@ using network;
 				{
 					if (obj_BuyChangePetName == null)
 					{
-						BuyChangePetName cs_obj1 = new BuyChangePetName();
-						ProtoReader.NoteObject(cs_obj1, reader);
-						obj_BuyChangePetName = cs_obj1;
+						BuyChangePetName created = new BuyChangePetName();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyChangePetName = created;
 					}
 					obj_BuyChangePetName.itemID = reader.ReadInt64();
 					continue;
@@ -177,9 +177,9 @@ using network;
 				{
 					if (obj_BuyChangePetName == null)
 					{
-						BuyChangePetName cs_obj2 = new BuyChangePetName();
-						ProtoReader.NoteObject(cs_obj2, reader);
-						obj_BuyChangePetName = cs_obj2;
+						BuyChangePetName created = new BuyChangePetName();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyChangePetName = created;
 					}
 					obj_BuyChangePetName.petItemID = reader.ReadInt64();
 					continue;
@@ -188,31 +188,30 @@ using network;
 				{
 					if (obj_BuyChangePetName == null)
 					{
-						BuyChangePetName cs_obj3 = new BuyChangePetName();
-						ProtoReader.NoteObject(cs_obj3, reader);
-						obj_BuyChangePetName = cs_obj3;
+						BuyChangePetName created = new BuyChangePetName();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyChangePetName = created;
 					}
 					// A null from ReadString leaves the existing name untouched rather than
 					// clearing it.
-					BuyChangePetName cs_obj4 = obj_BuyChangePetName;
 					string name = reader.ReadString();
 					if(name != null)
-						cs_obj4.name = name;
+						obj_BuyChangePetName.name = name;
 					continue;
 				}
 				if (obj_BuyChangePetName == null)
 				{
-					BuyChangePetName cs_obj5 = new BuyChangePetName();
-					ProtoReader.NoteObject(cs_obj5, reader);
-					obj_BuyChangePetName = cs_obj5;
+					BuyChangePetName created = new BuyChangePetName();
+					ProtoReader.NoteObject(created, reader);
+					obj_BuyChangePetName = created;
 				}
 				reader.AppendExtensionData(obj_BuyChangePetName);
 			}
 			if (obj_BuyChangePetName == null)
 			{
-				BuyChangePetName cs_obj6 = new BuyChangePetName();
-				ProtoReader.NoteObject(cs_obj6, reader);
-				obj_BuyChangePetName = cs_obj6;
+				BuyChangePetName created = new BuyChangePetName();
+				ProtoReader.NoteObject(created, reader);
+				obj_BuyChangePetName = created;
 			}
 			return obj_BuyChangePetName;
 		}
@@ -262,9 +261,9 @@ using network;
 				{
 					if (obj_BuyItemInVendingMachine == null)
 					{
-						BuyItemInVendingMachine cs_obj1 = new BuyItemInVendingMachine();
-						ProtoReader.NoteObject(cs_obj1, reader);
-						obj_BuyItemInVendingMachine = cs_obj1;
+						BuyItemInVendingMachine created = new BuyItemInVendingMachine();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyItemInVendingMachine = created;
 					}
 					obj_BuyItemInVendingMachine.vendingMachineID = reader.ReadInt64();
 					continue;
@@ -273,9 +272,9 @@ using network;
 				{
 					if (obj_BuyItemInVendingMachine == null)
 					{
-						BuyItemInVendingMachine cs_obj2 = new BuyItemInVendingMachine();
-						ProtoReader.NoteObject(cs_obj2, reader);
-						obj_BuyItemInVendingMachine = cs_obj2;
+						BuyItemInVendingMachine created = new BuyItemInVendingMachine();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyItemInVendingMachine = created;
 					}
 					obj_BuyItemInVendingMachine.itemID = reader.ReadInt64();
 					continue;
@@ -284,26 +283,26 @@ using network;
 				{
 					if (obj_BuyItemInVendingMachine == null)
 					{
-						BuyItemInVendingMachine cs_obj3 = new BuyItemInVendingMachine();
-						ProtoReader.NoteObject(cs_obj3, reader);
-						obj_BuyItemInVendingMachine = cs_obj3;
+						BuyItemInVendingMachine created = new BuyItemInVendingMachine();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyItemInVendingMachine = created;
 					}
 					obj_BuyItemInVendingMachine.itemCount = reader.ReadInt32();
 					continue;
 				}
 				if (obj_BuyItemInVendingMachine == null)
 				{
-					BuyItemInVendingMachine cs_obj4 = new BuyItemInVendingMachine();
-					ProtoReader.NoteObject(cs_obj4, reader);
-					obj_BuyItemInVendingMachine = cs_obj4;
+					BuyItemInVendingMachine created = new BuyItemInVendingMachine();
+					ProtoReader.NoteObject(created, reader);
+					obj_BuyItemInVendingMachine = created;
 				}
 				reader.AppendExtensionData(obj_BuyItemInVendingMachine);
 			}
 			if (obj_BuyItemInVendingMachine == null)
 			{
-				BuyItemInVendingMachine cs_obj5 = new BuyItemInVendingMachine();
-				ProtoReader.NoteObject(cs_obj5, reader);
-				obj_BuyItemInVendingMachine = cs_obj5;
+				BuyItemInVendingMachine created = new BuyItemInVendingMachine();
+				ProtoReader.NoteObject(created, reader);
+				obj_BuyItemInVendingMachine = created;
 			}
 			return obj_BuyItemInVendingMachine;
 		}
@@ -345,9 +344,9 @@ using network;
 				{
 					if (obj_BuyItemInVendingMachine_Result == null)
 					{
-						BuyItemInVendingMachine.Result cs_obj1 = new BuyItemInVendingMachine.Result();
-						ProtoReader.NoteObject(cs_obj1, reader);
-						obj_BuyItemInVendingMachine_Result = cs_obj1;
+						BuyItemInVendingMachine.Result created = new BuyItemInVendingMachine.Result();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyItemInVendingMachine_Result = created;
 					}
 					obj_BuyItemInVendingMachine_Result.status = reader.ReadInt32();
 					continue;
@@ -356,30 +355,29 @@ using network;
 				{
 					if (obj_BuyItemInVendingMachine_Result == null)
 					{
-						BuyItemInVendingMachine.Result cs_obj2 = new BuyItemInVendingMachine.Result();
-						ProtoReader.NoteObject(cs_obj2, reader);
-						obj_BuyItemInVendingMachine_Result = cs_obj2;
+						BuyItemInVendingMachine.Result created = new BuyItemInVendingMachine.Result();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyItemInVendingMachine_Result = created;
 					}
 					// A null string read from the stream keeps the previous message.
-					BuyItemInVendingMachine.Result cs_obj4 = obj_BuyItemInVendingMachine_Result;
 					string message = reader.ReadString();
 					if(message != null)
-						cs_obj4.message = message;
+						obj_BuyItemInVendingMachine_Result.message = message;
 					continue;
 				}
 				if (obj_BuyItemInVendingMachine_Result == null)
 				{
-					BuyItemInVendingMachine.Result cs_obj5 = new BuyItemInVendingMachine.Result();
-					ProtoReader.NoteObject(cs_obj5, reader);
-					obj_BuyItemInVendingMachine_Result = cs_obj5;
+					BuyItemInVendingMachine.Result created = new BuyItemInVendingMachine.Result();
+					ProtoReader.NoteObject(created, reader);
+					obj_BuyItemInVendingMachine_Result = created;
 				}
 				reader.AppendExtensionData(obj_BuyItemInVendingMachine_Result);
 			}
 			if (obj_BuyItemInVendingMachine_Result == null)
 			{
-				BuyItemInVendingMachine.Result cs_obj6 = new BuyItemInVendingMachine.Result();
-				ProtoReader.NoteObject(cs_obj6, reader);
-				obj_BuyItemInVendingMachine_Result = cs_obj6;
+				BuyItemInVendingMachine.Result created = new BuyItemInVendingMachine.Result();
+				ProtoReader.NoteObject(created, reader);
+				obj_BuyItemInVendingMachine_Result = created;
 			}
 			return obj_BuyItemInVendingMachine_Result;
 		}
@@ -432,24 +430,23 @@ using network;
 				{
 					if (obj_BuyMegaphone == null)
 					{
-						BuyMegaphone cs_obj1 = new BuyMegaphone();
-						ProtoReader.NoteObject(cs_obj1, reader);
-						obj_BuyMegaphone = cs_obj1;
+						BuyMegaphone created = new BuyMegaphone();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyMegaphone = created;
 					}
 					// A null read keeps the existing text.
-					BuyMegaphone cs_obj2 = obj_BuyMegaphone;
 					string text = reader.ReadString();
 					if(text != null)
-						cs_obj2.text = text;
+						obj_BuyMegaphone.text = text;
 					continue;
 				}
 				if (num == 2)
 				{
 					if (obj_BuyMegaphone == null)
 					{
-						BuyMegaphone cs_obj3 = new BuyMegaphone();
-						ProtoReader.NoteObject(cs_obj3, reader);
-						obj_BuyMegaphone = cs_obj3;
+						BuyMegaphone created = new BuyMegaphone();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyMegaphone = created;
 					}
 					obj_BuyMegaphone.special = reader.ReadBoolean();
 					continue;
@@ -458,9 +455,9 @@ using network;
 				{
 					if (obj_BuyMegaphone == null)
 					{
-						BuyMegaphone cs_obj4 = new BuyMegaphone();
-						ProtoReader.NoteObject(cs_obj4, reader);
-						obj_BuyMegaphone = cs_obj4;
+						BuyMegaphone created = new BuyMegaphone();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyMegaphone = created;
 					}
 					obj_BuyMegaphone.color = reader.ReadUInt32();
 					continue;
@@ -469,26 +466,26 @@ using network;
 				{
 					if (obj_BuyMegaphone == null)
 					{
-						BuyMegaphone cs_obj5 = new BuyMegaphone();
-						ProtoReader.NoteObject(cs_obj5, reader);
-						obj_BuyMegaphone = cs_obj5;
+						BuyMegaphone created = new BuyMegaphone();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyMegaphone = created;
 					}
 					obj_BuyMegaphone.useItem = reader.ReadBoolean();
 					continue;
 				}
 				if (obj_BuyMegaphone == null)
 				{
-					BuyMegaphone cs_obj6 = new BuyMegaphone();
-					ProtoReader.NoteObject(cs_obj6, reader);
-					obj_BuyMegaphone = cs_obj6;
+					BuyMegaphone created = new BuyMegaphone();
+					ProtoReader.NoteObject(created, reader);
+					obj_BuyMegaphone = created;
 				}
 				reader.AppendExtensionData(obj_BuyMegaphone);
 			}
 			if (obj_BuyMegaphone == null)
 			{
-				BuyMegaphone cs_obj7 = new BuyMegaphone();
-				ProtoReader.NoteObject(cs_obj7, reader);
-				obj_BuyMegaphone = cs_obj7;
+				BuyMegaphone created = new BuyMegaphone();
+				ProtoReader.NoteObject(created, reader);
+				obj_BuyMegaphone = created;
 			}
 			return obj_BuyMegaphone;
 		}
@@ -533,9 +530,9 @@ using network;
 				{
 					if (obj_BuyNPCShopItem == null)
 					{
-						BuyNPCShopItem cs_obj1 = new BuyNPCShopItem();
-						ProtoReader.NoteObject(cs_obj1, reader);
-						obj_BuyNPCShopItem = cs_obj1;
+						BuyNPCShopItem created = new BuyNPCShopItem();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyNPCShopItem = created;
 					}
 					reader.Hint(WireType.SignedVariant);
 					obj_BuyNPCShopItem.itemID = reader.ReadInt64();
@@ -545,9 +542,9 @@ using network;
 				{
 					if (obj_BuyNPCShopItem == null)
 					{
-						BuyNPCShopItem cs_obj2 = new BuyNPCShopItem();
-						ProtoReader.NoteObject(cs_obj2, reader);
-						obj_BuyNPCShopItem = cs_obj2;
+						BuyNPCShopItem created = new BuyNPCShopItem();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyNPCShopItem = created;
 					}
 					reader.Hint(WireType.SignedVariant);
 					obj_BuyNPCShopItem.count = reader.ReadInt32();
@@ -557,9 +554,9 @@ using network;
 				{
 					if (obj_BuyNPCShopItem == null)
 					{
-						BuyNPCShopItem cs_obj3 = new BuyNPCShopItem();
-						ProtoReader.NoteObject(cs_obj3, reader);
-						obj_BuyNPCShopItem = cs_obj3;
+						BuyNPCShopItem created = new BuyNPCShopItem();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyNPCShopItem = created;
 					}
 					reader.Hint(WireType.SignedVariant);
 					obj_BuyNPCShopItem.bagSlotID = reader.ReadInt32();
@@ -567,17 +564,17 @@ using network;
 				}
 				if (obj_BuyNPCShopItem == null)
 				{
-					BuyNPCShopItem cs_obj4 = new BuyNPCShopItem();
-					ProtoReader.NoteObject(cs_obj4, reader);
-					obj_BuyNPCShopItem = cs_obj4;
+					BuyNPCShopItem created = new BuyNPCShopItem();
+					ProtoReader.NoteObject(created, reader);
+					obj_BuyNPCShopItem = created;
 				}
 				reader.AppendExtensionData(obj_BuyNPCShopItem);
 			}
 			if (obj_BuyNPCShopItem == null)
 			{
-				BuyNPCShopItem cs_obj5 = new BuyNPCShopItem();
-				ProtoReader.NoteObject(cs_obj5, reader);
-				obj_BuyNPCShopItem = cs_obj5;
+				BuyNPCShopItem created = new BuyNPCShopItem();
+				ProtoReader.NoteObject(created, reader);
+				obj_BuyNPCShopItem = created;
 			}
 			return obj_BuyNPCShopItem;
 		}
@@ -618,9 +615,9 @@ using network;
 				{
 					if (obj_BuyNPCShopItem_Result == null)
 					{
-						BuyNPCShopItem.Result cs_obj1 = new BuyNPCShopItem.Result();
-						ProtoReader.NoteObject(cs_obj1, reader);
-						obj_BuyNPCShopItem_Result = cs_obj1;
+						BuyNPCShopItem.Result created = new BuyNPCShopItem.Result();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyNPCShopItem_Result = created;
 					}
 					reader.Hint(WireType.SignedVariant);
 					obj_BuyNPCShopItem_Result.status = reader.ReadInt32();
@@ -630,29 +627,28 @@ using network;
 				{
 					if (obj_BuyNPCShopItem_Result == null)
 					{
-						BuyNPCShopItem.Result cs_obj2 = new BuyNPCShopItem.Result();
-						ProtoReader.NoteObject(cs_obj2, reader);
-						obj_BuyNPCShopItem_Result = cs_obj2;
+						BuyNPCShopItem.Result created = new BuyNPCShopItem.Result();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyNPCShopItem_Result = created;
 					}
-					BuyNPCShopItem.Result cs_obj4 = obj_BuyNPCShopItem_Result;
 					string message = reader.ReadString();
 					if(message != null)
-						cs_obj4.message = message;
+						obj_BuyNPCShopItem_Result.message = message;
 					continue;
 				}
 				if (obj_BuyNPCShopItem_Result == null)
 				{
-					BuyNPCShopItem.Result cs_obj5 = new BuyNPCShopItem.Result();
-					ProtoReader.NoteObject(cs_obj5, reader);
-					obj_BuyNPCShopItem_Result = cs_obj5;
+					BuyNPCShopItem.Result created = new BuyNPCShopItem.Result();
+					ProtoReader.NoteObject(created, reader);
+					obj_BuyNPCShopItem_Result = created;
 				}
 				reader.AppendExtensionData(obj_BuyNPCShopItem_Result);
 			}
 			if (obj_BuyNPCShopItem_Result == null)
 			{
-				BuyNPCShopItem.Result cs_obj6 = new BuyNPCShopItem.Result();
-				ProtoReader.NoteObject(cs_obj6, reader);
-				obj_BuyNPCShopItem_Result = cs_obj6;
+				BuyNPCShopItem.Result created = new BuyNPCShopItem.Result();
+				ProtoReader.NoteObject(created, reader);
+				obj_BuyNPCShopItem_Result = created;
 			}
 			return obj_BuyNPCShopItem_Result;
 		}
@@ -684,26 +680,26 @@ using network;
 				{
 					if (obj_BuyRandombox == null)
 					{
-						BuyRandombox cs_obj1 = new BuyRandombox();
-						ProtoReader.NoteObject(cs_obj1, reader);
-						obj_BuyRandombox = cs_obj1;
+						BuyRandombox created = new BuyRandombox();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyRandombox = created;
 					}
 					obj_BuyRandombox.isFree = reader.ReadBoolean();
 					continue;
 				}
 				if (obj_BuyRandombox == null)
 				{
-					BuyRandombox cs_obj2 = new BuyRandombox();
-					ProtoReader.NoteObject(cs_obj2, reader);
-					obj_BuyRandombox = cs_obj2;
+					BuyRandombox created = new BuyRandombox();
+					ProtoReader.NoteObject(created, reader);
+					obj_BuyRandombox = created;
 				}
 				reader.AppendExtensionData(obj_BuyRandombox);
 			}
 			if (obj_BuyRandombox == null)
 			{
-				BuyRandombox cs_obj3 = new BuyRandombox();
-				ProtoReader.NoteObject(cs_obj3, reader);
-				obj_BuyRandombox = cs_obj3;
+				BuyRandombox created = new BuyRandombox();
+				ProtoReader.NoteObject(created, reader);
+				obj_BuyRandombox = created;
 			}
 			return obj_BuyRandombox;
 		}
@@ -753,9 +749,9 @@ using network;
 				{
 					if (obj_BuyRandombox_Result == null)
 					{
-						BuyRandombox.Result cs_obj1 = new BuyRandombox.Result();
-						ProtoReader.NoteObject(cs_obj1, reader);
-						obj_BuyRandombox_Result = cs_obj1;
+						BuyRandombox.Result created = new BuyRandombox.Result();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyRandombox_Result = created;
 					}
 					obj_BuyRandombox_Result.status = reader.ReadInt32();
 					continue;
@@ -764,44 +760,42 @@ using network;
 				{
 					if (obj_BuyRandombox_Result == null)
 					{
-						BuyRandombox.Result cs_obj2 = new BuyRandombox.Result();
-						ProtoReader.NoteObject(cs_obj2, reader);
-						obj_BuyRandombox_Result = cs_obj2;
+						BuyRandombox.Result created = new BuyRandombox.Result();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyRandombox_Result = created;
 					}
-					BuyRandombox.Result cs_obj4 = obj_BuyRandombox_Result;
 					string message = reader.ReadString();
 					if(message != null)
-						cs_obj4.message = message;
+						obj_BuyRandombox_Result.message = message;
 					continue;
 				}
 				if (num == 3)
 				{
 					if (obj_BuyRandombox_Result == null)
 					{
-						BuyRandombox.Result cs_obj5 = new BuyRandombox.Result();
-						ProtoReader.NoteObject(cs_obj5, reader);
-						obj_BuyRandombox_Result = cs_obj5;
+						BuyRandombox.Result created = new BuyRandombox.Result();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyRandombox_Result = created;
 					}
 					// itemName keeps its prior value when ReadString returns null.
-					BuyRandombox.Result cs_obj7 = obj_BuyRandombox_Result;
 					string itemName = reader.ReadString();
 					if(itemName != null)
-						cs_obj7.itemName = itemName;
+						obj_BuyRandombox_Result.itemName = itemName;
 					continue;
 				}
 				if (obj_BuyRandombox_Result == null)
 				{
-					BuyRandombox.Result cs_obj8 = new BuyRandombox.Result();
-					ProtoReader.NoteObject(cs_obj8, reader);
-					obj_BuyRandombox_Result = cs_obj8;
+					BuyRandombox.Result created = new BuyRandombox.Result();
+					ProtoReader.NoteObject(created, reader);
+					obj_BuyRandombox_Result = created;
 				}
 				reader.AppendExtensionData(obj_BuyRandombox_Result);
 			}
 			if (obj_BuyRandombox_Result == null)
 			{
-				BuyRandombox.Result cs_obj9 = new BuyRandombox.Result();
-				ProtoReader.NoteObject(cs_obj9, reader);
-				obj_BuyRandombox_Result = cs_obj9;
+				BuyRandombox.Result created = new BuyRandombox.Result();
+				ProtoReader.NoteObject(created, reader);
+				obj_BuyRandombox_Result = created;
 			}
 			return obj_BuyRandombox_Result;
 		}
@@ -828,17 +822,17 @@ using network;
 			{
 				if (obj_BuyResetWeaponStats == null)
 				{
-					BuyResetWeaponStats cs_obj1 = new BuyResetWeaponStats();
-					ProtoReader.NoteObject(cs_obj1, reader);
-					obj_BuyResetWeaponStats = cs_obj1;
+					BuyResetWeaponStats created = new BuyResetWeaponStats();
+					ProtoReader.NoteObject(created, reader);
+					obj_BuyResetWeaponStats = created;
 				}
 				reader.AppendExtensionData(obj_BuyResetWeaponStats);
 			}
 			if (obj_BuyResetWeaponStats == null)
 			{
-				BuyResetWeaponStats cs_obj2 = new BuyResetWeaponStats();
-				ProtoReader.NoteObject(cs_obj2, reader);
-				obj_BuyResetWeaponStats = cs_obj2;
+				BuyResetWeaponStats created = new BuyResetWeaponStats();
+				ProtoReader.NoteObject(created, reader);
+				obj_BuyResetWeaponStats = created;
 			}
 			return obj_BuyResetWeaponStats;
 		}
@@ -879,9 +873,9 @@ using network;
 				{
 					if (obj_BuyResetWeaponStats_Result == null)
 					{
-						BuyResetWeaponStats.Result cs_obj1 = new BuyResetWeaponStats.Result();
-						ProtoReader.NoteObject(cs_obj1, reader);
-						obj_BuyResetWeaponStats_Result = cs_obj1;
+						BuyResetWeaponStats.Result created = new BuyResetWeaponStats.Result();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyResetWeaponStats_Result = created;
 					}
 					obj_BuyResetWeaponStats_Result.status = reader.ReadInt32();
 					continue;
@@ -890,29 +884,28 @@ using network;
 				{
 					if (obj_BuyResetWeaponStats_Result == null)
 					{
-						BuyResetWeaponStats.Result cs_obj2 = new BuyResetWeaponStats.Result();
-						ProtoReader.NoteObject(cs_obj2, reader);
-						obj_BuyResetWeaponStats_Result = cs_obj2;
+						BuyResetWeaponStats.Result created = new BuyResetWeaponStats.Result();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuyResetWeaponStats_Result = created;
 					}
-					BuyResetWeaponStats.Result cs_obj4 = obj_BuyResetWeaponStats_Result;
 					string message = reader.ReadString();
 					if(message != null)
-						cs_obj4.message = message;
+						obj_BuyResetWeaponStats_Result.message = message;
 					continue;
 				}
 				if (obj_BuyResetWeaponStats_Result == null)
 				{
-					BuyResetWeaponStats.Result cs_obj5 = new BuyResetWeaponStats.Result();
-					ProtoReader.NoteObject(cs_obj5, reader);
-					obj_BuyResetWeaponStats_Result = cs_obj5;
+					BuyResetWeaponStats.Result created = new BuyResetWeaponStats.Result();
+					ProtoReader.NoteObject(created, reader);
+					obj_BuyResetWeaponStats_Result = created;
 				}
 				reader.AppendExtensionData(obj_BuyResetWeaponStats_Result);
 			}
 			if (obj_BuyResetWeaponStats_Result == null)
 			{
-				BuyResetWeaponStats.Result cs_obj6 = new BuyResetWeaponStats.Result();
-				ProtoReader.NoteObject(cs_obj6, reader);
-				obj_BuyResetWeaponStats_Result = cs_obj6;
+				BuyResetWeaponStats.Result created = new BuyResetWeaponStats.Result();
+				ProtoReader.NoteObject(created, reader);
+				obj_BuyResetWeaponStats_Result = created;
 			}
 			return obj_BuyResetWeaponStats_Result;
 		}
@@ -944,26 +937,26 @@ using network;
 				{
 					if (obj_BuySpiritOffer == null)
 					{
-						BuySpiritOffer cs_obj1 = new BuySpiritOffer();
-						ProtoReader.NoteObject(cs_obj1, reader);
-						obj_BuySpiritOffer = cs_obj1;
+						BuySpiritOffer created = new BuySpiritOffer();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuySpiritOffer = created;
 					}
 					obj_BuySpiritOffer.itemDataID = reader.ReadInt32();
 					continue;
 				}
 				if (obj_BuySpiritOffer == null)
 				{
-					BuySpiritOffer cs_obj2 = new BuySpiritOffer();
-					ProtoReader.NoteObject(cs_obj2, reader);
-					obj_BuySpiritOffer = cs_obj2;
+					BuySpiritOffer created = new BuySpiritOffer();
+					ProtoReader.NoteObject(created, reader);
+					obj_BuySpiritOffer = created;
 				}
 				reader.AppendExtensionData(obj_BuySpiritOffer);
 			}
 			if (obj_BuySpiritOffer == null)
 			{
-				BuySpiritOffer cs_obj3 = new BuySpiritOffer();
-				ProtoReader.NoteObject(cs_obj3, reader);
-				obj_BuySpiritOffer = cs_obj3;
+				BuySpiritOffer created = new BuySpiritOffer();
+				ProtoReader.NoteObject(created, reader);
+				obj_BuySpiritOffer = created;
 			}
 			return obj_BuySpiritOffer;
 		}
@@ -1004,9 +997,9 @@ using network;
 				{
 					if (obj_BuySpiritOffer_Result == null)
 					{
-						BuySpiritOffer.Result cs_obj1 = new BuySpiritOffer.Result();
-						ProtoReader.NoteObject(cs_obj1, reader);
-						obj_BuySpiritOffer_Result = cs_obj1;
+						BuySpiritOffer.Result created = new BuySpiritOffer.Result();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuySpiritOffer_Result = created;
 					}
 					obj_BuySpiritOffer_Result.status = reader.ReadInt32();
 					continue;
@@ -1015,29 +1008,28 @@ using network;
 				{
 					if (obj_BuySpiritOffer_Result == null)
 					{
-						BuySpiritOffer.Result cs_obj2 = new BuySpiritOffer.Result();
-						ProtoReader.NoteObject(cs_obj2, reader);
-						obj_BuySpiritOffer_Result = cs_obj2;
+						BuySpiritOffer.Result created = new BuySpiritOffer.Result();
+						ProtoReader.NoteObject(created, reader);
+						obj_BuySpiritOffer_Result = created;
 					}
-					BuySpiritOffer.Result cs_obj4 = obj_BuySpiritOffer_Result;
 					string message = reader.ReadString();
 					if(message != null)
-						cs_obj4.message = message;
+						obj_BuySpiritOffer_Result.message = message;
 					continue;
 				}
 				if (obj_BuySpiritOffer_Result == null)
 				{
-					BuySpiritOffer.Result cs_obj5 = new BuySpiritOffer.Result();
-					ProtoReader.NoteObject(cs_obj5, reader);
-					obj_BuySpiritOffer_Result = cs_obj5;
+					BuySpiritOffer.Result created = new BuySpiritOffer.Result();
+					ProtoReader.NoteObject(created, reader);
+					obj_BuySpiritOffer_Result = created;
 				}
 				reader.AppendExtensionData(obj_BuySpiritOffer_Result);
 			}
 			if (obj_BuySpiritOffer_Result == null)
 			{
-				BuySpiritOffer.Result cs_obj6 = new BuySpiritOffer.Result();
-				ProtoReader.NoteObject(cs_obj6, reader);
-				obj_BuySpiritOffer_Result = cs_obj6;
+				BuySpiritOffer.Result created = new BuySpiritOffer.Result();
+				ProtoReader.NoteObject(created, reader);
+				obj_BuySpiritOffer_Result = created;
 			}
 			return obj_BuySpiritOffer_Result;
 		}

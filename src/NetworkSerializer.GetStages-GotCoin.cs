@@ -25,9 +25,9 @@ public sealed partial class NetworkSerializer : TypeModel
            // reference tracking.
            if (obj == null)
            {
-             network.GetSpiritOffers.Result Result1 = new network.GetSpiritOffers.Result();
-             ProtoReader.NoteObject(Result1, source);
-             obj = Result1;
+             network.GetSpiritOffers.Result created = new network.GetSpiritOffers.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            obj.status = source.ReadInt32();
@@ -36,9 +36,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 2:
            if (obj == null)
            {
-             network.GetSpiritOffers.Result Result2 = new network.GetSpiritOffers.Result();
-             ProtoReader.NoteObject(Result2, source);
-             obj = Result2;
+             network.GetSpiritOffers.Result created = new network.GetSpiritOffers.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            // A string field that appears several times keeps the last value, as the protobuf wire
@@ -54,9 +54,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 3:
            if (obj == null)
            {
-             network.GetSpiritOffers.Result Result4 = new network.GetSpiritOffers.Result();
-             ProtoReader.NoteObject(Result4, source);
-             obj = Result4;
+             network.GetSpiritOffers.Result created = new network.GetSpiritOffers.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            obj.resetAt = source.ReadInt64();
@@ -65,9 +65,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 4:
            if (obj == null)
            {
-             network.GetSpiritOffers.Result Result5 = new network.GetSpiritOffers.Result();
-             ProtoReader.NoteObject(Result5, source);
-             obj = Result5;
+             network.GetSpiritOffers.Result created = new network.GetSpiritOffers.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            List<network.TItem> items = obj.items;
@@ -95,9 +95,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
            if (obj == null)
            {
-             network.GetSpiritOffers.Result Result6 = new network.GetSpiritOffers.Result();
-             ProtoReader.NoteObject(Result6, source);
-             obj = Result6;
+             network.GetSpiritOffers.Result created = new network.GetSpiritOffers.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            // Unknown field numbers are stored as extension data rather than dropped. This lets
@@ -112,9 +112,9 @@ public sealed partial class NetworkSerializer : TypeModel
     // nothing was written.
     if (obj == null)
     {
-       network.GetSpiritOffers.Result Result7 = new network.GetSpiritOffers.Result();
-       ProtoReader.NoteObject(Result7, source);
-       obj = Result7;
+       network.GetSpiritOffers.Result created = new network.GetSpiritOffers.Result();
+       ProtoReader.NoteObject(created, source);
+       obj = created;
     }
 
   return obj;
@@ -157,9 +157,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 1:
            if (obj == null)
            {
-             network.GetStages Result1 = new network.GetStages();
-              ProtoReader.NoteObject(Result1, source);
-              obj = Result1;
+             network.GetStages created = new network.GetStages();
+              ProtoReader.NoteObject(created, source);
+              obj = created;
            }
 
            obj.type = source.ReadInt32();
@@ -168,9 +168,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
            if (obj == null)
            {
-             network.GetStages Result2 = new network.GetStages();
-              ProtoReader.NoteObject(Result2, source);
-              obj = Result2;
+             network.GetStages created = new network.GetStages();
+              ProtoReader.NoteObject(created, source);
+              obj = created;
            }
 
            source.AppendExtensionData((IExtensible) obj);
@@ -180,9 +180,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
     if (obj == null)
     {
-      network.GetStages Result3 = new network.GetStages();
-      ProtoReader.NoteObject(Result3, source);
-      obj = Result3;
+      network.GetStages created = new network.GetStages();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
 
     return obj;
@@ -258,9 +258,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 1:
            if (obj == null)
            {
-             network.GetStages.Result Result1 = new network.GetStages.Result();
-             ProtoReader.NoteObject(Result1, source);
-             obj = Result1;
+             network.GetStages.Result created = new network.GetStages.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            obj.status = source.ReadInt32();
@@ -269,9 +269,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 2:
            if (obj == null)
            {
-             network.GetStages.Result Result2 = new network.GetStages.Result();
-             ProtoReader.NoteObject(Result2, source);
-             obj = Result2;
+             network.GetStages.Result created = new network.GetStages.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            string message = source.ReadString();
@@ -285,9 +285,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 3:
            if (obj == null)
            {
-             network.GetStages.Result Result4 = new network.GetStages.Result();
-             ProtoReader.NoteObject(Result4, source);
-             obj = Result4;
+             network.GetStages.Result created = new network.GetStages.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            List<network.TStage> stages = obj.stages;
@@ -313,9 +313,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 4:
            if (obj == null)
            {
-             network.GetStages.Result Result5 = new network.GetStages.Result();
-             ProtoReader.NoteObject(Result5, source);
-             obj = Result5;
+             network.GetStages.Result created = new network.GetStages.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            obj.maxTickets = source.ReadInt32();
@@ -324,9 +324,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
            if (obj == null)
            {
-             network.GetStages.Result Result6 = new network.GetStages.Result();
-             ProtoReader.NoteObject(Result6, source);
-             obj = Result6;
+             network.GetStages.Result created = new network.GetStages.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            source.AppendExtensionData(obj);
@@ -336,9 +336,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
     if (obj == null)
     {
-      network.GetStages.Result Result7 = new network.GetStages.Result();
-      ProtoReader.NoteObject(Result7, source);
-      obj = Result7;
+      network.GetStages.Result created = new network.GetStages.Result();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
 
     return obj;
@@ -384,9 +384,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 1:
           if (obj == null)
           {
-            network.GetStats Result1 = new network.GetStats();
-            ProtoReader.NoteObject(Result1, source);
-            obj = Result1;
+            network.GetStats created = new network.GetStats();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           obj.playerID = source.ReadInt64();
@@ -395,9 +395,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 2:
           if (obj == null)
           {
-            network.GetStats Result2 = new network.GetStats();
-            ProtoReader.NoteObject(Result2, source);
-            obj = Result2;
+            network.GetStats created = new network.GetStats();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           obj.mode = source.ReadInt32();
@@ -406,9 +406,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
           if (obj == null)
           {
-            network.GetStats Result3 = new network.GetStats();
-            ProtoReader.NoteObject(Result3, source);
-            obj = Result3;
+            network.GetStats created = new network.GetStats();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           source.AppendExtensionData(obj);
@@ -418,9 +418,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
     if (obj == null)
     {
-      network.GetStats Result4 = new network.GetStats();
-      ProtoReader.NoteObject(Result4, source);
-      obj = Result4;
+      network.GetStats created = new network.GetStats();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
 
     return obj;
@@ -474,9 +474,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 1:
            if (obj == null)
            {
-             network.GetStatsResult Result1 = new network.GetStatsResult();
-             ProtoReader.NoteObject(Result1, source);
-             obj = Result1;
+             network.GetStatsResult created = new network.GetStatsResult();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            obj.status = source.ReadInt32();
@@ -485,9 +485,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 2:
            if (obj == null)
            {
-             network.GetStatsResult Result2 = new network.GetStatsResult();
-             ProtoReader.NoteObject(Result2, source);
-             obj = Result2;
+             network.GetStatsResult created = new network.GetStatsResult();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            string message = source.ReadString();
@@ -501,9 +501,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 3:
            if (obj == null)
            {
-             network.GetStatsResult Result4 = new network.GetStatsResult();
-             ProtoReader.NoteObject(Result4, source);
-             obj = Result4;
+             network.GetStatsResult created = new network.GetStatsResult();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            network.TPlayer currentPlayer = obj.player;
@@ -523,9 +523,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
            if (obj == null)
            {
-             network.GetStatsResult Result6 = new network.GetStatsResult();
-             ProtoReader.NoteObject(Result6, source);
-             obj = Result6;
+             network.GetStatsResult created = new network.GetStatsResult();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            source.AppendExtensionData(obj);
@@ -535,9 +535,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
     if (obj == null)
     {
-       network.GetStatsResult Result7 = new network.GetStatsResult();
-       ProtoReader.NoteObject(Result7, source);
-       obj = Result7;
+       network.GetStatsResult created = new network.GetStatsResult();
+       ProtoReader.NoteObject(created, source);
+       obj = created;
     }
 
     return obj;
@@ -571,9 +571,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 1:
           if (obj == null)
           {
-            network.GetTutorialReward Result1 = new network.GetTutorialReward();
-            ProtoReader.NoteObject(Result1, source);
-            obj = Result1;
+            network.GetTutorialReward created = new network.GetTutorialReward();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           obj.tutorialRewardType = source.ReadInt32();
@@ -582,9 +582,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
           if (obj == null)
           {
-            network.GetTutorialReward Result2 = new network.GetTutorialReward();
-            ProtoReader.NoteObject(Result2, source);
-            obj = Result2;
+            network.GetTutorialReward created = new network.GetTutorialReward();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           source.AppendExtensionData(obj);
@@ -594,9 +594,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
     if (obj == null)
     {
-      network.GetTutorialReward Result3 = new network.GetTutorialReward();
-      ProtoReader.NoteObject(Result3, source);
-      obj = Result3;
+      network.GetTutorialReward created = new network.GetTutorialReward();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
 
     return obj;
@@ -640,9 +640,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 1:
           if (obj == null)
           {
-            network.GetTutorialReward.Result Result1 = new network.GetTutorialReward.Result();
-            ProtoReader.NoteObject(Result1, source);
-            obj = Result1;
+            network.GetTutorialReward.Result created = new network.GetTutorialReward.Result();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           obj.status = source.ReadInt32();
@@ -651,9 +651,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 2:
           if (obj == null)
           {
-            network.GetTutorialReward.Result Result2 = new network.GetTutorialReward.Result();
-            ProtoReader.NoteObject(Result2, source);
-            obj = Result2;
+            network.GetTutorialReward.Result created = new network.GetTutorialReward.Result();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           obj.tutorialRewardType = source.ReadInt32();
@@ -662,9 +662,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
           if (obj == null)
           {
-            network.GetTutorialReward.Result Result3 = new network.GetTutorialReward.Result();
-            ProtoReader.NoteObject(Result3, source);
-            obj = Result3;
+            network.GetTutorialReward.Result created = new network.GetTutorialReward.Result();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           source.AppendExtensionData(obj);
@@ -674,9 +674,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
     if (obj == null)
     {
-      network.GetTutorialReward.Result Result4 = new network.GetTutorialReward.Result();
-      ProtoReader.NoteObject(Result4, source);
-      obj = Result4;
+      network.GetTutorialReward.Result created = new network.GetTutorialReward.Result();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
 
     return obj;
@@ -710,9 +710,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 1:
           if (obj == null)
           {
-            network.GetVendingMachine Result1 = new network.GetVendingMachine();
-            ProtoReader.NoteObject(Result1, source);
-            obj = Result1;
+            network.GetVendingMachine created = new network.GetVendingMachine();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           obj.vendingMachineID = source.ReadInt64();
@@ -721,9 +721,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
           if (obj == null)
           {
-            network.GetVendingMachine Result2 = new network.GetVendingMachine();
-            ProtoReader.NoteObject(Result2, source);
-            obj = Result2;
+            network.GetVendingMachine created = new network.GetVendingMachine();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           source.AppendExtensionData(obj);
@@ -733,9 +733,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
     if (obj == null)
     {
-      network.GetVendingMachine Result3 = new network.GetVendingMachine();
-      ProtoReader.NoteObject(Result3, source);
-      obj = Result3;
+      network.GetVendingMachine created = new network.GetVendingMachine();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
 
     return obj;
@@ -796,9 +796,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 1:
            if (obj == null)
            {
-             network.GetVendingMachine.Result Result1 = new network.GetVendingMachine.Result();
-             ProtoReader.NoteObject(Result1, source);
-             obj = Result1;
+             network.GetVendingMachine.Result created = new network.GetVendingMachine.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            obj.status = source.ReadInt32();
@@ -807,9 +807,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 2:
            if (obj == null)
            {
-             network.GetVendingMachine.Result Result2 = new network.GetVendingMachine.Result();
-             ProtoReader.NoteObject(Result2, source);
-             obj = Result2;
+             network.GetVendingMachine.Result created = new network.GetVendingMachine.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            string message = source.ReadString();
@@ -823,9 +823,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 3:
            if (obj == null)
            {
-             network.GetVendingMachine.Result Result4 = new network.GetVendingMachine.Result();
-             ProtoReader.NoteObject(Result4, source);
-             obj = Result4;
+             network.GetVendingMachine.Result created = new network.GetVendingMachine.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            // Existing vending items are handed to the nested Read so a repeated field 3 merges
@@ -844,9 +844,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 4:
            if (obj == null)
            {
-             network.GetVendingMachine.Result Result6 = new network.GetVendingMachine.Result();
-             ProtoReader.NoteObject(Result6, source);
-             obj = Result6;
+             network.GetVendingMachine.Result created = new network.GetVendingMachine.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            obj.installFee = source.ReadInt32();
@@ -855,9 +855,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
            if (obj == null)
            {
-             network.GetVendingMachine.Result Result7 = new network.GetVendingMachine.Result();
-             ProtoReader.NoteObject(Result7, source);
-             obj = Result7;
+             network.GetVendingMachine.Result created = new network.GetVendingMachine.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            source.AppendExtensionData(obj);
@@ -867,9 +867,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
     if (obj == null)
     {
-       network.GetVendingMachine.Result Result8 = new network.GetVendingMachine.Result();
-       ProtoReader.NoteObject(Result8, source);
-       obj = Result8;
+       network.GetVendingMachine.Result created = new network.GetVendingMachine.Result();
+       ProtoReader.NoteObject(created, source);
+       obj = created;
     }
 
     return obj;
@@ -900,9 +900,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
           if (obj == null)
           {
-            network.GetVIPStatus Result1 = new network.GetVIPStatus();
-            ProtoReader.NoteObject(Result1, source);
-            obj = Result1;
+            network.GetVIPStatus created = new network.GetVIPStatus();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           source.AppendExtensionData(obj);
@@ -913,9 +913,9 @@ public sealed partial class NetworkSerializer : TypeModel
     // An empty GetVIPStatus body still yields an instance, so callers never get null.
     if (obj == null)
     {
-      network.GetVIPStatus Result2 = new network.GetVIPStatus();
-      ProtoReader.NoteObject(Result2, source);
-      obj = Result2;
+      network.GetVIPStatus created = new network.GetVIPStatus();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
 
     return obj;
@@ -952,9 +952,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 1:
            if (obj == null)
            {
-             network.GetVIPStatus.Result Result1 = new network.GetVIPStatus.Result();
-             ProtoReader.NoteObject(Result1, source);
-             obj = Result1;
+             network.GetVIPStatus.Result created = new network.GetVIPStatus.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            obj.status = source.ReadInt32();
@@ -963,9 +963,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 2:
            if (obj == null)
            {
-             network.GetVIPStatus.Result Result2 = new network.GetVIPStatus.Result();
-             ProtoReader.NoteObject(Result2, source);
-             obj = Result2;
+             network.GetVIPStatus.Result created = new network.GetVIPStatus.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            string message = source.ReadString();
@@ -979,9 +979,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
            if (obj == null)
            {
-             network.GetVIPStatus.Result Result4 = new network.GetVIPStatus.Result();
-             ProtoReader.NoteObject(Result4, source);
-             obj = Result4;
+             network.GetVIPStatus.Result created = new network.GetVIPStatus.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            source.AppendExtensionData(obj);
@@ -991,9 +991,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
     if (obj == null)
     {
-       network.GetVIPStatus.Result Result5 = new network.GetVIPStatus.Result();
-       ProtoReader.NoteObject(Result5, source);
-       obj = Result5;
+       network.GetVIPStatus.Result created = new network.GetVIPStatus.Result();
+       ProtoReader.NoteObject(created, source);
+       obj = created;
     }
 
     return obj;
@@ -1023,9 +1023,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
           if (obj == null)
           {
-            network.GiveClan Result1 = new network.GiveClan();
-            ProtoReader.NoteObject(Result1, source);
-            obj = Result1;
+            network.GiveClan created = new network.GiveClan();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           source.AppendExtensionData(obj);
@@ -1035,9 +1035,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
     if (obj == null)
     {
-      network.GiveClan Result2 = new network.GiveClan();
-      ProtoReader.NoteObject(Result2, source);
-      obj = Result2;
+      network.GiveClan created = new network.GiveClan();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
 
     return obj;
@@ -1078,9 +1078,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 1:
            if (obj == null)
            {
-             network.GiveClan.Result Result1 = new network.GiveClan.Result();
-             ProtoReader.NoteObject(Result1, source);
-             obj = Result1;
+             network.GiveClan.Result created = new network.GiveClan.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            obj.status = source.ReadInt32();
@@ -1089,9 +1089,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 2:
            if (obj == null)
            {
-             network.GiveClan.Result Result2 = new network.GiveClan.Result();
-             ProtoReader.NoteObject(Result2, source);
-             obj = Result2;
+             network.GiveClan.Result created = new network.GiveClan.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            string message = source.ReadString();
@@ -1105,9 +1105,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
            if (obj == null)
            {
-             network.GiveClan.Result Result4 = new network.GiveClan.Result();
-             ProtoReader.NoteObject(Result4, source);
-             obj = Result4;
+             network.GiveClan.Result created = new network.GiveClan.Result();
+             ProtoReader.NoteObject(created, source);
+             obj = created;
            }
 
            source.AppendExtensionData(obj);
@@ -1117,9 +1117,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
     if (obj == null)
     {
-       network.GiveClan.Result Result5 = new network.GiveClan.Result();
-       ProtoReader.NoteObject(Result5, source);
-       obj = Result5;
+       network.GiveClan.Result created = new network.GiveClan.Result();
+       ProtoReader.NoteObject(created, source);
+       obj = created;
     }
 
     return obj;
@@ -1165,9 +1165,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 1:
           if (obj == null)
           {
-            network.GotCoin Result1 = new network.GotCoin();
-            ProtoReader.NoteObject(Result1, source);
-            obj = Result1;
+            network.GotCoin created = new network.GotCoin();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           // ReadSingle expects the Fixed32 wire type that the matching Write uses for field 1.
@@ -1177,9 +1177,9 @@ public sealed partial class NetworkSerializer : TypeModel
         case 2:
           if (obj == null)
           {
-            network.GotCoin Result2 = new network.GotCoin();
-            ProtoReader.NoteObject(Result2, source);
-            obj = Result2;
+            network.GotCoin created = new network.GotCoin();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           obj.posY = source.ReadSingle();
@@ -1188,9 +1188,9 @@ public sealed partial class NetworkSerializer : TypeModel
         default:
           if (obj == null)
           {
-            network.GotCoin Result3 = new network.GotCoin();
-            ProtoReader.NoteObject(Result3, source);
-            obj = Result3;
+            network.GotCoin created = new network.GotCoin();
+            ProtoReader.NoteObject(created, source);
+            obj = created;
           }
 
           source.AppendExtensionData(obj);
@@ -1200,9 +1200,9 @@ public sealed partial class NetworkSerializer : TypeModel
 
     if (obj == null)
     {
-      network.GotCoin Result4 = new network.GotCoin();
-      ProtoReader.NoteObject(Result4, source);
-      obj = Result4;
+      network.GotCoin created = new network.GotCoin();
+      ProtoReader.NoteObject(created, source);
+      obj = created;
     }
 
     return obj;
