@@ -116,7 +116,7 @@ public class Popup_JoinFarms : UIPopup
 		}
 		// Sort a copy so that the stored lists keep the server's order when the toggle is turned
 		// off.
-		rooms = rooms.ToList<TRoomStub>();
+		rooms = rooms.ToList();
 		if (this.toggleNonCrowded.isOn)
 		{
 			// Least crowded first. Ties are broken by mapID and then by id, so rows keep a fixed
@@ -146,24 +146,24 @@ public class Popup_JoinFarms : UIPopup
 		this.table.Initialize(rooms.Count, delegate(int index, GameObject obj)
 		{
 			TRoomStub troom = rooms[index];
-			GameObject gameObject = Utility.Get(obj, "Cell_Normal");
-			GameObject gameObject2 = Utility.Get(obj, "Cell_Guide");
+			GameObject cellNormal = Utility.Get(obj, "Cell_Normal");
+			GameObject cellGuide = Utility.Get(obj, "Cell_Guide");
 			ResourceMap resourceMap = ResourceMap.Get(troom.mapID);
 			// Cells are reused, so every visible part is reset on each bind.
-			gameObject.SetActive(true);
-			gameObject2.SetActive(false);
-			Utility.Get<Button>(obj, null).targetGraphic = Utility.Get<Image>(gameObject, null);
-			string text = troom.name;
+			cellNormal.SetActive(true);
+			cellGuide.SetActive(false);
+			Utility.Get<Button>(obj, null).targetGraphic = Utility.Get<Image>(cellNormal, null);
+			string roomName = troom.name;
 			if (troom.channelID > 0)
 			{
-				text = text + " " + LocalizerUtility.L("Channel_F", new object[]
+				roomName = roomName + " " + LocalizerUtility.L("Channel_F", new object[]
 				{
 					troom.channelID
 				});
 			}
-			Utility.Get<Text>(gameObject, "Name").text = text;
-			string text2 = string.Empty;
-			Image image = Utility.Get<Image>(gameObject, "Icon");
+			Utility.Get<Text>(cellNormal, "Name").text = roomName;
+			string desc = string.Empty;
+			Image image = Utility.Get<Image>(cellNormal, "Icon");
 			image.sprite = this.spriteField;
 			if (resourceMap != null)
 			{
@@ -173,47 +173,47 @@ public class Popup_JoinFarms : UIPopup
 				{
 					if (resourceMap.minLevel > myPlayer.tplayer.@public.level)
 					{
-						text2 += "<color=#F00>";
+						desc += "<color=#F00>";
 					}
-					text2 += LocalizerUtility.L("MinLevel_F", new object[]
+					desc += LocalizerUtility.L("MinLevel_F", new object[]
 					{
 						resourceMap.minLevel
 					});
 					if (resourceMap.minLevel > myPlayer.tplayer.@public.level)
 					{
-						text2 += "</color>";
+						desc += "</color>";
 					}
 				}
 				if (!string.IsNullOrEmpty(resourceMap.desc))
 				{
-					text2 = text2 + (string.IsNullOrEmpty(text2) ? string.Empty : ", ") + resourceMap.desc;
+					desc = desc + (string.IsNullOrEmpty(desc) ? string.Empty : ", ") + resourceMap.desc;
 				}
 				if (resourceMap.ContainsTag(Tag.PVP))
 				{
-					text2 = text2 + (string.IsNullOrEmpty(text2) ? string.Empty : ", ") + LocalizerUtility.L("PVP_Enabled", new object[0]);
+					desc = desc + (string.IsNullOrEmpty(desc) ? string.Empty : ", ") + LocalizerUtility.L("PVP_Enabled", new object[0]);
 				}
 				image.sprite = this.GetFieldIcon(resourceMap);
 			}
-			Utility.Get<Text>(gameObject, "Desc").text = text2;
+			Utility.Get<Text>(cellNormal, "Desc").text = desc;
 			if (resourceMap != null && resourceMap.ContainsTag(Tag.SHOW_TICKETS))
 			{
-				Utility.Get(gameObject, "Panel_Ticket").SetActive(true);
-				Utility.Get(gameObject, "Panel_Players").SetActive(false);
+				Utility.Get(cellNormal, "Panel_Ticket").SetActive(true);
+				Utility.Get(cellNormal, "Panel_Players").SetActive(false);
 				ResourceItem resourceItem = ResourceItem.Get((long)resourceMap.ticketID);
-				TItem cashItemByDataID = myPlayer.GetCashItemByDataID((long)resourceMap.ticketID);
-				Utility.Get<Text>(gameObject, "TicketCounter").text = LocalizerUtility.L("Ticket_F", new object[]
+				TItem ticketItem = myPlayer.GetCashItemByDataID((long)resourceMap.ticketID);
+				Utility.Get<Text>(cellNormal, "TicketCounter").text = LocalizerUtility.L("Ticket_F", new object[]
 				{
-					(cashItemByDataID != null) ? cashItemByDataID.count : 0,
+					(ticketItem != null) ? ticketItem.count : 0,
 					(resourceItem != null) ? resourceItem.maxCount : 0
 				});
 			}
 			else
 			{
-				Utility.Get(gameObject, "Panel_Players").SetActive(true);
-				Utility.Get(gameObject, "Panel_Ticket").SetActive(false);
-				Utility.Get<Text>(gameObject, "Details").text = string.Format("{0}/{1}", troom.players, troom.maxPlayers);
+				Utility.Get(cellNormal, "Panel_Players").SetActive(true);
+				Utility.Get(cellNormal, "Panel_Ticket").SetActive(false);
+				Utility.Get<Text>(cellNormal, "Details").text = string.Format("{0}/{1}", troom.players, troom.maxPlayers);
 			}
-			Button button = Utility.Get<Button>(gameObject, "SetChannel");
+			Button button = Utility.Get<Button>(cellNormal, "SetChannel");
 			// Clear the listener of the cell's previous room before adding this room's.
 			button.onClick.RemoveAllListeners();
 			// Shown only on the fields tab and only for maps tagged SHOW_SET_CHANNELS.
@@ -284,8 +284,8 @@ public class Popup_JoinFarms : UIPopup
 			}
 			else if (packet.type == Packet.Type.SC_GET_CHANNELS)
 			{
-				GetChannels.Result result2 = Utility.Get<GetChannels.Result>(packet);
-				this._channels = result2.rooms;
+				GetChannels.Result result = Utility.Get<GetChannels.Result>(packet);
+				this._channels = result.rooms;
 				if (this)
 				{
 					this.Refresh();
