@@ -48,12 +48,12 @@ public sealed partial class NetworkSerializer : TypeModel {
                     // StartSubItem limits the reader to the length-prefixed tile bytes. EndSubItem
                     // must follow the nested Read, or the outer loop would resume inside the
                     // tile's payload.
-                    SubItemToken __value0 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     // Passing the existing tile merges the incoming fields into it. If the message
                     // carries the tile field twice, the second occurrence updates the first
                     // instead of replacing it.
                     network.TTile __new0 = Read(__old0, source);
-                    ProtoReader.EndSubItem(__value0, source);
+                    ProtoReader.EndSubItem(token, source);
                     // A null result leaves the current tile untouched, so an earlier value is
                     // never cleared by this field.
                     if (__new0 != null)
@@ -129,9 +129,9 @@ public sealed partial class NetworkSerializer : TypeModel {
             // A nested tile uses the length-delimited wire type. StartSubItem and EndSubItem
             // reserve and then fill in the length prefix around the tile's bytes.
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            SubItemToken __value5 = ProtoWriter.StartSubItem(tile, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(tile, dest);
             Write((global::network.TTile)tile, dest);
-            ProtoWriter.EndSubItem(__value5, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         // Unknown fields captured by Read are written after the known ones, so the field order on
         // the wire can differ from the input, though the content is the same.
@@ -186,9 +186,9 @@ public sealed partial class NetworkSerializer : TypeModel {
                         ProtoReader.NoteObject(value, source);
                     }
                     network.TTile __old1 = value.tile;
-                    SubItemToken __value1 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     network.TTile __new1 = Read(__old1, source);
-                    ProtoReader.EndSubItem(__value1, source);
+                    ProtoReader.EndSubItem(token, source);
                     if (__new1 != null)
                         value.tile = (network.TTile)__new1;
                     break;
@@ -219,9 +219,9 @@ public sealed partial class NetworkSerializer : TypeModel {
             // Numbering starts at 3; fields 1 and 2 are never written here. When read, they fall
             // to the default branch and are kept as extension data.
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken __value0 = ProtoWriter.StartSubItem(vendingItems, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(vendingItems, dest);
             Write((global::network.TVendingItems)vendingItems, dest);
-            ProtoWriter.EndSubItem(__value0, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         bool open = value.open;
         // False is the default and is not written, so a reader sees open as false both when it was
@@ -245,9 +245,9 @@ public sealed partial class NetworkSerializer : TypeModel {
                         ProtoReader.NoteObject(value, source);
                     }
                     network.TVendingItems __old0 = value.vendingItems;
-                    SubItemToken __value0 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     network.TVendingItems __new0 = Read(__old0, source);
-                    ProtoReader.EndSubItem(__value0, source);
+                    ProtoReader.EndSubItem(token, source);
                     if (__new0 != null)
                         value.vendingItems = (network.TVendingItems)__new0;
                     break;
@@ -351,9 +351,9 @@ public sealed partial class NetworkSerializer : TypeModel {
         network.TTile tile = value.tile;
         if (tile != null) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            SubItemToken __value3 = ProtoWriter.StartSubItem(tile, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(tile, dest);
             Write((network.TTile)tile, dest);
-            ProtoWriter.EndSubItem(__value3, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -388,9 +388,9 @@ public sealed partial class NetworkSerializer : TypeModel {
                         ProtoReader.NoteObject(value, source);
                     }
                     network.TTile __old0 = value.tile;
-                    SubItemToken __value0 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     network.TTile __new0 = Read(__old0, source);
-                    ProtoReader.EndSubItem(__value0, source);
+                    ProtoReader.EndSubItem(token, source);
                     if (__new0 != null)
                         value.tile = (network.TTile)__new0;
                     break;
@@ -428,9 +428,9 @@ public sealed partial class NetworkSerializer : TypeModel {
         network.TTile tile = value.tile;
         if (tile != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken __value2 = ProtoWriter.StartSubItem(tile, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(tile, dest);
             Write((network.TTile)tile, dest);
-            ProtoWriter.EndSubItem(__value2, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -460,9 +460,9 @@ public sealed partial class NetworkSerializer : TypeModel {
                         ProtoReader.NoteObject(value, source);
                     }
                     network.TTile __old1 = value.tile;
-                    SubItemToken __value1 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     network.TTile __new1 = Read(__old1, source);
-                    ProtoReader.EndSubItem(__value1, source);
+                    ProtoReader.EndSubItem(token, source);
                     if (__new1 != null)
                         value.tile = (network.TTile)__new1;
                     break;
@@ -536,9 +536,9 @@ public sealed partial class NetworkSerializer : TypeModel {
         network.TQuest quest = value.quest;
         if (quest != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken __value0 = ProtoWriter.StartSubItem(quest, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(quest, dest);
             Write((global::network.TQuest)quest, dest);
-            ProtoWriter.EndSubItem(__value0, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -553,9 +553,9 @@ public sealed partial class NetworkSerializer : TypeModel {
                         ProtoReader.NoteObject(value, source);
                     }
                     network.TQuest __old0 = value.quest;
-                    SubItemToken __value0 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     network.TQuest __new0 = Read(__old0, source);
-                    ProtoReader.EndSubItem(__value0, source);
+                    ProtoReader.EndSubItem(token, source);
                     if (__new0 != null)
                         value.quest = (network.TQuest)__new0;
                     break;
@@ -663,9 +663,9 @@ public sealed partial class NetworkSerializer : TypeModel {
         network.TPlayer player = value.player;
         if (player != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            SubItemToken __value2 = ProtoWriter.StartSubItem(player, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(player, dest);
             Write((network.TPlayer)player, dest);
-            ProtoWriter.EndSubItem(__value2, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -696,11 +696,11 @@ public sealed partial class NetworkSerializer : TypeModel {
                         ProtoReader.NoteObject(value, source);
                     }
                     network.TPlayer __old1 = value.player;
-                    SubItemToken __value1 = ProtoReader.StartSubItem(source);
+                    SubItemToken token = ProtoReader.StartSubItem(source);
                     // The nested player is merged into any existing player on the result,
                     // following the same pattern as the tile fields.
                     network.TPlayer __new1 = Read(__old1, source);
-                    ProtoReader.EndSubItem(__value1, source);
+                    ProtoReader.EndSubItem(token, source);
                     if (__new1 != null)
                         value.player = (network.TPlayer)__new1;
                     break;

@@ -37,10 +37,10 @@ using network;
 						System.Collections.Generic.List<network.TItem> listOutField = listInField;
 						// Each item is length-delimited. StartSubItem limits the nested Read to
 						// that item's bytes, and EndSubItem checks they were fully consumed.
-						ProtoBuf.SubItemToken token_network_TItem = ProtoBuf.ProtoReader.StartSubItem(protoReader);
-						network.TItem network_TItem_colElem = Read((network.TItem)null, protoReader);
-						ProtoBuf.ProtoReader.EndSubItem(token_network_TItem, protoReader);
-						listOutField.Add(network_TItem_colElem);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
+						network.TItem item = Read((network.TItem)null, protoReader);
+						ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
+						listOutField.Add(item);
 					} while (protoReader.TryReadFieldHeader(baseFieldNumber));
 					continue;
 				}
@@ -120,10 +120,10 @@ using network;
 					int baseFieldNumber = protoReader.FieldNumber;
 					do {
 						System.Collections.Generic.List<network.TItem> listOutField = listInField;
-						ProtoBuf.SubItemToken token_network_TItem = ProtoBuf.ProtoReader.StartSubItem(protoReader);
-						network.TItem network_TItem_colElem = Read((network.TItem)null, protoReader);
-						ProtoBuf.ProtoReader.EndSubItem(token_network_TItem, protoReader);
-						listOutField.Add(network_TItem_colElem);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
+						network.TItem item = Read((network.TItem)null, protoReader);
+						ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
+						listOutField.Add(item);
 					} while (protoReader.TryReadFieldHeader(baseFieldNumber));
 					continue;
 				}
@@ -389,10 +389,10 @@ using network;
 					int baseFieldNumber = protoReader.FieldNumber;
 					do {
 						System.Collections.Generic.List<network.TItem> listOutField = listInField;
-						ProtoBuf.SubItemToken token_network_TItem = ProtoBuf.ProtoReader.StartSubItem(protoReader);
-						network.TItem network_TItem_colElem = Read((network.TItem)null, protoReader);
-						ProtoBuf.ProtoReader.EndSubItem(token_network_TItem, protoReader);
-						listOutField.Add(network_TItem_colElem);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
+						network.TItem item = Read((network.TItem)null, protoReader);
+						ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
+						listOutField.Add(item);
 					} while (protoReader.TryReadFieldHeader(baseFieldNumber));
 					continue;
 				}

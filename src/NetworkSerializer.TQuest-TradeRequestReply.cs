@@ -232,9 +232,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
             // StartSubItem and EndSubItem must pair around the nested write so the length prefix
             // can be filled in; a missing EndSubItem leaves the stream framing broken.
-            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem(trade, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(trade, dest);
             Write(trade, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(localtoken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
@@ -297,9 +297,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             // The item is nested as a length-delimited sub-message; a null item writes no field 3
             // at all.
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
             Write(item, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(localtoken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
@@ -357,9 +357,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         if (trade != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken localtoken = ProtoBuf.ProtoWriter.StartSubItem(trade, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(trade, dest);
             Write(trade, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(localtoken, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
     }
