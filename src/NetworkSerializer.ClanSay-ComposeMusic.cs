@@ -41,12 +41,12 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
         // Zero is the default and is not written, so the reader leaves status at whatever the
         // constructor set; a status of 0 and a missing status are indistinguishable on the wire.
-        int num; if((num = ((int)instance.status))!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        int num; if((num = instance.status)!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
         // Both null and empty messages are skipped, so an empty string written here reads back as
         // the constructor's value, not as "".
-        string str; if((str = ((string)instance.message))!=default(string) && str != string.Empty) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(str, dest); }
-        int num2; if((num2 = ((int)instance.stoneTokenResetCount))!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest); }
-        int num3; if((num3 = ((int)instance.coinResetCount))!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest); }
+        string str; if((str = instance.message)!=default(string) && str != string.Empty) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(str, dest); }
+        int num2; if((num2 = instance.stoneTokenResetCount)!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest); }
+        int num3; if((num3 = instance.coinResetCount)!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest); }
         // Extension data is written after the known fields so unknown fields captured on read are
         // sent out again unchanged.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -97,11 +97,11 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.ClanSay), instance.GetType());
         }
 
-        int num; if((num = ((int)instance.type))!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
-        string str; if((str = ((string)instance.text))!=default(string) && str != string.Empty) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(str, dest); }
+        int num; if((num = instance.type)!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        string str; if((str = instance.text)!=default(string) && str != string.Empty) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(str, dest); }
         // color is written as an unsigned varint, so values above int.MaxValue still fit and take
         // at most five bytes.
-        uint num2; if((num2 = ((uint)instance.color))!=default(uint)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteUInt32(num2, dest); }
+        uint num2; if((num2 = instance.color)!=default(uint)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteUInt32(num2, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static network.ClanSay Read(network.ClanSay instance, global::ProtoBuf.ProtoReader source)
@@ -227,9 +227,9 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.ClearNextInitializationTime.Result), instance.GetType());
         }
 
-        int num; if((num = ((int)instance.status))!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
-        string str; if((str = ((string)instance.message))!=default(string) && str != string.Empty) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(str, dest); }
-        int num2; if((num2 = ((int)instance.bingoPoints))!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest); }
+        int num; if((num = instance.status)!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        string str; if((str = instance.message)!=default(string) && str != string.Empty) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(str, dest); }
+        int num2; if((num2 = instance.bingoPoints)!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest); }
         // A null tbingo writes nothing, so the reader leaves tbingo unset; a non-null but empty
         // TBingo still writes field 4 with a zero-length body.
         network.TBingo tmp; if((tmp = instance.tbingo)==null) {} else {global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest); Write(tmp, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);}
@@ -316,7 +316,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
         // vendingMachineID is a 64-bit varint; ids beyond the int range survive, and negative ids
         // take the full ten bytes.
-        long num; if((num = ((long)instance.vendingMachineID))!=default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(num, dest); }
+        long num; if((num = instance.vendingMachineID)!=default(long)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(num, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static network.ClosedVendingMachine Read(network.ClosedVendingMachine instance, global::ProtoBuf.ProtoReader source)
@@ -350,7 +350,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         }
 
         // A dataID of 0 is not sent, so the reader sees no field 1 and keeps the default.
-        int num; if((num = ((int)instance.dataID))!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        int num; if((num = instance.dataID)!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static network.CollectedItem Read(network.CollectedItem instance, global::ProtoBuf.ProtoReader source)
@@ -381,7 +381,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.CollectedMonster), instance.GetType());
         }
 
-        int num; if((num = ((int)instance.dataID))!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        int num; if((num = instance.dataID)!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static network.CollectedMonster Read(network.CollectedMonster instance, global::ProtoBuf.ProtoReader source)
@@ -414,7 +414,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
 
         // A null or empty googleAchievementID sends no field 1 at all, leaving the reader's value
         // at the constructor default.
-        string str; if((str = ((string)instance.googleAchievementID))!=default(string) && str != string.Empty) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(str, dest); }
+        string str; if((str = instance.googleAchievementID)!=default(string) && str != string.Empty) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(str, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static network.CompleteGooglePlayAchievement Read(network.CompleteGooglePlayAchievement instance, global::ProtoBuf.ProtoReader source)
@@ -447,7 +447,7 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
         }
 
         // type 0 is skipped as the default, so the server must treat a missing type field as 0.
-        int num; if((num = ((int)instance.type))!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        int num; if((num = instance.type)!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static network.CompleteStage Read(network.CompleteStage instance, global::ProtoBuf.ProtoReader source)
@@ -478,8 +478,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.CompleteStage.Result), instance.GetType());
         }
 
-        int num; if((num = ((int)instance.status))!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
-        string str; if((str = ((string)instance.message))!=default(string) && str != string.Empty) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(str, dest); }
+        int num; if((num = instance.status)!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        string str; if((str = instance.message)!=default(string) && str != string.Empty) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(str, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static network.CompleteStage.Result Read(network.CompleteStage.Result instance, global::ProtoBuf.ProtoReader source)
@@ -554,8 +554,8 @@ public sealed partial class NetworkSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(network.ComposeMusic.Result), instance.GetType());
         }
 
-        int num; if((num = ((int)instance.status))!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
-        string str; if((str = ((string)instance.message))!=default(string) && str != string.Empty) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(str, dest); }
+        int num; if((num = instance.status)!=default(int)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(num, dest); }
+        string str; if((str = instance.message)!=default(string) && str != string.Empty) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(str, dest); }
         // Field 3 is omitted when item is null, so a reply without an item decodes with item left
         // at its constructor value.
         network.TItem tmp; if((tmp = instance.item)==null) {} else {global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest); var tok = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, dest); Write(tmp, dest); global::ProtoBuf.ProtoWriter.EndSubItem(tok, dest);}

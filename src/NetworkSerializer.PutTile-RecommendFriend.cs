@@ -130,7 +130,7 @@ public sealed partial class NetworkSerializer : TypeModel {
             // reserve and then fill in the length prefix around the tile's bytes.
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(tile, dest);
-            Write((global::network.TTile)tile, dest);
+            Write(tile, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         // Unknown fields captured by Read are written after the known ones, so the field order on
@@ -220,7 +220,7 @@ public sealed partial class NetworkSerializer : TypeModel {
             // to the default branch and are kept as extension data.
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(vendingItems, dest);
-            Write((global::network.TVendingItems)vendingItems, dest);
+            Write(vendingItems, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         bool open = value.open;
@@ -352,7 +352,7 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (tile != null) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(tile, dest);
-            Write((network.TTile)tile, dest);
+            Write(tile, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -429,7 +429,7 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (tile != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(tile, dest);
-            Write((network.TTile)tile, dest);
+            Write(tile, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -537,7 +537,7 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (quest != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(quest, dest);
-            Write((global::network.TQuest)quest, dest);
+            Write(quest, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -664,7 +664,7 @@ public sealed partial class NetworkSerializer : TypeModel {
         if (player != null) {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(player, dest);
-            Write((network.TPlayer)player, dest);
+            Write(player, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);

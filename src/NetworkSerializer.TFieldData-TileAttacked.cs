@@ -318,7 +318,7 @@ public sealed partial class NetworkSerializer : TypeModel {
             if (value != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
-                Write((network.TPlayer)value, writer);
+                Write(value, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -762,7 +762,7 @@ public sealed partial class NetworkSerializer : TypeModel {
             if (value != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.String, writer);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, writer);
-                Write((network.TItemScore)value, writer);
+                Write(value, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
